@@ -1,0 +1,8 @@
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+using CoreGraphics;
+
+using NMAKit;
+
+namespace NMAKit {}

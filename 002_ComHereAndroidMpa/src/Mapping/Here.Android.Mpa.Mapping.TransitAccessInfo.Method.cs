@@ -1,0 +1,7 @@
+namespace Com.Here.Android.Mpa.Mapping {
+
+	partial class TransitAccessInfo {
+		partial class Method {
+		}
+	}
+}

@@ -1,0 +1,5 @@
+namespace Com.Here.Android.Mpa.Mapping {
+
+	public partial class TransitAccessInfo {
+	}
+}
