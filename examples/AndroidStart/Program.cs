@@ -1,0 +1,1 @@
+Console.WriteLine("AndroidStart: the example is being written.");

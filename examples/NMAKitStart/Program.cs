@@ -1,0 +1,1 @@
+Console.WriteLine("NMAKitStart: the example is being written.");

@@ -1,0 +1,2 @@
+// Stand-in for the Android platform assembly (Mono.Android): being written.
+namespace Android.Runtime { }

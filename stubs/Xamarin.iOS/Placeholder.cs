@@ -1,0 +1,2 @@
+// Stand-in for the iOS platform assembly (Xamarin.iOS): being written.
+namespace ObjCRuntime { }
