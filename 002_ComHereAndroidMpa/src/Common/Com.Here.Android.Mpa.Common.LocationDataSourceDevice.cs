@@ -27,7 +27,7 @@ namespace Com.Here.Android.Mpa.Common
 
 		protected LocationDataSourceDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Android.Runtime.RegisterAttribute (".ctor" , "()V", "")]	
+		[global::Android.Runtime.RegisterAttribute (".ctor" , "()V", "")]	
 		public unsafe LocationDataSourceDevice ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -27,7 +27,7 @@ namespace Com.Here.Android.Mpa.Common
 
 		protected LocationDataSourceGoogleServices (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Android.Runtime.RegisterAttribute (".ctor" , "()V", "")]	
+		[global::Android.Runtime.RegisterAttribute (".ctor" , "()V", "")]	
 		public unsafe LocationDataSourceGoogleServices ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

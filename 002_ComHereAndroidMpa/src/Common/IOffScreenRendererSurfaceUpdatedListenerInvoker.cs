@@ -4,16 +4,6 @@ using Java.Interop;
 
 namespace Com.Here.Android.Mpa.Common
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.here.android.mpa.common']/interface[@name='OffScreenRenderer.SurfaceUpdatedListener']"
-	[Register ("com/here/android/mpa/common/OffScreenRenderer$SurfaceUpdatedListener", DoNotGenerateAcw=true)]
-	public partial interface IOffScreenRendererSurfaceUpdatedListener : IJavaObject
-	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.common']/interface[@name='OffScreenRenderer.SurfaceUpdatedListener']/method[@name='onSurfaceUpdated' and count(parameter)=0]"
-		[Register ("onSurfaceUpdated", "()V", "GetOnSurfaceUpdatedHandler:Com.Here.Android.Mpa.Common.IOffScreenRendererSurfaceUpdatedListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnSurfaceUpdated ();
-
-	}
-
 	[global::Android.Runtime.Register ("com/here/android/mpa/common/OffScreenRenderer$SurfaceUpdatedListener", DoNotGenerateAcw=true)]
 	internal class IOffScreenRendererSurfaceUpdatedListenerInvoker : Java.Lang.Object, IOffScreenRendererSurfaceUpdatedListener {
 		/// <summary>

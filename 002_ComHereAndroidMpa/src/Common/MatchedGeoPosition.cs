@@ -8,7 +8,7 @@ namespace Com.Here.Android.Mpa.Common
     /// wrapper is generated for it.
     /// </summary>
     [Register("com/here/android/mpa/common/MatchedGeoPosition", DoNotGenerateAcw = true)]
-    public sealed class MatchedGeoPosition : GeoPosition
+    public sealed unsafe class MatchedGeoPosition : GeoPosition
     {
         #region Internal implementation details
 

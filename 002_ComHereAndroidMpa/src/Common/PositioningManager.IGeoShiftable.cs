@@ -1,5 +1,6 @@
 using Android.Locations;
 using Android.Runtime;
+using Java.Interop;
 using System;
 
 namespace Com.Here.Android.Mpa.Common

@@ -1,0 +1,175 @@
+// Stand-in for the Android platform assembly (Mono.Android): the java.lang, java.util and java.nio
+// types that the binding derives from or names. A peer's handle is its object in the stand-in VM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public partial class Object : IJavaObject, IJavaPeerable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+		IntPtr handle;
+
+		// A managed subclass written by the app (a listener): a new object of its Java class.
+		public Object ()
+		{
+			handle = StandInVM.NewObject (StandInVM.JavaClassOf (GetType ()));
+			StandInVM.SetPeer (handle, this);
+			StandInVM.Log (handle, StandInVM.ClassOf (handle), "<init>.()V", new object [0]);
+		}
+
+		public Object (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
+
+		public IntPtr Handle => handle;
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+			if (value != IntPtr.Zero)
+				StandInVM.SetPeer (value, this);
+		}
+
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> (T) StandInVM.GetObject (handle, typeof (T));
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> (T) StandInVM.GetObject (handle, typeof (T));
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			StandInVM.RemovePeer (handle, this);
+			handle = IntPtr.Zero;
+		}
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
+	public partial class Throwable : System.Exception, IJavaObject, IJavaPeerable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
+		IntPtr handle;
+
+		public Throwable (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
+
+		public IntPtr Handle => handle;
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+			if (value != IntPtr.Zero)
+				StandInVM.SetPeer (value, this);
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			StandInVM.RemovePeer (handle, this);
+			handle = IntPtr.Zero;
+		}
+	}
+
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
+	public class Exception : Throwable {
+		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public class RuntimeException : Exception {
+		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed class Integer : Object {
+		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed class Long : Object {
+		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
+	public sealed class Float : Object {
+		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
+	public interface IIterable : IJavaObject, IJavaPeerable { }
+}
+
+namespace Java.Lang.Ref {
+	[Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
+	public class WeakReference : Java.Lang.Object {
+		public WeakReference (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Util {
+	[Register ("java/util/EnumSet", DoNotGenerateAcw = true)]
+	public class EnumSet : Java.Lang.Object {
+		public EnumSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : Java.Lang.Object {
+		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
+	public sealed class Locale : Java.Lang.Object {
+		public Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/util/BitSet", DoNotGenerateAcw = true)]
+	public class BitSet : Java.Lang.Object {
+		public BitSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
+	public class Hashtable : Java.Lang.Object {
+		public Hashtable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	public interface IIterator : IJavaObject, IJavaPeerable { }
+}
+
+namespace Java.Nio {
+	[Register ("java/nio/FloatBuffer", DoNotGenerateAcw = true)]
+	public class FloatBuffer : Java.Lang.Object {
+		public FloatBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/nio/IntBuffer", DoNotGenerateAcw = true)]
+	public class IntBuffer : Java.Lang.Object {
+		public IntBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/nio/DoubleBuffer", DoNotGenerateAcw = true)]
+	public class DoubleBuffer : Java.Lang.Object {
+		public DoubleBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

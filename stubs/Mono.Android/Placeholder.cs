@@ -1,2 +1,0 @@
-// Stand-in for the Android platform assembly (Mono.Android): being written.
-namespace Android.Runtime { }
