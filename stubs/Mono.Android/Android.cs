@@ -28,11 +28,21 @@ namespace Android.OS {
 	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
 	public interface IBinder : IJavaObject, IJavaPeerable { }
 
+	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
+	internal sealed class IBinderInvoker : Java.Lang.Object, IBinder {
+		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
 	public interface IParcelable : IJavaObject, IJavaPeerable { }
 
 	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
 	public interface IParcelableCreator : IJavaObject, IJavaPeerable { }
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed class Parcel : Java.Lang.Object {

@@ -124,6 +124,10 @@ namespace Java.Lang.Ref {
 	[Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
 	public class WeakReference : Java.Lang.Object {
 		public WeakReference (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		// What an app hands to addListener(WeakReference): a new Java reference to its listener.
+		public WeakReference (Java.Lang.Object referent) : base (StandInVM.NewObject ("java/lang/ref/WeakReference"), JniHandleOwnership.TransferLocalRef)
+			=> StandInVM.Log (Handle, "java/lang/ref/WeakReference", "<init>.(Ljava/lang/Object;)V", new object [] { referent == null ? IntPtr.Zero : referent.Handle });
 	}
 }
 
@@ -155,6 +159,11 @@ namespace Java.Util {
 
 	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
 	public interface IIterator : IJavaObject, IJavaPeerable { }
+
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	internal sealed class IIteratorInvoker : Java.Lang.Object, IIterator {
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Java.Nio {

@@ -37,8 +37,8 @@ namespace Java.Interop {
 			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			if (managedType == null)
 				return null;
-			// The managed name is resolved with Type.GetType. A '/' in a mapped name is passed
-			// unchanged.
+			// The managed name is resolved with Type.GetType, so a nested type is named with
+			// '+'.
 			return Type.GetType (managedType);
 		}
 
@@ -67,7 +67,7 @@ namespace Java.Interop {
 		{
 			if (package_com_here_android_mpa_prefetcher_mappings == null)
 				package_com_here_android_mpa_prefetcher_mappings = new string [] {
-					"com/here/android/mpa/prefetcher/MapDataPrefetcher$Listener$PrefetchStatus:Com.Here.Android.Mpa.Prefetcher.MapDataPrefetcher/ListenerPrefetchStatus",
+					"com/here/android/mpa/prefetcher/MapDataPrefetcher$Listener$PrefetchStatus:Com.Here.Android.Mpa.Prefetcher.MapDataPrefetcher+ListenerPrefetchStatus",
 				};
 			return Lookup (package_com_here_android_mpa_prefetcher_mappings, klass);
 		}
