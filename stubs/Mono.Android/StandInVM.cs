@@ -82,7 +82,7 @@ namespace Android.Runtime {
 		// The Java class of a managed type: its [Register] name, else its callable wrapper's name.
 		internal static string JavaClassOf (Type type)
 			=> type.GetCustomAttribute<RegisterAttribute> (false)?.Name
-				?? (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name;
+				?? (type.Namespace == null ? "" : type.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/") + type.Name;
 
 		internal static void SetPeer (IntPtr handle, IJavaObject peer) => peers [handle] = peer;
 		internal static void RemovePeer (IntPtr handle, IJavaObject peer)
