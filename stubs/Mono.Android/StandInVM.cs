@@ -84,7 +84,8 @@ namespace Android.Runtime {
 			=> type.GetCustomAttribute<RegisterAttribute> (false)?.Name
 				?? (type.Namespace == null ? "" : type.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/") + type.Name;
 
-		internal static void SetPeer (IntPtr handle, IJavaObject peer) => peers [handle] = peer;
+		// The first peer of a handle stays its peer: a later wrapper of another type doesn't replace it.
+		internal static void SetPeer (IntPtr handle, IJavaObject peer) => peers.TryAdd (handle, peer);
 		internal static void RemovePeer (IntPtr handle, IJavaObject peer)
 		{
 			if (peers.TryGetValue (handle, out var p) && p == peer)
