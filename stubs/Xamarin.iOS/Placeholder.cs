@@ -1,2 +1,0 @@
-// Stand-in for the iOS platform assembly (Xamarin.iOS): being written.
-namespace ObjCRuntime { }

@@ -1,0 +1,412 @@
+// Stand-in for the Objective-C runtime and the native SDK behind it: the managed handler that
+// native/objc.c (the libobjc stand-in) hands every objc_msgSend / objc_msgSendSuper (and _stret) to.
+// It keeps the object table (class, stored properties, the value of a string, array, number, date,
+// error or dictionary, the managed peer), logs every send, answers what a test told it, calls blocks
+// through their trampolines and [Export] methods of managed objects, and refuses every credential
+// call of NMAApplicationContext.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using Foundation;
+
+namespace ObjCRuntime
+{
+	// One message: receiver handle, the receiver's class name, the selector, the six integer-register
+	// arguments after self and _cmd, and the four floating-register arguments, as the native stand-in
+	// received them.
+	public sealed record ObjCSend (IntPtr Receiver, string ClassName, string Selector, long [] IntArgs, double [] FloatArgs, bool Super);
+
+	public static unsafe class StandInRuntime
+	{
+		sealed class ObjCObject
+		{
+			public string Class;
+			public bool IsClass;
+			public object Value;
+			public NSObject Peer;
+			public readonly Dictionary<string, (long, double)> Properties = new ();
+		}
+
+		const string LibObjC = "/usr/lib/libobjc.dylib";
+		const string NativeLibraryName = "libobjc-standin.so";
+		// NMAApplicationContextError: LicenseKeyEmpty, IncorrectLicenseKey.
+		const long LicenseKeyEmpty = 1, IncorrectLicenseKey = 8;
+
+		static readonly object gate = new ();
+		static readonly Dictionary<IntPtr, ObjCObject> objects = new ();
+		static readonly Dictionary<string, IntPtr> classes = new (), selectors = new (), symbols = new ();
+		static readonly Dictionary<IntPtr, string> selectorNames = new ();
+		static readonly Dictionary<(string, string), Func<ObjCSend, object>> answers = new ();
+		static readonly List<ObjCSend> sends = new ();
+		static Dictionary<string, Type> registeredTypes;
+		static int registeredAssemblies;
+		static bool started;
+
+		public static void Start ()
+		{
+			lock (gate) {
+				if (started)
+					return;
+				var dir = Path.GetDirectoryName (typeof (StandInRuntime).Assembly.Location);
+				var lib = NativeLibrary.Load (Path.Combine (dir, NativeLibraryName));
+				var setHandler = (delegate* unmanaged<delegate* unmanaged<int, long*, double*, long*, double*, void>, void>) NativeLibrary.GetExport (lib, "objc_standin_set_handler");
+				setHandler (&Handler);
+				NativeLibrary.SetDllImportResolver (Assembly.Load ("NMAKit"), (name, assembly, path) => name == LibObjC ? lib : IntPtr.Zero);
+				started = true;
+			}
+		}
+
+		public static IReadOnlyList<ObjCSend> Sends { get { lock (gate) return sends.ToArray (); } }
+		public static void ClearSends () { lock (gate) sends.Clear (); }
+
+		public static void Answer (string className, string selector, Func<ObjCSend, object> answer) { lock (gate) answers [(className, selector)] = answer; }
+		public static void ClearAnswers () { lock (gate) answers.Clear (); }
+
+		public static IntPtr NewObject (string className) => NewHandle (className, false, null);
+
+		public static string ClassOf (IntPtr handle)
+		{
+			lock (gate)
+				return objects.TryGetValue (handle, out var o) ? o.Class : null;
+		}
+
+		public static void InvokeBlock (IntPtr block, params object [] args)
+		{
+			var trampoline = BlockLiteral.Trampoline (block);
+			var parameters = trampoline.GetType ().GetMethod ("Invoke").GetParameters ();
+			var values = new object [parameters.Length];
+			values [0] = block;
+			for (int i = 1; i < parameters.Length; i++)
+				values [i] = ToManaged (i - 1 < args.Length ? args [i - 1] : null, parameters [i].ParameterType);
+			Invoke (() => trampoline.DynamicInvoke (values));
+		}
+
+		public static object SendToManaged (IntPtr handle, string selector, params object [] args)
+		{
+			NSObject peer;
+			lock (gate)
+				peer = objects.TryGetValue (handle, out var o) ? o.Peer : null;
+			var method = peer == null ? null : FindExport (peer.GetType (), selector);
+			if (method == null)
+				throw new InvalidOperationException ($"No managed object at 0x{handle:x} answers {selector}.");
+			var parameters = method.GetParameters ();
+			var values = parameters.Select ((p, i) => ToManaged (i < args.Length ? args [i] : null, p.ParameterType)).ToArray ();
+			return Invoke (() => method.Invoke (peer, values));
+		}
+
+		// The handler that native/objc.c calls: kind bit 0 = super, bit 1 = _stret; ints = self, _cmd
+		// and the six integer-register arguments; floats = the four floating-register arguments.
+		[UnmanagedCallersOnly]
+		static void Handler (int kind, long* ints, double* floats, long* intResult, double* floatResult)
+		{
+			string selector = null;
+			try {
+				bool super = (kind & 1) != 0;
+				var receiver = (IntPtr) ints [0];
+				if (super && receiver != IntPtr.Zero)
+					receiver = Marshal.ReadIntPtr (receiver);
+				lock (gate)
+					selector = selectorNames.TryGetValue ((IntPtr) ints [1], out var s) ? s : $"<unknown selector 0x{ints [1]:x}>";
+				var send = new ObjCSend (receiver, ClassOf (receiver), selector,
+					new [] { ints [2], ints [3], ints [4], ints [5], ints [6], ints [7] },
+					new [] { floats [0], floats [1], floats [2], floats [3] }, super);
+				(*intResult, *floatResult) = Dispatch (send);
+			} catch (Exception e) {
+				// An exception can't cross the native frame: it is reported and the send answers 0.
+				Console.Error.WriteLine ($"[stand-in] {selector}: {e}");
+				*intResult = 0;
+				*floatResult = 0;
+			}
+		}
+
+		static (long, double) Dispatch (ObjCSend send)
+		{
+			ObjCObject obj;
+			Func<ObjCSend, object> answer;
+			lock (gate) {
+				sends.Add (send);
+				objects.TryGetValue (send.Receiver, out obj);
+				answers.TryGetValue ((send.ClassName, send.Selector), out answer);
+			}
+			// The native SDK's credential check: never passed, whatever a test answers.
+			if (send.ClassName == "NMAApplicationContext" && send.Selector.StartsWith ("setAppId:"))
+				return (string.IsNullOrEmpty (NSString.FromHandle ((IntPtr) send.IntArgs [2])) ? LicenseKeyEmpty : IncorrectLicenseKey, 0);
+			if (!send.Super && obj?.Peer != null && FindExport (obj.Peer.GetType (), send.Selector) is MethodInfo method && IsManagedImplementation (method))
+				return ToRegisters (CallManaged (obj.Peer, method, send));
+			if (answer != null)
+				return ToRegisters (answer (send));
+			if (obj == null)
+				return (0, 0);
+			if (send.Selector == "alloc" && obj.IsClass)
+				return ((long) NewHandle (obj.Class, false, null), 0);
+			if (send.Selector.StartsWith ("init"))
+				return ((long) send.Receiver, 0);
+			lock (gate) {
+				if (send.Selector.Length > 4 && send.Selector.StartsWith ("set") && char.IsUpper (send.Selector [3]) && send.Selector.IndexOf (':') == send.Selector.Length - 1) {
+					obj.Properties [PropertyName (send.Selector.Substring (3, send.Selector.Length - 4))] = (send.IntArgs [0], send.FloatArgs [0]);
+					return (0, 0);
+				}
+				if (send.Selector.IndexOf (':') < 0) {
+					if (obj.Properties.TryGetValue (send.Selector, out var stored))
+						return stored;
+					if (send.Selector.Length > 2 && send.Selector.StartsWith ("is") && char.IsUpper (send.Selector [2])
+						&& obj.Properties.TryGetValue (PropertyName (send.Selector.Substring (2)), out stored))
+						return stored;
+				}
+			}
+			return (0, 0);
+		}
+
+		static string PropertyName (string name) => char.ToLowerInvariant (name [0]) + name.Substring (1);
+
+		// A send from the platform assembly itself (alloc and init of a managed object), logged like
+		// the binding's.
+		internal static IntPtr SendFromPlatform (IntPtr receiver, string selector)
+		{
+			SelectorHandle (selector);
+			var send = new ObjCSend (receiver, ClassOf (receiver), selector, new long [6], new double [4], false);
+			return (IntPtr) Dispatch (send).Item1;
+		}
+
+		// The [Export] method of `type` (or of an interface it implements) for `selector`, the most
+		// derived implementation.
+		static MethodInfo FindExport (Type type, string selector)
+		{
+			for (var t = type; t != null && t != typeof (object); t = t.BaseType)
+				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (m.GetCustomAttribute<ExportAttribute> (true)?.Selector == selector)
+						return m;
+			foreach (var iface in type.GetInterfaces ()) {
+				var map = type.GetInterfaceMap (iface);
+				for (int i = 0; i < map.InterfaceMethods.Length; i++)
+					if (map.InterfaceMethods [i].GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
+						return map.TargetMethods [i];
+			}
+			return null;
+		}
+
+		// Written in C# by the app (a delegate, a model subclass), not a binding class or model that
+		// sends the selector on to the native side.
+		static bool IsManagedImplementation (MethodInfo method)
+		{
+			var type = method.DeclaringType;
+			return type.GetCustomAttribute<ModelAttribute> (false) == null && type.GetCustomAttribute<RegisterAttribute> (false)?.IsWrapper != true;
+		}
+
+		static object CallManaged (NSObject peer, MethodInfo method, ObjCSend send)
+		{
+			int nextInt = 0, nextFloat = 0;
+			var values = method.GetParameters ().Select (p => IsFloating (p.ParameterType)
+				? FromFloatRegister (send.FloatArgs [nextFloat++], p.ParameterType)
+				: ToManaged ((IntPtr) send.IntArgs [nextInt++], p.ParameterType)).ToArray ();
+			return Invoke (() => method.Invoke (peer, values));
+		}
+
+		static object Invoke (Func<object> call)
+		{
+			try {
+				return call ();
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
+		}
+
+		static bool IsFloating (Type t) => t == typeof (double) || t == typeof (float) || t == typeof (NFloat);
+
+		static object FromFloatRegister (double d, Type t)
+		{
+			if (t == typeof (float))
+				return BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (d));
+			return t == typeof (NFloat) ? new NFloat (d) : d;
+		}
+
+		// A value of a test or a register (handle, number, bool, string, NSObject) as `t`.
+		static object ToManaged (object value, Type t)
+		{
+			if (value is NSObject nso && !typeof (INativeObject).IsAssignableFrom (t))
+				value = nso.Handle;
+			else if (value is string s && t != typeof (string))
+				value = NSString.CreateNative (s);
+			if (value == null)
+				return t.IsValueType ? Activator.CreateInstance (t) : null;
+			if (t.IsInstanceOfType (value))
+				return value;
+			if (value is IntPtr h) {
+				if (t == typeof (string))
+					return NSString.FromHandle (h);
+				if (typeof (NSObject).IsAssignableFrom (t))
+					return GetNSObject (h, t);
+				if (t.IsInterface)
+					return GetNSObject (h, typeof (NSObject)) is NSObject peer && t.IsInstanceOfType (peer) ? peer : null;
+				value = (long) h;
+			}
+			if (t == typeof (bool))
+				return (Convert.ToInt64 (value) & 0xff) != 0;
+			if (t == typeof (IntPtr))
+				return (IntPtr) Convert.ToInt64 (value);
+			if (t == typeof (UIntPtr))
+				return (UIntPtr) unchecked ((ulong) Convert.ToInt64 (value));
+			if (t.IsEnum)
+				return Enum.ToObject (t, Convert.ToInt64 (value));
+			if (IsFloating (t))
+				return t == typeof (NFloat) ? new NFloat (Convert.ToDouble (value)) : Convert.ChangeType (value, t);
+			return Convert.ChangeType (unchecked (Convert.ToInt64 (value)), t);
+		}
+
+		// An answer as the integer and floating result registers.
+		static (long, double) ToRegisters (object answer)
+		{
+			switch (answer) {
+			case null: return (0, 0);
+			case bool b: return (b ? 1 : 0, 0);
+			case IntPtr p: return ((long) p, 0);
+			case UIntPtr u: return (unchecked ((long) (ulong) u), 0);
+			case INativeObject o: return ((long) o.Handle, 0);
+			case string s: return ((long) NSString.CreateNative (s), 0);
+			case double d: return (0, d);
+			case float f: return (0, BitConverter.Int64BitsToDouble ((uint) BitConverter.SingleToInt32Bits (f)));
+			case NFloat n: return (0, (double) n);
+			case ulong ul: return (unchecked ((long) ul), 0);
+			case Enum e: return (Enum.GetUnderlyingType (e.GetType ()) == typeof (ulong) ? unchecked ((long) Convert.ToUInt64 (e)) : Convert.ToInt64 (e), 0);
+			default: return (Convert.ToInt64 (answer), 0);
+			}
+		}
+
+		internal static IntPtr NewHandle (string className, bool isClass, object value)
+		{
+			var handle = Marshal.AllocHGlobal (2 * IntPtr.Size);
+			Marshal.WriteIntPtr (handle, 0, isClass ? IntPtr.Zero : ClassHandle (className));
+			Marshal.WriteIntPtr (handle, IntPtr.Size, IntPtr.Zero);
+			lock (gate)
+				objects [handle] = new ObjCObject { Class = className, IsClass = isClass, Value = value };
+			return handle;
+		}
+
+		internal static IntPtr NewValue (string className, object value) => NewHandle (className, false, value);
+
+		internal static object ValueOf (IntPtr handle)
+		{
+			lock (gate)
+				return objects [handle].Value;
+		}
+
+		// Objects of the table live as long as the process: what the SDK keeps stays valid.
+		internal static void Release (IntPtr handle) { }
+
+		// isEqual: strings, numbers and dates by value, other objects by identity.
+		internal static bool IsEqual (IntPtr a, IntPtr b)
+		{
+			if (a == b)
+				return true;
+			lock (gate)
+				return objects.TryGetValue (a, out var x) && objects.TryGetValue (b, out var y) && x.Value != null && x.Value.Equals (y.Value);
+		}
+
+		internal static IntPtr ClassHandle (string name)
+		{
+			lock (gate)
+				if (classes.TryGetValue (name, out var h))
+					return h;
+			var handle = NewHandle (name, true, null);
+			lock (gate) {
+				if (classes.TryGetValue (name, out var h))
+					return h;
+				return classes [name] = handle;
+			}
+		}
+
+		internal static IntPtr SelectorHandle (string name)
+		{
+			lock (gate) {
+				if (!selectors.TryGetValue (name, out var h)) {
+					selectors [name] = h = Marshal.StringToHGlobalAnsi (name);
+					selectorNames [h] = name;
+				}
+				return h;
+			}
+		}
+
+		internal static IntPtr Symbol (string name)
+		{
+			lock (gate) {
+				if (!symbols.TryGetValue (name, out var h)) {
+					symbols [name] = h = Marshal.AllocHGlobal (IntPtr.Size);
+					Marshal.WriteIntPtr (h, IntPtr.Zero);
+				}
+				return h;
+			}
+		}
+
+		// The Objective-C class of a managed type: its [Register] name, or one made from its name for
+		// a class written in C#.
+		static string ClassNameOf (Type type)
+			=> type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? type.FullName.Replace ('.', '_').Replace ('+', '_');
+
+		internal static IntPtr ClassHandleOf (Type type) => ClassHandle (ClassNameOf (type));
+
+		internal static void Adopt (IntPtr handle, NSObject peer)
+		{
+			if (handle == IntPtr.Zero)
+				return;
+			lock (gate) {
+				if (!objects.TryGetValue (handle, out var obj))
+					objects [handle] = obj = new ObjCObject { Class = ClassNameOf (peer.GetType ()) };
+				obj.Peer ??= peer;
+			}
+		}
+
+		internal static void Forget (IntPtr handle, NSObject peer)
+		{
+			lock (gate)
+				if (objects.TryGetValue (handle, out var obj) && obj.Peer == peer)
+					obj.Peer = null;
+		}
+
+		// The peer of a handle, or a new wrapper: the binding type registered for its class where that
+		// is a `type`, else `type` itself.
+		internal static NSObject GetNSObject (IntPtr handle, Type type)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			ObjCObject obj;
+			lock (gate)
+				objects.TryGetValue (handle, out obj);
+			if (obj?.Peer != null && type.IsInstanceOfType (obj.Peer))
+				return obj.Peer;
+			if (obj != null && RegisteredType (obj.Class) is Type registered && type.IsAssignableFrom (registered))
+				type = registered;
+			return (NSObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle }, null);
+		}
+
+		static Type RegisteredType (string className)
+		{
+			lock (gate) {
+				var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
+				if (registeredTypes == null || assemblies.Length != registeredAssemblies) {
+					registeredTypes = new Dictionary<string, Type> ();
+					foreach (var assembly in assemblies)
+						foreach (var t in LoadableTypes (assembly))
+							if (!t.IsAbstract && !t.IsGenericTypeDefinition && typeof (NSObject).IsAssignableFrom (t)
+								&& t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.IsWrapper)
+								registeredTypes.TryAdd (r.Name, t);
+					registeredAssemblies = assemblies.Length;
+				}
+				return registeredTypes.TryGetValue (className, out var type) ? type : null;
+			}
+		}
+
+		static IEnumerable<Type> LoadableTypes (Assembly assembly)
+		{
+			try {
+				return assembly.GetTypes ();
+			} catch (ReflectionTypeLoadException e) {
+				return e.Types.Where (t => t != null);
+			}
+		}
+	}
+}
