@@ -73,6 +73,7 @@ namespace MapKit { static class Namespace { } }
 namespace MediaPlayer { static class Namespace { } }
 namespace Metal { static class Namespace { } }
 namespace MetalKit { static class Namespace { } }
+namespace ModelIO { static class Namespace { } }
 namespace NotificationCenter { static class Namespace { } }
 namespace OpenGLES { static class Namespace { } }
 namespace Photos { static class Namespace { } }
