@@ -115,7 +115,7 @@ namespace NMAKit
 
         // -(void)selectObject:(NMAARObject *)object allowInfo:(BOOL)allowInfo scale:(CGFloat)scale;
         [Export("selectObject:allowInfo:scale:")]
-        void SelectObjectAllowInfoScale(NMAARObject @object, bool allowInfo, System.nfloat scale);
+        void SelectObjectAllowInfoScale(NMAARObject @object, bool allowInfo, nfloat scale);
 
         // -(void)deselectObject;
         [Export("deselectObject")]

@@ -1,5 +1,6 @@
 using System;
 using Foundation;
+using ObjCRuntime;
 using UIKit;
 using CoreGraphics;
 

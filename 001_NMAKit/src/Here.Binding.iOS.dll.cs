@@ -132,7 +132,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint MaximumResults {
+		public virtual nint MaximumResults {
 			[Foundation.ExportAttribute("maximumResults")]
 			get {
 				if ((IsDirectBinding)) {
@@ -154,7 +154,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint NearbyMax {
+		public virtual nint NearbyMax {
 			[Foundation.ExportAttribute("nearbyMax")]
 			get {
 				if ((IsDirectBinding)) {
@@ -176,7 +176,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint Radius {
+		public virtual nint Radius {
 			[Foundation.ExportAttribute("radius")]
 			get {
 				if ((IsDirectBinding)) {
@@ -399,7 +399,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint MaximumResults {
+		public virtual nint MaximumResults {
 			[Foundation.ExportAttribute("maximumResults")]
 			get {
 				if ((IsDirectBinding)) {
@@ -462,7 +462,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint RealTimeCount {
+		public virtual nint RealTimeCount {
 			[Foundation.ExportAttribute("realTimeCount")]
 			get {
 				if ((IsDirectBinding)) {
@@ -490,7 +490,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint SimpleRoutingCount {
+		public virtual nint SimpleRoutingCount {
 			[Foundation.ExportAttribute("simpleRoutingCount")]
 			get {
 				if ((IsDirectBinding)) {
@@ -503,7 +503,7 @@ namespace NMAKit {
 		}
 		
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
-		public virtual System.nint TimeTableCount {
+		public virtual nint TimeTableCount {
 			[Foundation.ExportAttribute("timeTableCount")]
 			get {
 				if ((IsDirectBinding)) {

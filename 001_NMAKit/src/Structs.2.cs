@@ -8,7 +8,7 @@ namespace NMAKit
 	/// Helper for reading native exported values: GetConstant is resolved from the statically
 	/// linked app binary ("__Internal"), not from a separate dynamic library.
 	/// </summary>
-	class Constants
+	static partial class Constants
 	{
 		[DllImport ("__Internal")]
 		static extern IntPtr GetConstant (int offset);
@@ -29,12 +29,15 @@ namespace NMAKit
 			return IntPtr.Zero;
 		}
 	}
+}
 
+namespace ObjCRuntime
+{
 	/// <summary>
 	/// Signatures for calling native blocks from managed code: the block pointer comes first,
 	/// followed by the block's own arguments.
 	/// </summary>
-	class Trampolines
+	partial class Trampolines
 	{
 		public delegate float NMATiltZoomProfileHandler (IntPtr block, float distance);
 	}

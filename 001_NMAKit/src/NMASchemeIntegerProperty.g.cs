@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using ObjCRuntime;
+using Foundation;
+using ApiDefinition;
+
+namespace NMAKit {
+	/// <summary>
+	/// The native NMASchemeIntegerProperty class, which the bound files use and no definition declares: the handle and the two constructors that they use.
+	/// </summary>
+	[Register("NMASchemeIntegerProperty", true)]
+	public class NMASchemeIntegerProperty : NSObject {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly IntPtr class_ptr = Class.GetHandle ("NMASchemeIntegerProperty");
+
+		public override IntPtr ClassHandle {
+			get { return class_ptr; }
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected NMASchemeIntegerProperty (NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected internal NMASchemeIntegerProperty (IntPtr handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+	}
+}

@@ -1,0 +1,482 @@
+using System;
+using System.Runtime.InteropServices;
+using Foundation;
+using NMAKit;
+
+namespace ObjCRuntime {
+	// The generator's trampolines for the blocks that the generated classes hand to native code.
+	// For each block: D* is the native signature (the block literal first), SD* bridges a native
+	// call of a block made from a managed delegate back into that delegate, and NID* wraps a native
+	// block pointer in a managed delegate.
+	partial class Trampolines {
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DActionArity3V0 (IntPtr block, IntPtr arg1, IntPtr arg2, bool arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDActionArity3V0 {
+			static internal readonly DActionArity3V0 Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DActionArity3V0))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, bool arg3) {
+				var del = BlockLiteral.GetTarget<global::System.Action<NSString, NSString, bool>> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NSString> (arg1), Runtime.GetNSObject<NSString> (arg2), arg3);
+			}
+		} /* class SDActionArity3V0 */
+
+		internal class NIDActionArity3V0 {
+			IntPtr blockPtr;
+			DActionArity3V0 invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDActionArity3V0 (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DActionArity3V0> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::System.Action<NSString, NSString, bool> Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDActionArity3V0 ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NSString arg1, NSString arg2, bool arg3)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3);
+			}
+		} /* class NIDActionArity3V0 */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAFTCRRouterResultBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAFTCRRouterResultBlock {
+			static internal readonly DNMAFTCRRouterResultBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAFTCRRouterResultBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAFTCRRouterResultBlock> (block);
+				if (del != null)
+					del (NSArray.ArrayFromHandle<INMAFTCRRoute> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAFTCRRouterResultBlock */
+
+		internal class NIDNMAFTCRRouterResultBlock {
+			IntPtr blockPtr;
+			DNMAFTCRRouterResultBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAFTCRRouterResultBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAFTCRRouterResultBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAFTCRRouterResultBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAFTCRRouterResultBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (INMAFTCRRoute[] arg1, NSError arg2)
+			{
+				var nsa_arg1 = arg1 == null ? null : NSArray.FromNSObjects (arg1);
+				invoker (blockPtr, nsa_arg1 == null ? IntPtr.Zero : nsa_arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+				if (nsa_arg1 != null)
+					nsa_arg1.Dispose ();
+			}
+		} /* class NIDNMAFTCRRouterResultBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAPlatformDataRequestCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAPlatformDataRequestCompletionBlock {
+			static internal readonly DNMAPlatformDataRequestCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAPlatformDataRequestCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAPlatformDataRequestCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMAPlatformDataRequest> (arg1), Runtime.GetNSObject<NMAPlatformDataResult> (arg2), Runtime.GetNSObject<NSError> (arg3));
+			}
+		} /* class SDNMAPlatformDataRequestCompletionBlock */
+
+		internal class NIDNMAPlatformDataRequestCompletionBlock {
+			IntPtr blockPtr;
+			DNMAPlatformDataRequestCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAPlatformDataRequestCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAPlatformDataRequestCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAPlatformDataRequestCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAPlatformDataRequestCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAPlatformDataRequest arg1, NMAPlatformDataResult arg2, NSError arg3)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3 == null ? IntPtr.Zero : arg3.Handle);
+			}
+		} /* class NIDNMAPlatformDataRequestCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMARouteDeserializationCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMARouteDeserializationCompletionBlock {
+			static internal readonly DNMARouteDeserializationCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMARouteDeserializationCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMARouteDeserializationCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMARoute> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMARouteDeserializationCompletionBlock */
+
+		internal class NIDNMARouteDeserializationCompletionBlock {
+			IntPtr blockPtr;
+			DNMARouteDeserializationCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMARouteDeserializationCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMARouteDeserializationCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMARouteDeserializationCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMARouteDeserializationCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMARoute arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDNMARouteDeserializationCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMARouteSerializationCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMARouteSerializationCompletionBlock {
+			static internal readonly DNMARouteSerializationCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMARouteSerializationCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMARouteSerializationCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NSData> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMARouteSerializationCompletionBlock */
+
+		internal class NIDNMARouteSerializationCompletionBlock {
+			IntPtr blockPtr;
+			DNMARouteSerializationCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMARouteSerializationCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMARouteSerializationCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMARouteSerializationCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMARouteSerializationCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NSData arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDNMARouteSerializationCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMATollCostRequestCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMATollCostRequestCompletionBlock {
+			static internal readonly DNMATollCostRequestCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMATollCostRequestCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMATollCostRequestCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMATollCostRequest> (arg1), Runtime.GetNSObject<NMATollCostResult> (arg2), Runtime.GetNSObject<NSError> (arg3));
+			}
+		} /* class SDNMATollCostRequestCompletionBlock */
+
+		internal class NIDNMATollCostRequestCompletionBlock {
+			IntPtr blockPtr;
+			DNMATollCostRequestCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMATollCostRequestCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMATollCostRequestCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMATollCostRequestCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMATollCostRequestCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMATollCostRequest arg1, NMATollCostResult arg2, NSError arg3)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3 == null ? IntPtr.Zero : arg3.Handle);
+			}
+		} /* class NIDNMATollCostRequestCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAUrbanMobilityCityCoverageRequestCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAUrbanMobilityCityCoverageRequestCompletionBlock {
+			static internal readonly DNMAUrbanMobilityCityCoverageRequestCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAUrbanMobilityCityCoverageRequestCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAUrbanMobilityCityCoverageRequestCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMAUrbanMobilityCityCoverageResult> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAUrbanMobilityCityCoverageRequestCompletionBlock */
+
+		internal class NIDNMAUrbanMobilityCityCoverageRequestCompletionBlock {
+			IntPtr blockPtr;
+			DNMAUrbanMobilityCityCoverageRequestCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAUrbanMobilityCityCoverageRequestCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAUrbanMobilityCityCoverageRequestCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAUrbanMobilityCityCoverageRequestCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAUrbanMobilityCityCoverageRequestCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAUrbanMobilityCityCoverageResult arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDNMAUrbanMobilityCityCoverageRequestCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAUrbanMobilityCitySearchCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAUrbanMobilityCitySearchCompletionBlock {
+			static internal readonly DNMAUrbanMobilityCitySearchCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAUrbanMobilityCitySearchCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAUrbanMobilityCitySearchCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMAUrbanMobilityCitySearchResult> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAUrbanMobilityCitySearchCompletionBlock */
+
+		internal class NIDNMAUrbanMobilityCitySearchCompletionBlock {
+			IntPtr blockPtr;
+			DNMAUrbanMobilityCitySearchCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAUrbanMobilityCitySearchCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAUrbanMobilityCitySearchCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAUrbanMobilityCitySearchCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAUrbanMobilityCitySearchCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAUrbanMobilityCitySearchResult arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDNMAUrbanMobilityCitySearchCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAUrbanMobilityMultiBoardCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAUrbanMobilityMultiBoardCompletionBlock {
+			static internal readonly DNMAUrbanMobilityMultiBoardCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAUrbanMobilityMultiBoardCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAUrbanMobilityMultiBoardCompletionBlock> (block);
+				if (del != null)
+					del (NSArray.ArrayFromHandle<NMAUrbanMobilityStationWithDepartureBoard> (arg1), NSArray.ArrayFromHandle<NMAUrbanMobilityTransport> (arg2), Runtime.GetNSObject<NSError> (arg3));
+			}
+		} /* class SDNMAUrbanMobilityMultiBoardCompletionBlock */
+
+		internal class NIDNMAUrbanMobilityMultiBoardCompletionBlock {
+			IntPtr blockPtr;
+			DNMAUrbanMobilityMultiBoardCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAUrbanMobilityMultiBoardCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAUrbanMobilityMultiBoardCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAUrbanMobilityMultiBoardCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAUrbanMobilityMultiBoardCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAUrbanMobilityStationWithDepartureBoard[] arg1, NMAUrbanMobilityTransport[] arg2, NSError arg3)
+			{
+				var nsa_arg1 = arg1 == null ? null : NSArray.FromNSObjects (arg1);
+				var nsa_arg2 = arg2 == null ? null : NSArray.FromNSObjects (arg2);
+				invoker (blockPtr, nsa_arg1 == null ? IntPtr.Zero : nsa_arg1.Handle, nsa_arg2 == null ? IntPtr.Zero : nsa_arg2.Handle, arg3 == null ? IntPtr.Zero : arg3.Handle);
+				if (nsa_arg1 != null)
+					nsa_arg1.Dispose ();
+				if (nsa_arg2 != null)
+					nsa_arg2.Dispose ();
+			}
+		} /* class NIDNMAUrbanMobilityMultiBoardCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAUrbanMobilityNearbyCoverageRequestCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock {
+			static internal readonly DNMAUrbanMobilityNearbyCoverageRequestCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAUrbanMobilityNearbyCoverageRequestCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAUrbanMobilityNearbyCoverageRequestCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMAUrbanMobilityNearbyCoverageResult> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock */
+
+		internal class NIDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock {
+			IntPtr blockPtr;
+			DNMAUrbanMobilityNearbyCoverageRequestCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAUrbanMobilityNearbyCoverageRequestCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAUrbanMobilityNearbyCoverageRequestCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAUrbanMobilityNearbyCoverageResult arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock */
+	}
+}
