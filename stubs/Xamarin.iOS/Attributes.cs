@@ -82,6 +82,13 @@ namespace ObjCRuntime
 		public string WeakFrameworks { get; set; }
 	}
 
+	[AttributeUsage (AttributeTargets.Method)]
+	public sealed class MonoPInvokeCallbackAttribute : Attribute
+	{
+		public MonoPInvokeCallbackAttribute (Type t) { DelegateType = t; }
+		public Type DelegateType { get; set; }
+	}
+
 	[AttributeUsage (AttributeTargets.Enum)]
 	public sealed class NativeAttribute : Attribute { }
 

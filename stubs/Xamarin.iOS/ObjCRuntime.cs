@@ -86,6 +86,9 @@ namespace ObjCRuntime
 			return literal->local_handle == IntPtr.Zero ? null : GCHandle.FromIntPtr (literal->local_handle).Target as T;
 		}
 
+		// The invoke function of a block that native code handed over, as a delegate of type T.
+		public T GetDelegateForBlock<T> () where T : Delegate => Marshal.GetDelegateForFunctionPointer<T> (invoke);
+
 		internal static unsafe Delegate Trampoline (IntPtr block)
 		{
 			var literal = (BlockLiteral*) block;
