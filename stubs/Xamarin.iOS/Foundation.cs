@@ -153,7 +153,11 @@ namespace Foundation
 	public class NSSet : NSObject { protected internal NSSet (IntPtr handle) : base (handle) { } }
 
 	[Register ("NSSet", true)]
-	public class NSSet<T> : NSSet where T : class { protected internal NSSet (IntPtr handle) : base (handle) { } }
+	public class NSSet<T> : NSSet where T : class
+	{
+		public NSSet (params T [] objs) : base (StandInRuntime.NewValue ("NSSet", objs.Select (o => ((INativeObject) o).Handle).Distinct ().ToArray ())) { }
+		protected internal NSSet (IntPtr handle) : base (handle) { }
+	}
 
 	[Register ("NSTimeZone", true)]
 	public class NSTimeZone : NSObject { protected internal NSTimeZone (IntPtr handle) : base (handle) { } }

@@ -1,0 +1,135 @@
+using Foundation;
+using ObjCRuntime;
+
+namespace NMAKit.Tests;
+
+// The jobs I19, I20, I22: through the binding as an app calls it, to the libobjc stand-in and back.
+// The tests play the SDK with StandInRuntime (answers, blocks, delegate callbacks).
+public class PlatformJobsTests
+{
+	public PlatformJobsTests ()
+	{
+		StandInRuntime.Start ();
+		StandInRuntime.ClearSends ();
+		StandInRuntime.ClearAnswers ();
+	}
+
+	internal static ObjCSend Sent (string selector) => StandInRuntime.Sends.Last (s => s.Selector == selector);
+
+	// An object that the SDK made, as the binding wraps it.
+	internal static T Made<T> (string className) where T : NSObject => Runtime.GetNSObject<T> (StandInRuntime.NewObject (className));
+
+	[Fact]
+	public void I19_TollCost ()
+	{
+		var profile = new NMATollCostVehicleProfile { VehicleWeight = 7.5, TiresCount = 6 };
+		var options = new NMATollCostOptions { Currency = "EUR" };
+		options.InitWithVehicleProfile (profile);
+		var route = Made<NMARoute> ("NMARoute");
+		var request = Made<NMATollCostRequest> ("NMATollCostRequest");
+		request.InitWithRouteAndOptions (route, options);
+
+		var result = StandInRuntime.NewObject ("NMATollCostResult");
+		StandInRuntime.Answer ("NMATollCostResult", "tollCost", _ => new NSDecimalNumber ("12.40"));
+		StandInRuntime.Answer ("NMATollCostResult", "countryTollMap", _ => NSDictionary<NSString, NSDecimalNumber>.FromObjectsAndKeys (
+			new [] { new NSDecimalNumber ("9.10"), new NSDecimalNumber ("3.30") }, new [] { new NSString ("DEU"), new NSString ("AUT") }));
+		StandInRuntime.Answer ("NMATollCostRequest", "startWithBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, result, IntPtr.Zero);
+			return null;
+		});
+		NMATollCostRequest doneRequest = null;
+		NMATollCostResult done = null;
+		var error = new NSError (new NSString ("unset"), 0);
+		request.StartWithBlock ((rq, r, e) => (doneRequest, done, error) = (rq, r, e));
+
+		Assert.Equal (profile.Handle, (IntPtr) Sent ("initWithVehicleProfile:").IntArgs [0]);
+		Assert.Equal (7.5, Sent ("setVehicleWeight:").FloatArgs [0]);
+		Assert.Equal (6, Sent ("setTiresCount:").IntArgs [0]);
+		Assert.Equal ("EUR", NSString.FromHandle ((IntPtr) Sent ("setCurrency:").IntArgs [0]));
+		Assert.Equal (new [] { (long) route.Handle, options.Handle }, Sent ("initWithRoute:andOptions:").IntArgs [..2]);
+		Assert.Same (request, doneRequest);
+		Assert.Null (error);
+		Assert.IsType<NMATollCostResult> (done);
+		Assert.Equal ("12.40", done.TollCost.ToString ());
+		Assert.Equal ("3.30", done.CountryTollMap [new NSString ("AUT")].ToString ());
+	}
+
+	[Fact]
+	public void I20_PlatformData ()
+	{
+		var request = Made<NMAPlatformDataRequest> ("NMAPlatformDataRequest");
+		var layers = new NSSet<NSString> (new NSString ("SPEED_LIMITS_FC1"));
+		var box = Made<NMAGeoBoundingBox> ("NMAGeoBoundingBox");
+		request.InitWithLayersGeoBoundingBox (layers, box);
+
+		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
+		StandInRuntime.Answer ("NMAPlatformDataRequest", "startWithBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data, IntPtr.Zero);
+			return null;
+		});
+		NMAPlatformDataResult got = null;
+		request.StartWithBlock ((rq, d, e) => got = d);
+
+		// The collection of the layer and its first item, as the SDK hands them over.
+		var item = StandInRuntime.NewObject ("NMAPlatformDataItem");
+		var collection = Made<NMAPlatformDataItemCollection> ("NMAPlatformDataItemCollection");
+		StandInRuntime.Answer ("NMAPlatformDataItemCollection", "objectAtIndexedSubscript:", s => s.IntArgs [0] == 0 ? item : IntPtr.Zero);
+		StandInRuntime.Answer ("NMAPlatformDataItem", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "FROM_REF_SPEED_LIMIT" ? "80" : null);
+		StandInRuntime.Answer ("NMAPlatformDataItem", "allKeys", _ => NSArray.FromStrings ("LINK_ID", "FROM_REF_SPEED_LIMIT"));
+		var first = collection.ObjectAtIndexedSubscript (0);
+
+		var init = Sent ("initWithLayers:geoBoundingBox:");
+		Assert.Equal (new [] { (long) layers.Handle, box.Handle }, init.IntArgs [..2]);
+		Assert.Equal ("NMAPlatformDataRequest", init.ClassName);
+		Assert.Equal (data, got.Handle);
+		Assert.IsType<NMAPlatformDataItem> (first);
+		Assert.Equal ("80", first.ObjectForKeyedSubscript ("FROM_REF_SPEED_LIMIT"));
+		Assert.Null (first.ObjectForKeyedSubscript ("TO_REF_SPEED_LIMIT"));
+		Assert.Equal (new [] { "LINK_ID", "FROM_REF_SPEED_LIMIT" }, first.AllKeys);
+	}
+
+	sealed class FleetDelegate : NMAFleetConnectivityServiceDelegate
+	{
+		public NMAFleetConnectivityMessage Message;
+		public NMAFleetConnectivityEvent Acknowledged;
+
+		public override void FleetConnectivityMessageReceived (NMAFleetConnectivityMessage message) => Message = message;
+		public override void FleetConnectivityEventAcknowledgedError (NMAFleetConnectivityEvent @event, NMAFleetConnectivityError error) => Acknowledged = @event;
+	}
+
+	[Fact]
+	public void I22_FleetConnectivity ()
+	{
+		var shared = StandInRuntime.NewObject ("NMAFleetConnectivityService");
+		StandInRuntime.Answer ("NMAFleetConnectivityService", "sharedFleetConnectivityService", _ => shared);
+		StandInRuntime.Answer ("NMAFleetConnectivityService", "start", _ => true);
+		StandInRuntime.Answer ("NMAFleetConnectivityService", "sendEvent:", _ => true);
+		var service = NMAFleetConnectivityService.SharedFleetConnectivityService;
+		var listener = new FleetDelegate ();
+		service.AssetId = "truck-7";
+		service.Delegate = listener;
+		Assert.True (service.Start);
+		var started = new NMAFleetConnectivityJobStartedEvent { JobId = "job-1", EtaThreshold = 300 };
+		Assert.True (service.SendEvent (started));
+
+		// The SDK calls the delegate back: a dispatcher message, then the acknowledgement.
+		var message = StandInRuntime.NewObject ("NMAFleetConnectivityMessage");
+		StandInRuntime.Answer ("NMAFleetConnectivityMessage", "jobId", _ => "job-1");
+		StandInRuntime.Answer ("NMAFleetConnectivityMessage", "content", _ => NSDictionary<NSString, NSString>.FromObjectsAndKeys (
+			new [] { new NSString ("Berlin") }, new [] { new NSString ("destination") }));
+		var sdkDelegate = (IntPtr) Sent ("setDelegate:").IntArgs [0];
+		StandInRuntime.SendToManaged (sdkDelegate, "fleetConnectivityMessageReceived:", message);
+		StandInRuntime.SendToManaged (sdkDelegate, "fleetConnectivityEventAcknowledged:error:", started.Handle, IntPtr.Zero);
+
+		Assert.Equal (shared, service.Handle);
+		Assert.Equal ("truck-7", NSString.FromHandle ((IntPtr) Sent ("setAssetId:").IntArgs [0]));
+		Assert.Equal (listener.Handle, sdkDelegate);
+		Assert.Same (listener, service.Delegate);
+		Assert.Equal (started.Handle, (IntPtr) Sent ("sendEvent:").IntArgs [0]);
+		Assert.Equal ("NMAFleetConnectivityJobStartedEvent", StandInRuntime.ClassOf (started.Handle));
+		Assert.Equal (300, Sent ("setEtaThreshold:").IntArgs [0]);
+		Assert.Equal ("job-1", listener.Message.JobId);
+		Assert.Equal ("Berlin", listener.Message.Content [new NSString ("destination")].ToString ());
+		Assert.Same (started, listener.Acknowledged);
+	}
+}
