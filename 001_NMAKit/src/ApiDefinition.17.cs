@@ -13,7 +13,7 @@ namespace NMAKit
 	/// Callback shape for an asynchronous request: exactly one of result or error is expected to
 	/// carry the outcome, and the request is passed back so one handler can serve several requests.
 	/// </summary>
-	public delegate void NMARequestCompletionBlock(NMARequest request, NSObject result, NSError error);
+	delegate void NMARequestCompletionBlock(NMARequest request, NSObject result, NSError error);
 
 	// @protocol NMASignal <NSObject>
 	[BaseType(typeof(NSObject),Name="NMASignal")]
@@ -42,19 +42,12 @@ namespace NMAKit
 		string GetAccessToken (string accessToken, string deviceId);
 	}
 
-	[BaseTypeAttribute (typeof(NSObject))]
-	interface NMAAddress {
-	}
-
 	/// <summary>
 	/// Model and Protocol make the generator emit an INMACountryInfo interface as well as a
 	/// subclassable model, which is why NMACountryInfoCompletionBlock takes INMACountryInfo rather
 	/// than the class.
 	/// </summary>
-	[BaseTypeAttribute (typeof(NMASignal))]
-	[Model]
-	[Protocol]
-	interface NMACountryInfo {
+	partial interface NMACountryInfo {
 		//
 		// Name: referenceCountryCode
 		//
@@ -306,8 +299,7 @@ namespace NMAKit
 	/// so C# callers cannot replace it. The request is configured by setting MaxResults and
 	/// CompletionBlock before calling Start.
 	/// </summary>
-	[BaseTypeAttribute (typeof(NSObject))]
-	interface NMACLE2Request {
+	partial interface NMACLE2Request {
 		//
 		// Name: responseAttributes
 		//
@@ -341,21 +333,13 @@ namespace NMAKit
 		// Generated from method: -[NMACLE2Request start]
 		[Export ("start")]
 		void Start ();
-
-		//
-		// Name: cancel
-		//
-		// Generated from method: -[NMACLE2Request cancel]
-		[Export ("cancel")]
-		void Cancel ();
 	}
 
 	/// <summary>
 	/// QueryDurationMilliSeconds is in milliseconds, so 1500 means a query of one and a half
 	/// seconds.
 	/// </summary>
-	[BaseTypeAttribute (typeof(NSObject))]
-	interface NMACLE2Result {
+	partial interface NMACLE2Result {
 		//
 		// Name: queryDurationMilliSeconds
 		//
@@ -460,60 +444,7 @@ namespace NMAKit
 		string Version { get; }
 	}
 	
-	/// <summary>
-	/// Width and Height are measured in degrees, not metres; a box spanning 10.0 to 10.5 degrees of
-	/// longitude has a Width of 0.5.
-	/// </summary>
-	[BaseTypeAttribute (typeof(NSObject))]
-	interface NMAGeoBoundingBox {
-		//
-		// Name: center
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) NMAGeoCoordinates *center;
-		[Export ("center")]
-		NMAGeoCoordinates Center { get; }
-
-		//
-		// Name: topLeft
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) NMAGeoCoordinates *topLeft;
-		[Export ("topLeft")]
-		NMAGeoCoordinates TopLeft { get; }
-
-		//
-		// Name: bottomRight
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) NMAGeoCoordinates *bottomRight;
-		[Export ("bottomRight")]
-		NMAGeoCoordinates BottomRight { get; }
-
-		//
-		// Name: width
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) CLLocationDegrees width;
-		[Export ("width")]
-		double Width { get; }
-
-		//
-		// Name: height
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) CLLocationDegrees height;
-		[Export ("height")]
-		double Height { get; }
-	}
-
-	/// <summary>
-	/// DisableDefaultCtor removes the parameterless constructor, so every instance must be built
-	/// from a latitude and longitude in degrees.
-	/// </summary>
-	[BaseTypeAttribute (typeof(NSObject))]
-	[DisableDefaultCtor]
-	interface NMAGeoCoordinates {
+	partial interface NMAGeoCoordinates {
 		//
 		// Name: initWithLatitude:longitude:
 		//
@@ -527,30 +458,6 @@ namespace NMAKit
 		// Generated from method: -[NMAGeoCoordinates getDistanceFrom:]
 		[Export ("getDistanceFrom:")]
 		double GetDistance (NMAGeoCoordinates aGeoCoordinates);
-
-		//
-		// Name: latitude
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) CLLocationDegrees latitude;
-		[Export ("latitude")]
-		double Latitude { get; }
-
-		//
-		// Name: longitude
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) CLLocationDegrees longitude;
-		[Export ("longitude")]
-		double Longitude { get; }
-
-		//
-		// Name: altitude
-		//
-		// Generated from property:
-		//   @property (readonly, nonatomic) CLLocationDistance altitude;
-		[Export ("altitude")]
-		double Altitude { get; }
 
 		//
 		// Name: speed
@@ -569,8 +476,7 @@ namespace NMAKit
 		double Direction { get; }
 	}
 
-	[BaseTypeAttribute (typeof(NSObject))]
-	interface NMAIsoline {
+	partial interface NMAIsoline {
 		//
 		// Name: time
 		//
@@ -612,8 +518,7 @@ namespace NMAKit
 	/// The overlay derives from CALayer, so it lives in Core Animation's layer tree. Changing
 	/// visibility or position must therefore happen on the main thread.
 	/// </summary>
-	[BaseTypeAttribute (typeof(CALayer))]
-	interface NMAMapOverlay {
+	partial interface NMAMapOverlay {
 		//
 		// Name: mapView
 		//
@@ -692,21 +597,9 @@ namespace NMAKit
 	}
 
 	/// <summary>
-	/// Coordinates is bound with Assign, so the native side does not retain the object; the caller
-	/// must keep its own reference to the NMAGeoCoordinates for as long as the marker uses it.
 	/// MapView is weak and becomes null once the map view is released.
 	/// </summary>
-	[BaseTypeAttribute (typeof(NSObject))]
-	interface NMAMapMarker {
-		//
-		// Name: coordinates
-		//
-		// Generated from property:
-		//   @property (nonatomic) NMAGeoCoordinates *coordinates;
-		[NullAllowed] // by default all reference properties in Objective-C can be null, this will add correct [NullAllowed] attribute depending if your property is readonly or readwrite
-		[Export ("coordinates", ArgumentSemantic.Assign)]
-		NMAGeoCoordinates Coordinates { get; set; }
-
+	partial interface NMAMapMarker {
 		//
 		// Name: anchorPoint
 		//
@@ -921,8 +814,6 @@ namespace NMAKit
 	delegate void NMACalculateResultBlock (NMARouteResult routeResult, NMARoutingError error);
 
 	delegate void NMACountryInfoCompletionBlock (INMACountryInfo countryInfo, NSError error);
-
-	delegate void NMAIsolineCalculateResultBlock (NMAIsoline[] isolines, NMAIsolineError error);
 
 	/// <summary>
 	/// The bool return lets the handler say whether it consumed the map event.

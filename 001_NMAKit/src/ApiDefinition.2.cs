@@ -9,7 +9,6 @@ using CoreLocation;
 using CoreMedia;
 using CoreMotion;
 using Foundation;
-using NMAKit.Geo;
 using ObjCRuntime;
 using UIKit;
 

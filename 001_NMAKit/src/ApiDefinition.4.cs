@@ -38,7 +38,7 @@ namespace NMAKit
 	[BaseType(typeof(NSObject))]
 	[Model]
 	[Protocol]
-	interface NMACountryInfo
+	partial interface NMACountryInfo
 	{
 		// +(void)getCountryInfoOnCoordinates:(NMAGeoCoordinates * _Nonnull)coordinates withCompletion:(NMACountryInfoCompletionBlock _Nonnull)completionBlock connectivity:(NMARequestConnectivity)connectivity;
 		[Export("getCountryInfoOnCoordinates:withCompletion:connectivity:")]

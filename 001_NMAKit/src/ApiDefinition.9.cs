@@ -8,7 +8,7 @@ namespace NMAKit
 {
 	// @interface NMAMapOverlay : UIView <NMAMapViewDelegate>
 	[BaseType (typeof(UIView))]
-	interface NMAMapOverlay : NMAMapViewDelegate
+	partial interface NMAMapOverlay : INMAMapViewDelegate
 	{
 		// -(id _Nonnull)initWithSubview:(UIView * _Nonnull)subview;
 		[Export ("initWithSubview:")]

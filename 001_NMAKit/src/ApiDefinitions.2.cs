@@ -11,7 +11,7 @@ namespace NMAKit {
 
 	// @interface NMACLE2Request : NSObject
 	[BaseType (typeof(NSObject))]
-	interface NMACLE2Request {
+	partial interface NMACLE2Request {
 		// @property (copy, nonatomic) NSString * query;
 		[Export ("query")]
 		string Query { get; set; }
@@ -45,7 +45,7 @@ namespace NMAKit {
 
 	// @interface NMACLE2Result : NSObject
 	[BaseType (typeof(NSObject))]
-	interface NMACLE2Result {
+	partial interface NMACLE2Result {
 		// @property (readonly, assign, nonatomic) NMACLE2ConnectivityMode connectivityModeUsed;
 		[Export ("connectivityModeUsed")]
 		NMACLE2ConnectivityMode ConnectivityModeUsed { get; }

@@ -9,7 +9,7 @@ namespace NMAKit
 
     // @interface NMAMapMarker : NMAMapObject
     [BaseType (typeof(NMAMapObject))]
-    interface NMAMapMarker {
+    partial interface NMAMapMarker {
         // +(NMAMapMarker * _Nullable)mapMarkerWithGeoCoordinates:(NMAGeoCoordinates * _Nonnull)coordinates __attribute__((warn_unused_result("")));
         [Static]
         [Export ("mapMarkerWithGeoCoordinates:")]

@@ -72,7 +72,7 @@ namespace NMAKit
 
 	// @interface NMAGeoCoordinates : NSObject <NSCoding>
 	[BaseType (typeof(NSObject))]
-	interface NMAGeoCoordinates : INSCoding
+	partial interface NMAGeoCoordinates : INSCoding
 	{
 		// @property (nonatomic) float altitude;
 		[Export ("altitude")]

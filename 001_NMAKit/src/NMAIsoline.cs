@@ -7,7 +7,7 @@ namespace NMAKit {
 	/// them.
 	/// </summary>
 	[BaseType (typeof (NSObject))]
-	interface NMAIsoline
+	partial interface NMAIsoline
 	{
 		[Export ("components")]
 		NMAGeoPolygon[] Components { get; }

@@ -1,7 +1,6 @@
 using System;
 
 using NMAKit;
-using NMAKit.AR;
 using Foundation;
 using ObjCRuntime;
 using UIKit;

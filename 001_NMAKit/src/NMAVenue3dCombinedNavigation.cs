@@ -1,7 +1,6 @@
 using Foundation;
 using ObjCRuntime;
 using UIKit;
-using NMAKit.Shared;
 
 namespace NMAKit
 {

@@ -3,7 +3,6 @@ using System;
 using Foundation;
 using ObjCRuntime;
 using UIKit;
-using NMAKit.Shared;
 
 namespace NMAKit
 {
