@@ -9,7 +9,6 @@ using CoreLocation;
 using CoreMedia;
 using CoreMotion;
 using Foundation;
-using NMAKit.Geo;
 using ObjCRuntime;
 using UIKit;
 
@@ -115,7 +114,7 @@ namespace NMAKit
 
         // -(void)selectObject:(NMAARObject *)object allowInfo:(BOOL)allowInfo scale:(CGFloat)scale;
         [Export("selectObject:allowInfo:scale:")]
-        void SelectObjectAllowInfoScale(NMAARObject @object, bool allowInfo, System.nfloat scale);
+        void SelectObjectAllowInfoScale(NMAARObject @object, bool allowInfo, nfloat scale);
 
         // -(void)deselectObject;
         [Export("deselectObject")]
