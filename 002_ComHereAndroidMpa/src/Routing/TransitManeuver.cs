@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Here.Android.Mpa.Routing {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='TransitManeuver']"

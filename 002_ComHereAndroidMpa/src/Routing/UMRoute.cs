@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Java.Interop;
 using System;
 namespace Com.Here.Android.Mpa.Routing
 {

@@ -64,7 +64,7 @@ namespace Com.Here.Android.Mpa.Routing {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='UMRouter']/method[@name='isBusy' and count(parameter)=0]"
-		public bool IsBusy {
+		public unsafe bool IsBusy {
 			[Register ("isBusy", "()Z", "")]
 			get {
 				const string __id = "isBusy.()Z";
@@ -76,7 +76,7 @@ namespace Com.Here.Android.Mpa.Routing {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='UMRouter']/method[@name='cancel' and count(parameter)=0]"
 		[Register ("cancel", "()V", "")]
-		public void Cancel ()
+		public unsafe void Cancel ()
 		{
 			const string __id = "cancel.()V";
 

@@ -109,7 +109,7 @@ namespace Com.Here.Android.Mpa.Routing {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='ConsumptionParameters']/class[@name='ConsumptionForSpeed']/method[@name='getConsumptionPerMeter' and count(parameter)=0]"
-			public double ConsumptionPerMeter {
+			public unsafe double ConsumptionPerMeter {
 				[global::Android.Runtime.Register ("getConsumptionPerMeter", "()D", "")]
 				get {
 					const string __id = "getConsumptionPerMeter.()D";
@@ -118,7 +118,7 @@ namespace Com.Here.Android.Mpa.Routing {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='ConsumptionParameters']/class[@name='ConsumptionForSpeed']/method[@name='getSpeedInKmH' and count(parameter)=0]"
-			public int SpeedInKmH {
+			public unsafe int SpeedInKmH {
 				[global::Android.Runtime.Register ("getSpeedInKmH", "()I", "")]
 				get {
 					const string __id = "getSpeedInKmH.()I";
@@ -172,7 +172,7 @@ namespace Com.Here.Android.Mpa.Routing {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='ConsumptionParameters']/class[@name='TrafficScale']/method[@name='getCoefficient' and count(parameter)=0]"
-			public double Coefficient {
+			public unsafe double Coefficient {
 				[global::Android.Runtime.Register ("getCoefficient", "()D", "")]
 				get {
 					const string __id = "getCoefficient.()D";
@@ -181,7 +181,7 @@ namespace Com.Here.Android.Mpa.Routing {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='ConsumptionParameters']/class[@name='TrafficScale']/method[@name='getRatio' and count(parameter)=0]"
-			public double Ratio {
+			public unsafe double Ratio {
 				[global::Android.Runtime.Register ("getRatio", "()D", "")]
 				get {
 					const string __id = "getRatio.()D";
