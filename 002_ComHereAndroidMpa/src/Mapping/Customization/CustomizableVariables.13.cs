@@ -937,9 +937,11 @@ namespace Com.Here.Android.Mpa.Mapping.Customization
         public unsafe partial class WorldMountains : Java.Lang.Object
         {
             /// <summary>
-            /// This getter reads through _members like the others, so WorldMountains needs a
-            /// JniPeerMembers field named _members for this class in the rest of the partial class.
+            /// This getter reads through _members like the others, so WorldMountains needs its own
+            /// _members; without it the outer CustomizableVariables table would be read.
             /// </summary>
+            private static readonly JniPeerMembers _members = new XAPeerMembers("com/here/android/mpa/mapping/customization/CustomizableVariables$WorldMountains", typeof(CustomizableVariables.WorldMountains));
+
             [Register("COLOR_1500M")]
             public static SchemeColorProperty Color1500m
             {
