@@ -82,9 +82,10 @@ namespace Android.Runtime {
 		// The Java class of a managed type: its [Register] name, else its callable wrapper's name.
 		internal static string JavaClassOf (Type type)
 			=> type.GetCustomAttribute<RegisterAttribute> (false)?.Name
-				?? (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name;
+				?? (type.Namespace == null ? "" : type.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/") + type.Name;
 
-		internal static void SetPeer (IntPtr handle, IJavaObject peer) => peers [handle] = peer;
+		// The first peer of a handle stays its peer: a later wrapper of another type doesn't replace it.
+		internal static void SetPeer (IntPtr handle, IJavaObject peer) => peers.TryAdd (handle, peer);
 		internal static void RemovePeer (IntPtr handle, IJavaObject peer)
 		{
 			if (peers.TryGetValue (handle, out var p) && p == peer)
