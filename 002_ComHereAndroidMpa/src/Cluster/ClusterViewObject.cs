@@ -30,7 +30,7 @@ namespace Com.Here.Android.Mpa.Cluster
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		protected override Type ThresholdType
+		protected override global::System.Type ThresholdType
 		{
 			get { return _members.ManagedPeerType; }
 		}

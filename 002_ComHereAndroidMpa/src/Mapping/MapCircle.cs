@@ -42,7 +42,7 @@ namespace Com.Here.Android.Mpa.Mapping
             // Object creation is split into allocate, bind handle and run constructor. The handle
             // must be set before FinishCreateInstance so that Java callbacks made during
             // construction can find this peer.
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            var __id = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
             SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
@@ -62,7 +62,7 @@ namespace Com.Here.Android.Mpa.Mapping
             // A null centre is sent to Java as a null reference. It is not rejected here, so what
             // happens next is up to the Java constructor.
             __args[1] = new JniArgumentValue(GeoCoordinate_center == null ? IntPtr.Zero : ((global::Java.Lang.Object)GeoCoordinate_center).Handle);
-            var __id = _members.InstanceMethods.StartCreateInstance("(DLcom/here/android/mpa/common/GeoCoordinate;)V", GetType(), __args);
+            var __id = _members.InstanceMethods.StartCreateInstance("(DLcom/here/android/mpa/common/GeoCoordinate;)V", ((object)this).GetType(), __args);
             SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(DLcom/here/android/mpa/common/GeoCoordinate;)V", this, __args);
         }

@@ -36,7 +36,7 @@ namespace Com.Here.Android.Mpa.Mapping
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            var __id = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
             SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }

@@ -1,76 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Here.Android.Mpa.Mapping
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']"
-	[global::Android.Runtime.Register ("com/here/android/mpa/mapping/MapGesture$OnGestureListener", DoNotGenerateAcw=true)]
-	public interface IMapGestureOnGestureListener : IJavaObject
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onDoubleTapEvent' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
-		[global::Android.Runtime.Register ("onDoubleTapEvent", "(Landroid/graphics/PointF;)Z", "GetOnDoubleTapEvent_Landroid_graphics_PointF_Handler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnDoubleTapEvent (global::Android.Graphics.PointF p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onLongPressEvent' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
-		[global::Android.Runtime.Register ("onLongPressEvent", "(Landroid/graphics/PointF;)Z", "GetOnLongPressEvent_Landroid_graphics_PointF_Handler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnLongPressEvent (global::Android.Graphics.PointF p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onLongPressRelease' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onLongPressRelease", "()V", "GetOnLongPressReleaseHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnLongPressRelease ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onMapObjectsSelected' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.here.android.mpa.common.ViewObject&gt;']]"
-		[global::Android.Runtime.Register ("onMapObjectsSelected", "(Ljava/util/List;)Z", "GetOnMapObjectsSelected_Ljava_util_List_Handler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnMapObjectsSelected (IList<global::Com.Here.Android.Mpa.Common.ViewObject> p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onMultiFingerManipulationEnd' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onMultiFingerManipulationEnd", "()V", "GetOnMultiFingerManipulationEndHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnMultiFingerManipulationEnd ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onMultiFingerManipulationStart' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onMultiFingerManipulationStart", "()V", "GetOnMultiFingerManipulationStartHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnMultiFingerManipulationStart ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onPanEnd' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onPanEnd", "()V", "GetOnPanEndHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnPanEnd ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onPanStart' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onPanStart", "()V", "GetOnPanStartHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnPanStart ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onPinchLocked' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onPinchLocked", "()V", "GetOnPinchLockedHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnPinchLocked ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onPinchZoomEvent' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='android.graphics.PointF']]"
-		[global::Android.Runtime.Register ("onPinchZoomEvent", "(FLandroid/graphics/PointF;)Z", "GetOnPinchZoomEvent_FLandroid_graphics_PointF_Handler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnPinchZoomEvent (float p0, global::Android.Graphics.PointF p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onRotateEvent' and count(parameter)=1 and parameter[1][@type='float']]"
-		[global::Android.Runtime.Register ("onRotateEvent", "(F)Z", "GetOnRotateEvent_FHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnRotateEvent (float p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onRotateLocked' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onRotateLocked", "()V", "GetOnRotateLockedHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		void OnRotateLocked ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onTapEvent' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
-		[global::Android.Runtime.Register ("onTapEvent", "(Landroid/graphics/PointF;)Z", "GetOnTapEvent_Landroid_graphics_PointF_Handler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnTapEvent (global::Android.Graphics.PointF p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onTiltEvent' and count(parameter)=1 and parameter[1][@type='float']]"
-		[global::Android.Runtime.Register ("onTiltEvent", "(F)Z", "GetOnTiltEvent_FHandler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnTiltEvent (float p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']/method[@name='onTwoFingerTapEvent' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
-		[global::Android.Runtime.Register ("onTwoFingerTapEvent", "(Landroid/graphics/PointF;)Z", "GetOnTwoFingerTapEvent_Landroid_graphics_PointF_Handler:Com.Here.Android.Mpa.Mapping.IMapGestureOnGestureListenerInvoker, ObviVik.Here.Binding.Droid")]
-		bool OnTwoFingerTapEvent (global::Android.Graphics.PointF p0);
-
-	}
-
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.here.android.mpa.mapping']/interface[@name='MapGesture.OnGestureListener']"
 	[global::Android.Runtime.Register ("com/here/android/mpa/mapping/MapGesture$OnGestureListener", DoNotGenerateAcw=true)]
 	internal class IMapGestureOnGestureListenerInvoker : global::Java.Lang.Object, IMapGestureOnGestureListener

@@ -60,7 +60,7 @@ public class MapMarker : global::Com.Here.Android.Mpa.Mapping.MapObject
 		JniObjectReference native;
 			// StartCreateInstance receives the runtime type, so a managed subclass gets its own
 			// Java counterpart rather than a plain MapMarker.
-			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 
 		// The handle must be attached before FinishCreateInstance runs. Otherwise any callback
 		// raised by the Java constructor could not find this managed peer. TransferLocalRef hands
@@ -82,7 +82,7 @@ public class MapMarker : global::Com.Here.Android.Mpa.Mapping.MapObject
 		// on the Java constructor.
 		__args [0] = new JniArgumentValue ((GeoCoordinate_coordinate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) GeoCoordinate_coordinate).Handle);
 		JniObjectReference native;
-			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoCoordinate;)V", this.GetType (), __args);
+			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoCoordinate;)V", ((object) this).GetType (), __args);
 
 		// Attach first, then finish, for the same reason as in the parameterless constructor.
 		SetHandle (native.Handle, JniHandleOwnership.TransferLocalRef);
@@ -103,7 +103,7 @@ public class MapMarker : global::Com.Here.Android.Mpa.Mapping.MapObject
 		__args [0] = new JniArgumentValue ((GeoCoordinate_coordinate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) GeoCoordinate_coordinate).Handle);
 		__args [1] = new JniArgumentValue ((Image_image == null) ? IntPtr.Zero : ((global::Java.Lang.Object) Image_image).Handle);
 		JniObjectReference native;
-			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoCoordinate;Lcom/here/android/mpa/common/Image;)V", this.GetType (), __args);
+			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoCoordinate;Lcom/here/android/mpa/common/Image;)V", ((object) this).GetType (), __args);
 
 		// Attach first, then finish, for the same reason as in the parameterless constructor.
 		SetHandle (native.Handle, JniHandleOwnership.TransferLocalRef);
@@ -122,7 +122,7 @@ public class MapMarker : global::Com.Here.Android.Mpa.Mapping.MapObject
 		// The hue is passed through unchanged. Any range check happens on the Java side.
 		__args [0] = new JniArgumentValue (float_hue);
 		JniObjectReference native;
-			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("(F)V", this.GetType (), __args);
+			native = JniPeerMembers.InstanceMethods.StartCreateInstance ("(F)V", ((object) this).GetType (), __args);
 
 		SetHandle (native.Handle, JniHandleOwnership.TransferLocalRef);
 		JniPeerMembers.InstanceMethods.FinishCreateInstance ("(F)V", this, __args);

@@ -16,7 +16,7 @@ namespace Com.Here.Android.Mpa.Mapping {
 			get { return _members; }
 		}
 
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 

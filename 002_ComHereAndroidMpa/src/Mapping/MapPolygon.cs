@@ -68,7 +68,7 @@ namespace Com.Here.Android.Mpa.Mapping
             // The three steps must run in this order: allocate the Java object, bind its handle to
             // this peer, then run the Java constructor, so that calls coming back during
             // construction find the peer.
-            JniObjectReference native_method = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+            JniObjectReference native_method = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
             // TransferLocalRef makes the peer take ownership of the local reference and release
             // it, so it must not be deleted here.
             SetHandle (native_method.Handle, JniHandleOwnership.TransferLocalRef);
@@ -94,7 +94,7 @@ namespace Com.Here.Android.Mpa.Mapping
 
             // The signature string must match the Java constructor exactly, or the lookup fails at
             // run time.
-            JniObjectReference native_method = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoPolygon;)V", this.GetType (), native_parameters);
+            JniObjectReference native_method = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoPolygon;)V", ((object) this).GetType (), native_parameters);
             SetHandle (native_method.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Lcom/here/android/mpa/common/GeoPolygon;)V", this, native_parameters);
         }

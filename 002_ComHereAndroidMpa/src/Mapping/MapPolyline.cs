@@ -66,7 +66,7 @@ namespace Com.Here.Android.Mpa.Mapping
 				// StartCreateInstance is passed GetType() rather than typeof(MapPolyline), so the
 				// Java class to instantiate follows the runtime type; the handle must be set
 				// before FinishCreateInstance runs the Java constructor body against this wrapper.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// TransferLocalRef hands the local JNI reference to this wrapper, which turns it
 				// into its own reference and releases the local one; the caller must not delete it
 				// afterwards.
@@ -96,7 +96,7 @@ namespace Com.Here.Android.Mpa.Mapping
 				__args [0] = new JniArgumentValue (GeoPolyline_polyline == null ? IntPtr.Zero : ((global::Java.Lang.Object) GeoPolyline_polyline).Handle);
 				// The signature must list parameter types in Java order; for GeoPolyline it is the
 				// single object parameter.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoPolyline;)V", GetType (), __args);
+				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/common/GeoPolyline;)V", ((object) this).GetType (), __args);
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/here/android/mpa/common/GeoPolyline;)V", this, __args);
 			} finally {

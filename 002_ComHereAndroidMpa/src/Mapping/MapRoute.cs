@@ -42,7 +42,7 @@ namespace Com.Here.Android.Mpa.Mapping
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.android.mpa.mapping']/class[@name='MapRoute']/constructor[@name='MapRoute' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MapRoute () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MapRoute () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the object is being created for an existing Java
 			// instance. Creating a second Java object would orphan the first.
@@ -52,7 +52,7 @@ namespace Com.Here.Android.Mpa.Mapping
 			try {
 				// Creation is split into three steps. The handle must be stored before
 				// FinishCreateInstance runs the Java constructor, so the peer is registered first.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// TransferLocalRef makes the wrapper own the local reference, which it replaces
 				// with its own. The caller must not delete it.
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -75,7 +75,7 @@ namespace Com.Here.Android.Mpa.Mapping
 				// A null route becomes a Java null. Whether the Java constructor accepts that is
 				// decided on the Java side.
 				__args [0] = new JniArgumentValue ((Route_route == null) ? IntPtr.Zero : ((global::Java.Lang.Object) Route_route).Handle);
-				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/routing/Route;)V", GetType (), __args);
+				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/android/mpa/routing/Route;)V", ((object) this).GetType (), __args);
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				// The same signature string must be used for the start and finish steps, or the
 				// constructor lookups disagree.

@@ -36,14 +36,14 @@ namespace Com.Here.Android.Mpa.Mapping
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.android.mpa.mapping']/class[@name='MapScreenMarker']/constructor[@name='MapScreenMarker' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MapScreenMarker () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MapScreenMarker () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when a handle already exists, so no second Java object is made.
 			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle must be set before FinishCreateInstance, which completes Java
 				// construction against this peer.
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -65,7 +65,7 @@ namespace Com.Here.Android.Mpa.Mapping
 				// their order must follow the signature: PointF, then Image.
 				__args [0] = new JniArgumentValue ((position == null) ? IntPtr.Zero : ((global::Java.Lang.Object) position).Handle);
 				__args [1] = new JniArgumentValue ((icon == null) ? IntPtr.Zero : ((global::Java.Lang.Object) icon).Handle);
-				var __o = _members.InstanceMethods.StartCreateInstance ("(Landroid/graphics/PointF;Lcom/here/android/mpa/common/Image;)V", GetType (), __args);
+				var __o = _members.InstanceMethods.StartCreateInstance ("(Landroid/graphics/PointF;Lcom/here/android/mpa/common/Image;)V", ((object) this).GetType (), __args);
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/graphics/PointF;Lcom/here/android/mpa/common/Image;)V", this, __args);
 			} finally {

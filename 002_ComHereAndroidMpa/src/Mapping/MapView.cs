@@ -26,6 +26,7 @@ namespace Com.Here.Android.Mpa.Mapping {
         private static Delegate cb_getCopyrightLogoWidth;
         private static Delegate cb_getCopyrightMargin;
         private static Delegate cb_setCopyrightMargin_I;
+        private static Delegate cb_setMap_Lcom_here_android_mpa_mapping_Map_;
         private static Delegate cb_getMapGesture;
         private static Delegate cb_getPositionIndicator;
         private static Delegate cb_addIconGestureListener_Lcom_here_android_mpa_mapping_MapView_IconGestureListener_;
@@ -408,6 +409,18 @@ namespace Com.Here.Android.Mpa.Mapping {
                 args[0] = new JniArgumentValue(value);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setCopyrightMargin.(I)V", this, args);
             }
+        }
+
+        private static Delegate GetSetMap_Lcom_here_android_mpa_mapping_Map_Handler() {
+            if (cb_setMap_Lcom_here_android_mpa_mapping_Map_ == null)
+                cb_setMap_Lcom_here_android_mpa_mapping_Map_ = JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, IntPtr>(n_SetMap_Lcom_here_android_mpa_mapping_Map_));
+            return cb_setMap_Lcom_here_android_mpa_mapping_Map_;
+        }
+
+        private static void n_SetMap_Lcom_here_android_mpa_mapping_Map_(IntPtr jnienv, IntPtr native__this, IntPtr native_Map_map) {
+            var view = global::Java.Lang.Object.GetObject<MapView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var map = global::Java.Lang.Object.GetObject<Map>(native_Map_map, JniHandleOwnership.DoNotTransfer);
+            view.Map = map;
         }
 
         public unsafe Map Map {

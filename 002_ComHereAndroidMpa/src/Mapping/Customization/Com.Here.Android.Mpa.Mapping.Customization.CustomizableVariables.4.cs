@@ -878,7 +878,6 @@ namespace Com.Here.Android.Mpa.Mapping.Customization
 			}
 		}
 
-		[Register ("com/here/android/mpa/mapping/customization/CustomizableVariables$MountainRangeInfo", DoNotGenerateAcw = true)]
 		public partial class MountainRangeInfo : Java.Lang.Object {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables.MountainRangeInfo']/field[@name='DISPLAYCLASS1_FONTSTYLE_COLOR']"

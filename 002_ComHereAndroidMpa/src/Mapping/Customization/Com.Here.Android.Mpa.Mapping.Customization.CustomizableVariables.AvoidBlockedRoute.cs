@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Here.Android.Mpa.Mapping.Customization {
 	public partial class CustomizableVariables {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables.AvoidBlockedRoute']"
-		[global::Android.Runtime.Register ("com/here/android/mpa/mapping/customization/CustomizableVariables$AvoidBlockedRoute", DoNotGenerateAcw=true)]
 		public partial class AvoidBlockedRoute : global::Java.Lang.Object {
 
 

@@ -7,12 +7,11 @@ namespace Com.Here.Android.Mpa.Mapping.Customization
 	public partial class CustomizableVariables
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables']/class[@name='StateBoundaryDisputed']"
-		[global::Android.Runtime.Register ("com/here/android/mpa/mapping/customization/CustomizableVariables$StateBoundaryDisputed", DoNotGenerateAcw=true)]
 		public partial class StateBoundaryDisputed : global::Java.Lang.Object
 		{
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables']/class[@name='StateBoundaryDisputed']/constructor[@name='CustomizableVariables.StateBoundaryDisputed' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public StateBoundaryDisputed () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe StateBoundaryDisputed () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A subclass registered with the runtime may already have bound a Java peer
 				// through the handle constructor, and creating a second Java object here would

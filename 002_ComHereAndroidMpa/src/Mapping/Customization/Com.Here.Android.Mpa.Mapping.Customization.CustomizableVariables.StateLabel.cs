@@ -54,7 +54,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables']/class[@name='StateLabel']/constructor[@name='CustomizableVariables.StateLabel' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public StateLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe StateLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips Java allocation when a derived class has already set a handle through the
 				// protected constructor.

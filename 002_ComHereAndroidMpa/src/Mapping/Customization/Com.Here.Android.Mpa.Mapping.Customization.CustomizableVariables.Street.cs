@@ -7,7 +7,6 @@ namespace Com.Here.Android.Mpa.Mapping.Customization
 	public partial class CustomizableVariables
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables']/class[@name='Street']"
-		[global::Android.Runtime.Register ("com/here/android/mpa/mapping/customization/CustomizableVariables$Street", DoNotGenerateAcw=true)]
 		public partial class Street : global::Java.Lang.Object
 		{
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables']/class[@name='Street']/field[@name='CATEGORY0_CENTERLINE_COLOR']"

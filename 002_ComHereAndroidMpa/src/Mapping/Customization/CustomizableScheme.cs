@@ -166,9 +166,9 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				__args [0] = new JniArgumentValue (SchemeBooleanProperty_variable == null ? IntPtr.Zero : ((global::Java.Lang.Object) SchemeBooleanProperty_variable).Handle);
 				__args [1] = new JniArgumentValue (double_zoomLevel);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeBooleanProperty_D, __args);
+					return JNIEnv.CallBooleanMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeBooleanProperty_D, (JValue*) __args);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeBooleanProperty_D, __args);
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeBooleanProperty_D, (JValue*) __args);
 			} finally {
 				// Keeps the managed property wrapper alive until the Java call returns. Without it
 				// the collector could finalize the wrapper during the call and release the handle
@@ -211,9 +211,9 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				__args [0] = new JniArgumentValue (SchemeColorProperty_variable == null ? IntPtr.Zero : ((global::Java.Lang.Object) SchemeColorProperty_variable).Handle);
 				__args [1] = new JniArgumentValue (double_zoomLevel);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeColorProperty_D, __args);
+					return JNIEnv.CallIntMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeColorProperty_D, (JValue*) __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeColorProperty_D, __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeColorProperty_D, (JValue*) __args);
 			} finally {
 				global::System.GC.KeepAlive (SchemeColorProperty_variable);
 			}
@@ -253,9 +253,9 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				__args [0] = new JniArgumentValue (SchemeFloatProperty_variable == null ? IntPtr.Zero : ((global::Java.Lang.Object) SchemeFloatProperty_variable).Handle);
 				__args [1] = new JniArgumentValue (double_zoomLevel);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeFloatProperty_D, __args);
+					return JNIEnv.CallFloatMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeFloatProperty_D, (JValue*) __args);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeFloatProperty_D, __args);
+					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeFloatProperty_D, (JValue*) __args);
 			} finally {
 				global::System.GC.KeepAlive (SchemeFloatProperty_variable);
 			}
@@ -295,9 +295,9 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				__args [0] = new JniArgumentValue (SchemeIntegerProperty_variable == null ? IntPtr.Zero : ((global::Java.Lang.Object) SchemeIntegerProperty_variable).Handle);
 				__args [1] = new JniArgumentValue (double_zoomLevel);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeIntegerProperty_D, __args);
+					return JNIEnv.CallIntMethod  (Handle, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeIntegerProperty_D, (JValue*) __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeIntegerProperty_D, __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_getVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeIntegerProperty_D, (JValue*) __args);
 			} finally {
 				global::System.GC.KeepAlive (SchemeIntegerProperty_variable);
 			}
@@ -347,7 +347,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				// Unlike the getters, this setter always dispatches virtually, with no
 				// ThresholdType check. The returned local reference is handed to the wrapper
 				// through TransferLocalRef, so it must not also be deleted here.
-				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeBooleanProperty_ZLcom_here_android_mpa_mapping_customization_ZoomRange_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeBooleanProperty_ZLcom_here_android_mpa_mapping_customization_ZoomRange_, (JValue*) __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both Java-backed arguments must outlive the JNI call, so each is kept alive
 				// separately. The primitive value needs no such guard.
@@ -394,7 +394,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				// The ErrorCode returned here is the result code of the change. The caller
 				// compares it with the static members such as ErrorNone, and the shown code does
 				// not turn it into an exception.
-				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeColorProperty_ILcom_here_android_mpa_mapping_customization_ZoomRange_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeColorProperty_ILcom_here_android_mpa_mapping_customization_ZoomRange_, (JValue*) __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (SchemeColorProperty_variable);
 				global::System.GC.KeepAlive (ZoomRange_range);
@@ -436,7 +436,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				__args [0] = new JniArgumentValue (SchemeFloatProperty_variable == null ? IntPtr.Zero : ((global::Java.Lang.Object) SchemeFloatProperty_variable).Handle);
 				__args [1] = new JniArgumentValue (float_value);
 				__args [2] = new JniArgumentValue (ZoomRange_range == null ? IntPtr.Zero : ((global::Java.Lang.Object) ZoomRange_range).Handle);
-				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeFloatProperty_FLcom_here_android_mpa_mapping_customization_ZoomRange_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeFloatProperty_FLcom_here_android_mpa_mapping_customization_ZoomRange_, (JValue*) __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (SchemeFloatProperty_variable);
 				global::System.GC.KeepAlive (ZoomRange_range);
@@ -478,7 +478,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				__args [0] = new JniArgumentValue (SchemeIntegerProperty_variable == null ? IntPtr.Zero : ((global::Java.Lang.Object) SchemeIntegerProperty_variable).Handle);
 				__args [1] = new JniArgumentValue (int_value);
 				__args [2] = new JniArgumentValue (ZoomRange_range == null ? IntPtr.Zero : ((global::Java.Lang.Object) ZoomRange_range).Handle);
-				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeIntegerProperty_ILcom_here_android_mpa_mapping_customization_ZoomRange_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallObjectMethod (Handle, id_setVariableValue_Lcom_here_android_mpa_mapping_customization_SchemeIntegerProperty_ILcom_here_android_mpa_mapping_customization_ZoomRange_, (JValue*) __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (SchemeIntegerProperty_variable);
 				global::System.GC.KeepAlive (ZoomRange_range);
@@ -613,7 +613,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (int_value);
-					return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getCode_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getCode_I, (JValue*) __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -632,7 +632,7 @@ namespace Com.Here.Android.Mpa.Mapping.Customization {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_java_lang_String_name);
-					return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Mapping.Customization.CustomizableScheme.ErrorCode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, (JValue*) __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Deleting the reference even when the call throws keeps repeated lookups from
 					// filling the local reference table.

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Here.Android.Mpa.Mapping.Customization {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables']"
-	[global::Android.Runtime.Register ("com/here/android/mpa/mapping/customization/CustomizableVariables", DoNotGenerateAcw=true)]
 	public partial class CustomizableVariables : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.mapping.customization']/class[@name='CustomizableVariables.Street']"
