@@ -180,7 +180,7 @@ public class MappingJobsTests
     {
         const string Cz = Mpa + "mapping/customization/";
         var scheme = Sdk<CustomizableScheme>(Cz + "CustomizableScheme");
-        var range = Sdk<ZoomRange>(Cz + "ZoomRange");
+        var range = new ZoomRange(12, 18);
         var values = new Dictionary<IntPtr, object>();
         StandInVM.Answer(Cz + "CustomizableScheme", "setVariableValue.(L" + Cz + "SchemeColorProperty;IL" + Cz + "ZoomRange;)L" + Cz + "CustomizableScheme$ErrorCode;",
             c => { values[(IntPtr)c.Args[0]] = c.Args[1]; return CustomizableScheme.ErrorCode.ErrorNone; });
