@@ -34,6 +34,9 @@ namespace ObjCRuntime
 		public static NSObject GetNSObject (IntPtr ptr) => StandInRuntime.GetNSObject (ptr, typeof (NSObject));
 
 		public static T GetNSObject<T> (IntPtr ptr) where T : NSObject => (T) StandInRuntime.GetNSObject (ptr, typeof (T));
+
+		// A protocol-typed object: the managed peer where it implements T, else the protocol's wrapper.
+		public static T GetINativeObject<T> (IntPtr ptr, bool owns) where T : class, INativeObject => (T) StandInRuntime.GetINativeObject (ptr, typeof (T), owns);
 	}
 
 	public static class Dlfcn

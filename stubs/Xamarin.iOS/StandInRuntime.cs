@@ -383,6 +383,23 @@ namespace ObjCRuntime
 			return (NSObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle }, null);
 		}
 
+		// The generator names a protocol's wrapper after the protocol: INMAFoo -> NMAFooWrapper.
+		internal static INativeObject GetINativeObject (IntPtr handle, Type type, bool owns)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			if (!type.IsInterface)
+				return GetNSObject (handle, type);
+			NSObject peer;
+			lock (gate)
+				peer = objects.TryGetValue (handle, out var o) ? o.Peer : null;
+			if (type.IsInstanceOfType (peer))
+				return peer;
+			var wrapper = type.Assembly.GetType ($"{type.Namespace}.{type.Name.Substring (1)}Wrapper")
+				?? throw new InvalidCastException ($"No wrapper for the protocol {type.FullName}.");
+			return (INativeObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, owns }, null);
+		}
+
 		static Type RegisteredType (string className)
 		{
 			lock (gate) {
