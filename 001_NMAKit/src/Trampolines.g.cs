@@ -478,5 +478,51 @@ namespace ObjCRuntime {
 				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
 			}
 		} /* class NIDNMAUrbanMobilityNearbyCoverageRequestCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMACountryInfoCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMACountryInfoCompletionBlock {
+			static internal readonly DNMACountryInfoCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMACountryInfoCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMACountryInfoCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetINativeObject<INMACountryInfo> (arg1, false), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMACountryInfoCompletionBlock */
+
+		internal class NIDNMACountryInfoCompletionBlock {
+			IntPtr blockPtr;
+			DNMACountryInfoCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMACountryInfoCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMACountryInfoCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMACountryInfoCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMACountryInfoCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (INMACountryInfo arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDNMACountryInfoCompletionBlock */
 	}
 }

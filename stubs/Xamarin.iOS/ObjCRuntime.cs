@@ -34,6 +34,18 @@ namespace ObjCRuntime
 		public static NSObject GetNSObject (IntPtr ptr) => StandInRuntime.GetNSObject (ptr, typeof (NSObject));
 
 		public static T GetNSObject<T> (IntPtr ptr) where T : NSObject => (T) StandInRuntime.GetNSObject (ptr, typeof (T));
+
+		// A native object as the protocol interface T: its managed peer or registered class where that
+		// conforms, else the protocol's wrapper class (the interface's name without I, plus Wrapper).
+		public static T GetINativeObject<T> (IntPtr ptr, bool owns) where T : class, INativeObject
+		{
+			if (ptr == IntPtr.Zero)
+				return null;
+			if (GetNSObject (ptr) is T peer)
+				return peer;
+			var wrapper = typeof (T).Assembly.GetType (typeof (T).Namespace + "." + typeof (T).Name.Substring (1) + "Wrapper", true);
+			return (T) Activator.CreateInstance (wrapper, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object [] { ptr, owns }, null);
+		}
 	}
 
 	public static class Dlfcn

@@ -1,0 +1,253 @@
+using System;
+using System.ComponentModel;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+using ApiDefinition;
+
+namespace NMAKit {
+	[Protocol (Name = "NMAPositionDataSourceAutomotive")]
+	public partial interface INMAPositionDataSourceAutomotive : INativeObject, IDisposable, INMAPositionDataSource
+	{
+		[Abstract]
+		[Preserve (Conditional = true)]
+		[Export ("navigationStartedWithTransportMode:")]
+		void NavigationStartedWithTransportMode (NMATransportMode transportMode);
+
+		[Abstract]
+		[Preserve (Conditional = true)]
+		[Export ("navigationStopped")]
+		void NavigationStopped ();
+
+		[Abstract]
+		[Preserve (Conditional = true)]
+		[Export ("start")]
+		void Start ();
+
+		[Abstract]
+		[Preserve (Conditional = true)]
+		[Export ("stop")]
+		void Stop ();
+
+		[Abstract]
+		[Preserve (Conditional = true)]
+		[Export ("backgroundUpdatesEnabled")]
+		bool BackgroundUpdatesEnabled { get; set; }
+
+		[Abstract]
+		[Preserve (Conditional = true)]
+		[Export ("currentPosition")]
+		NMAGeoPosition CurrentPosition { get; }
+	}
+
+	public static partial class NMAPositionDataSourceAutomotive_Extensions {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static float GetHorizontalLargeStandardDeviation (this INMAPositionDataSourceAutomotive This)
+		{
+			return Messaging.float_objc_msgSend (This.Handle, Selector.GetHandle ("horizontalLargeStandardDeviation"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static float GetHorizontalSmallStandardDeviation (this INMAPositionDataSourceAutomotive This)
+		{
+			return Messaging.float_objc_msgSend (This.Handle, Selector.GetHandle ("horizontalSmallStandardDeviation"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static float GetCourseStandardDeviation (this INMAPositionDataSourceAutomotive This)
+		{
+			return Messaging.float_objc_msgSend (This.Handle, Selector.GetHandle ("courseStandardDeviation"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static float GetSpeedStandardDeviation (this INMAPositionDataSourceAutomotive This)
+		{
+			return Messaging.float_objc_msgSend (This.Handle, Selector.GetHandle ("speedStandardDeviation"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static float GetElevationStandardDeviation (this INMAPositionDataSourceAutomotive This)
+		{
+			return Messaging.float_objc_msgSend (This.Handle, Selector.GetHandle ("elevationStandardDeviation"));
+		}
+	}
+
+	internal sealed class NMAPositionDataSourceAutomotiveWrapper : BaseWrapper, INMAPositionDataSourceAutomotive {
+		[Preserve (Conditional = true)]
+		public NMAPositionDataSourceAutomotiveWrapper (IntPtr handle, bool owns)
+			: base (handle, owns)
+		{
+		}
+
+		[Export ("start")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public void Start ()
+		{
+			Messaging.void_objc_msgSend (Handle, Selector.GetHandle ("start"));
+		}
+
+		[Export ("stop")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public void Stop ()
+		{
+			Messaging.void_objc_msgSend (Handle, Selector.GetHandle ("stop"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAGeoPosition CurrentPosition {
+			[Export ("currentPosition")]
+			get {
+				return Runtime.GetNSObject<NMAGeoPosition> (Messaging.IntPtr_objc_msgSend (Handle, Selector.GetHandle ("currentPosition")));
+			}
+		}
+
+		[Export ("navigationStartedWithTransportMode:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public void NavigationStartedWithTransportMode (NMATransportMode transportMode)
+		{
+			if (IntPtr.Size == 8) {
+				Messaging.void_objc_msgSend_UInt64 (Handle, Selector.GetHandle ("navigationStartedWithTransportMode:"), (ulong) transportMode);
+			} else {
+				Messaging.void_objc_msgSend_UInt32 (Handle, Selector.GetHandle ("navigationStartedWithTransportMode:"), (uint) (ulong) transportMode);
+			}
+		}
+
+		[Export ("navigationStopped")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public void NavigationStopped ()
+		{
+			Messaging.void_objc_msgSend (Handle, Selector.GetHandle ("navigationStopped"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public bool BackgroundUpdatesEnabled {
+			[Export ("backgroundUpdatesEnabled")]
+			get {
+				return Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("backgroundUpdatesEnabled"));
+			}
+			[Export ("setBackgroundUpdatesEnabled:")]
+			set {
+				Messaging.void_objc_msgSend_bool (Handle, Selector.GetHandle ("setBackgroundUpdatesEnabled:"), value);
+			}
+		}
+	}
+
+	[Protocol]
+	[Register ("NMAPositionDataSourceAutomotive", false)]
+	[Model]
+	public unsafe partial class NMAPositionDataSourceAutomotive : NSObject, INMAPositionDataSourceAutomotive {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public NMAPositionDataSourceAutomotive () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = false;
+			InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected NMAPositionDataSourceAutomotive (NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = false;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected internal NMAPositionDataSourceAutomotive (IntPtr handle) : base (handle)
+		{
+			IsDirectBinding = false;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual float HorizontalLargeStandardDeviation {
+			[Export ("horizontalLargeStandardDeviation")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual float HorizontalSmallStandardDeviation {
+			[Export ("horizontalSmallStandardDeviation")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual float CourseStandardDeviation {
+			[Export ("courseStandardDeviation")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual float SpeedStandardDeviation {
+			[Export ("speedStandardDeviation")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual float ElevationStandardDeviation {
+			[Export ("elevationStandardDeviation")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+		}
+
+		[Export ("navigationStartedWithTransportMode:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual void NavigationStartedWithTransportMode (NMATransportMode transportMode)
+		{
+			throw new You_Should_Not_Call_base_In_This_Method ();
+		}
+
+		[Export ("navigationStopped")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual void NavigationStopped ()
+		{
+			throw new You_Should_Not_Call_base_In_This_Method ();
+		}
+
+		[Export ("start")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual void Start ()
+		{
+			throw new You_Should_Not_Call_base_In_This_Method ();
+		}
+
+		[Export ("stop")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual void Stop ()
+		{
+			throw new You_Should_Not_Call_base_In_This_Method ();
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual bool BackgroundUpdatesEnabled {
+			[Export ("backgroundUpdatesEnabled")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+			[Export ("setBackgroundUpdatesEnabled:")]
+			set {
+				throw new ModelNotImplementedException ();
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoPosition CurrentPosition {
+			[Export ("currentPosition")]
+			get {
+				throw new ModelNotImplementedException ();
+			}
+		}
+	}
+}
