@@ -65,9 +65,9 @@ namespace NMAKit {
 		public virtual void SetVerticesWithCount (ref double vertices, nuint count)
 		{
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_Double_nuint (this.Handle, Selector.GetHandle ("setVertices:withCount:"), vertices, count);
+				Messaging.void_objc_msgSend_ref_Double_nuint (this.Handle, Selector.GetHandle ("setVertices:withCount:"), ref vertices, count);
 			} else {
-				Messaging.void_objc_msgSendSuper_Double_nuint (this.SuperHandle, Selector.GetHandle ("setVertices:withCount:"), vertices, count);
+				Messaging.void_objc_msgSendSuper_ref_Double_nuint (this.SuperHandle, Selector.GetHandle ("setVertices:withCount:"), ref vertices, count);
 			}
 		}
 
@@ -76,9 +76,9 @@ namespace NMAKit {
 		public virtual void SetTextureCoordinatesWithCount (ref float textureCoordinates, nuint count)
 		{
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_float_nuint (this.Handle, Selector.GetHandle ("setTextureCoordinates:withCount:"), textureCoordinates, count);
+				Messaging.void_objc_msgSend_ref_Single_nuint (this.Handle, Selector.GetHandle ("setTextureCoordinates:withCount:"), ref textureCoordinates, count);
 			} else {
-				Messaging.void_objc_msgSendSuper_float_nuint (this.SuperHandle, Selector.GetHandle ("setTextureCoordinates:withCount:"), textureCoordinates, count);
+				Messaging.void_objc_msgSendSuper_ref_Single_nuint (this.SuperHandle, Selector.GetHandle ("setTextureCoordinates:withCount:"), ref textureCoordinates, count);
 			}
 		}
 
@@ -87,9 +87,9 @@ namespace NMAKit {
 		public virtual void SetTrianglesWithCount (ref short triangles, nuint count)
 		{
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_Int16_nuint (this.Handle, Selector.GetHandle ("setTriangles:withCount:"), triangles, count);
+				Messaging.void_objc_msgSend_ref_Int16_nuint (this.Handle, Selector.GetHandle ("setTriangles:withCount:"), ref triangles, count);
 			} else {
-				Messaging.void_objc_msgSendSuper_Int16_nuint (this.SuperHandle, Selector.GetHandle ("setTriangles:withCount:"), triangles, count);
+				Messaging.void_objc_msgSendSuper_ref_Int16_nuint (this.SuperHandle, Selector.GetHandle ("setTriangles:withCount:"), ref triangles, count);
 			}
 		}
 
