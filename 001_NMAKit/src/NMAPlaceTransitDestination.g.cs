@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAPlaceTransitDestination definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAPlaceTransitDestination", true)]
-	public class NMAPlaceTransitDestination : NSObject {
+	[Register ("NMAPlaceTransitDestination", true)]
+	public unsafe partial class NMAPlaceTransitDestination : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAPlaceTransitDestination");
 
@@ -29,6 +30,34 @@ namespace NMAKit {
 		protected internal NMAPlaceTransitDestination (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual string Destination {
+			[Export ("destination")]
+			get {
+				string __ret;
+				if (IsDirectBinding) {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("destination")));
+				} else {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("destination")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual string Line {
+			[Export ("line")]
+			get {
+				string __ret;
+				if (IsDirectBinding) {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("line")));
+				} else {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("line")));
+				}
+				return __ret;
+			}
 		}
 	}
 }

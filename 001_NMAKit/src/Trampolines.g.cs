@@ -524,5 +524,146 @@ namespace ObjCRuntime {
 				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
 			}
 		} /* class NIDNMACountryInfoCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DActionArity3V1 (IntPtr block, IntPtr arg1, IntPtr arg2, bool arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDActionArity3V1 {
+			static internal readonly DActionArity3V1 Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DActionArity3V1))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, bool arg3) {
+				var del = BlockLiteral.GetTarget<global::System.Action<NSString, NMAPlatformDataItemCollection, bool>> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NSString> (arg1), Runtime.GetNSObject<NMAPlatformDataItemCollection> (arg2), arg3);
+			}
+		} /* class SDActionArity3V1 */
+
+		internal class NIDActionArity3V1 {
+			IntPtr blockPtr;
+			DActionArity3V1 invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDActionArity3V1 (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DActionArity3V1> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::System.Action<NSString, NMAPlatformDataItemCollection, bool> Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDActionArity3V1 ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NSString arg1, NMAPlatformDataItemCollection arg2, bool arg3)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3);
+			}
+		} /* class NIDActionArity3V1 */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAPlacesCategoriesCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAPlacesCategoriesCompletionBlock {
+			static internal readonly DNMAPlacesCategoriesCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAPlacesCategoriesCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAPlacesCategoriesCompletionBlock> (block);
+				if (del != null)
+					del (NSArray.ArrayFromHandle<NMACategory> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAPlacesCategoriesCompletionBlock */
+
+		internal class NIDNMAPlacesCategoriesCompletionBlock {
+			IntPtr blockPtr;
+			DNMAPlacesCategoriesCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAPlacesCategoriesCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAPlacesCategoriesCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAPlacesCategoriesCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAPlacesCategoriesCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMACategory[] arg1, NSError arg2)
+			{
+				var nsa_arg1 = arg1 == null ? null : NSArray.FromNSObjects (arg1);
+				invoker (blockPtr, nsa_arg1 == null ? IntPtr.Zero : nsa_arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+				if (nsa_arg1 != null)
+					nsa_arg1.Dispose ();
+			}
+		} /* class NIDNMAPlacesCategoriesCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMARequestCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMARequestCompletionBlock {
+			static internal readonly DNMARequestCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMARequestCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMARequestCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMARequest> (arg1), Runtime.GetNSObject<NSObject> (arg2), Runtime.GetNSObject<NSError> (arg3));
+			}
+		} /* class SDNMARequestCompletionBlock */
+
+		internal class NIDNMARequestCompletionBlock {
+			IntPtr blockPtr;
+			DNMARequestCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMARequestCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMARequestCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMARequestCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMARequestCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMARequest arg1, NSObject arg2, NSError arg3)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3 == null ? IntPtr.Zero : arg3.Handle);
+			}
+		} /* class NIDNMARequestCompletionBlock */
 	}
 }

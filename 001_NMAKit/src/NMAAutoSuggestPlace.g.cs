@@ -1,0 +1,105 @@
+using System;
+using System.ComponentModel;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+using ApiDefinition;
+
+namespace NMAKit {
+	[Register ("NMAAutoSuggestPlace", true)]
+	public unsafe partial class NMAAutoSuggestPlace : NMAAutoSuggest {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly IntPtr class_ptr = Class.GetHandle ("NMAAutoSuggestPlace");
+
+		public override IntPtr ClassHandle {
+			get { return class_ptr; }
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected NMAAutoSuggestPlace (NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected internal NMAAutoSuggestPlace (IntPtr handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoBoundingBox BoundingBox {
+			[Export ("boundingBox")]
+			get {
+				NMAGeoBoundingBox __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAGeoBoundingBox> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("boundingBox")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAGeoBoundingBox> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("boundingBox")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual string Category {
+			[Export ("category")]
+			get {
+				string __ret;
+				if (IsDirectBinding) {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("category")));
+				} else {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("category")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAPlaceRequest PlaceDetailsRequest {
+			[Export ("placeDetailsRequest")]
+			get {
+				NMAPlaceRequest __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAPlaceRequest> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("placeDetailsRequest")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAPlaceRequest> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("placeDetailsRequest")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoCoordinates Position {
+			[Export ("position")]
+			get {
+				NMAGeoCoordinates __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAGeoCoordinates> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("position")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAGeoCoordinates> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("position")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual string VicinityDescription {
+			[Export ("vicinityDescription")]
+			get {
+				string __ret;
+				if (IsDirectBinding) {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("vicinityDescription")));
+				} else {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("vicinityDescription")));
+				}
+				return __ret;
+			}
+		}
+	}
+}
