@@ -10,7 +10,7 @@ namespace NMAKit {
 	/// native object, and the class never computes values itself.
 	/// </summary>
 	[Register("NMARoute", true)]
-	public class NMARoute : NSObject {
+	public partial class NMARoute : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMARoute");
 

@@ -665,5 +665,192 @@ namespace ObjCRuntime {
 				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3 == null ? IntPtr.Zero : arg3.Handle);
 			}
 		} /* class NIDNMARequestCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAAudioOutputEventBlock (IntPtr block, nint arg1);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAAudioOutputEventBlock {
+			static internal readonly DNMAAudioOutputEventBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAAudioOutputEventBlock))]
+			static unsafe void Invoke (IntPtr block, nint arg1) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAAudioOutputEventBlock> (block);
+				if (del != null)
+					del ((NMAAudioOutputEvent) (long) arg1);
+			}
+		} /* class SDNMAAudioOutputEventBlock */
+
+		internal class NIDNMAAudioOutputEventBlock {
+			IntPtr blockPtr;
+			DNMAAudioOutputEventBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAAudioOutputEventBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAAudioOutputEventBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAAudioOutputEventBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAAudioOutputEventBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAAudioOutputEvent arg1)
+			{
+				invoker (blockPtr, (nint) (long) arg1);
+			}
+		} /* class NIDNMAAudioOutputEventBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMACalculateResultBlock (IntPtr block, IntPtr arg1, nuint arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMACalculateResultBlock {
+			static internal readonly DNMACalculateResultBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMACalculateResultBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, nuint arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMACalculateResultBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMARouteResult> (arg1), (NMARoutingError) (ulong) arg2);
+			}
+		} /* class SDNMACalculateResultBlock */
+
+		internal class NIDNMACalculateResultBlock {
+			IntPtr blockPtr;
+			DNMACalculateResultBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMACalculateResultBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMACalculateResultBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMACalculateResultBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMACalculateResultBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMARouteResult arg1, NMARoutingError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, (nuint) (ulong) arg2);
+			}
+		} /* class NIDNMACalculateResultBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAIsolineCalculateResultBlock (IntPtr block, IntPtr arg1, IntPtr arg2, uint arg3, IntPtr arg4, IntPtr arg5);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAIsolineCalculateResultBlock {
+			static internal readonly DNMAIsolineCalculateResultBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAIsolineCalculateResultBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, uint arg3, IntPtr arg4, IntPtr arg5) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAIsolineCalculateResultBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMAIsolineRouter> (arg1), Runtime.GetNSObject<NMARoutingMode> (arg2), arg3, NSArray.ArrayFromHandle<NMAIsoline> (arg4), Runtime.GetNSObject<NMAError> (arg5));
+			}
+		} /* class SDNMAIsolineCalculateResultBlock */
+
+		internal class NIDNMAIsolineCalculateResultBlock {
+			IntPtr blockPtr;
+			DNMAIsolineCalculateResultBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAIsolineCalculateResultBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAIsolineCalculateResultBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAIsolineCalculateResultBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAIsolineCalculateResultBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAIsolineRouter arg1, NMARoutingMode arg2, uint arg3, NMAIsoline[] arg4, NMAError arg5)
+			{
+				var nsa_arg4 = arg4 == null ? null : NSArray.FromNSObjects (arg4);
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3, nsa_arg4 == null ? IntPtr.Zero : nsa_arg4.Handle, arg5 == null ? IntPtr.Zero : arg5.Handle);
+				if (nsa_arg4 != null)
+					nsa_arg4.Dispose ();
+			}
+		} /* class NIDNMAIsolineCalculateResultBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMATrafficEventCompletionBlock (IntPtr block);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMATrafficEventCompletionBlock {
+			static internal readonly DNMATrafficEventCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMATrafficEventCompletionBlock))]
+			static unsafe void Invoke (IntPtr block) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMATrafficEventCompletionBlock> (block);
+				if (del != null)
+					del ();
+			}
+		} /* class SDNMATrafficEventCompletionBlock */
+
+		internal class NIDNMATrafficEventCompletionBlock {
+			IntPtr blockPtr;
+			DNMATrafficEventCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMATrafficEventCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMATrafficEventCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMATrafficEventCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMATrafficEventCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke ()
+			{
+				invoker (blockPtr);
+			}
+		} /* class NIDNMATrafficEventCompletionBlock */
 	}
 }

@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMARouteResult definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMARouteResult", true)]
-	public class NMARouteResult : NSObject {
+	[Register ("NMARouteResult", true)]
+	public unsafe partial class NMARouteResult : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMARouteResult");
 
@@ -29,6 +30,34 @@ namespace NMAKit {
 		protected internal NMARouteResult (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMARoute[] Routes {
+			[Export ("routes")]
+			get {
+				NMARoute[] __ret;
+				if (IsDirectBinding) {
+					__ret = NSArray.ArrayFromHandle<NMARoute> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("routes")));
+				} else {
+					__ret = NSArray.ArrayFromHandle<NMARoute> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("routes")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NSNumber[] ViolatedOptions {
+			[Export ("violatedOptions")]
+			get {
+				NSNumber[] __ret;
+				if (IsDirectBinding) {
+					__ret = NSArray.ArrayFromHandle<NSNumber> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("violatedOptions")));
+				} else {
+					__ret = NSArray.ArrayFromHandle<NSNumber> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("violatedOptions")));
+				}
+				return __ret;
+			}
 		}
 	}
 }

@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMARouteTta definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMARouteTta", true)]
-	public class NMARouteTta : NSObject {
+	[Register ("NMARouteTta", true)]
+	public unsafe partial class NMARouteTta : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMARouteTta");
 
@@ -29,6 +30,48 @@ namespace NMAKit {
 		protected internal NMARouteTta (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual double Duration {
+			[Export ("duration")]
+			get {
+				double __ret;
+				if (IsDirectBinding) {
+					__ret = Messaging.Double_objc_msgSend (this.Handle, Selector.GetHandle ("duration"));
+				} else {
+					__ret = Messaging.Double_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("duration"));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMARouteDurationDetail Details {
+			[Export ("details")]
+			get {
+				NMARouteDurationDetail __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMARouteDurationDetail> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("details")));
+				} else {
+					__ret = Runtime.GetNSObject<NMARouteDurationDetail> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("details")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual bool Blocked {
+			[Export ("isBlocked")]
+			get {
+				bool __ret;
+				if (IsDirectBinding) {
+					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isBlocked"));
+				} else {
+					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isBlocked"));
+				}
+				return __ret;
+			}
 		}
 	}
 }
