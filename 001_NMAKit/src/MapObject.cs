@@ -8,7 +8,7 @@ namespace NMAKit
 {
 	// @interface NMAMapObject : NMAUserObject
 	[Register("NMAMapObject", true)]
-	public class NMAMapObject : NMAUserObject
+	public partial class NMAMapObject : NMAUserObject
 	{
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle("NMAMapObject");

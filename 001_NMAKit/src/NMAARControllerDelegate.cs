@@ -12,7 +12,7 @@ namespace NMAKit {
 	/// INMAARControllerDelegate, so any implementation, managed or wrapped, can be invoked the same
 	/// way.
 	/// </summary>
-	public static class NMAARControllerDelegate_Extensions
+	public static partial class NMAARControllerDelegate_Extensions
 	{
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static void ArControllerDidEnterCameraView (this INMAARControllerDelegate This, NMAARController arController)
@@ -74,7 +74,7 @@ namespace NMAKit {
 	[Protocol]
 	[Register ("NMAARControllerDelegate", false)]
 	[Model]
-	public class NMAARControllerDelegate : NSObject, INMAARControllerDelegate {
+	public partial class NMAARControllerDelegate : NSObject, INMAARControllerDelegate {
 		
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]

@@ -11,7 +11,7 @@ namespace NMAKit {
 	/// Extension methods that forward gesture queries to the native delegate and return its yes or
 	/// no answer.
 	/// </summary>
-	public static class NMAARControllerGestureDelegate_Extensions
+	public static partial class NMAARControllerGestureDelegate_Extensions
 	{
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static bool ArControllerShouldProcessTouchDownAtPoint (this INMAARControllerGestureDelegate This, NMAARController arController, CGPoint point)
@@ -71,7 +71,7 @@ namespace NMAKit {
 	/// Wraps a native gesture delegate with no managed subclass so it can be used through the
 	/// interface.
 	/// </summary>
-	internal sealed class NMAARControllerGestureDelegateWrapper : BaseWrapper, INMAARControllerGestureDelegate {
+	internal sealed partial class NMAARControllerGestureDelegateWrapper : BaseWrapper, INMAARControllerGestureDelegate {
 		[Preserve (Conditional = true)]
 		public NMAARControllerGestureDelegateWrapper (IntPtr handle, bool owns)
 			: base (handle, owns)
@@ -86,7 +86,7 @@ namespace NMAKit {
 	[Protocol]
 	[Register ("NMAARControllerGestureDelegate", false)]
 	[Model]
-	public class NMAARControllerGestureDelegate : NSObject, INMAARControllerGestureDelegate {
+	public partial class NMAARControllerGestureDelegate : NSObject, INMAARControllerGestureDelegate {
 		
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]

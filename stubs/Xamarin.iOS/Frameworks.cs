@@ -24,10 +24,10 @@ namespace UIKit
 	public class UIImage : NSObject { protected internal UIImage (IntPtr handle) : base (handle) { } }
 
 	[Register ("UIResponder", true)]
-	public class UIResponder : NSObject { protected internal UIResponder (IntPtr handle) : base (handle) { } }
+	public class UIResponder : NSObject { protected UIResponder (NSObjectFlag t) : base (t) { } protected internal UIResponder (IntPtr handle) : base (handle) { } }
 
 	[Register ("UIView", true)]
-	public class UIView : UIResponder { protected internal UIView (IntPtr handle) : base (handle) { } }
+	public class UIView : UIResponder { protected UIView (NSObjectFlag t) : base (t) { } protected internal UIView (IntPtr handle) : base (handle) { } }
 }
 
 namespace CoreLocation

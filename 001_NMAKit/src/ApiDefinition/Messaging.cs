@@ -2030,6 +2030,15 @@ namespace ApiDefinition
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public extern static void void_objc_msgSend_float_nuint(IntPtr receiver, IntPtr selector, Single arg1, nuint arg2);
 
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static bool bool_objc_msgSend_IntPtr_CLLocationCoordinate2D(IntPtr receiver, IntPtr selector, IntPtr arg1, CLLocationCoordinate2D arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_nfloat_nfloat_nfloat(IntPtr receiver, IntPtr selector, nfloat arg1, nfloat arg2, nfloat arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_nfloat_nfloat_nfloat(IntPtr receiver, IntPtr selector, nfloat arg1, nfloat arg2, nfloat arg3);
+
         /// <summary>
         /// This holds the assembly that defines this class, read once when the type is first
         /// initialised.
