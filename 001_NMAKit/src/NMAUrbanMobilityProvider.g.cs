@@ -1,20 +1,34 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAUrbanMobilityProvider definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAUrbanMobilityProvider", true)]
-	public class NMAUrbanMobilityProvider : NSObject {
+	[Register ("NMAUrbanMobilityProvider", true)]
+	public unsafe partial class NMAUrbanMobilityProvider : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAUrbanMobilityProvider");
 
 		public override IntPtr ClassHandle {
 			get { return class_ptr; }
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public NMAUrbanMobilityProvider () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -29,6 +43,20 @@ namespace NMAKit {
 		protected internal NMAUrbanMobilityProvider (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual string Name {
+			[Export ("name")]
+			get {
+				string __ret;
+				if (IsDirectBinding) {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("name")));
+				} else {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("name")));
+				}
+				return __ret;
+			}
 		}
 	}
 }

@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAUrbanMobilitySearchRequest definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAUrbanMobilitySearchRequest", true)]
-	public class NMAUrbanMobilitySearchRequest : NSObject {
+	[Register ("NMAUrbanMobilitySearchRequest", true)]
+	public unsafe partial class NMAUrbanMobilitySearchRequest : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAUrbanMobilitySearchRequest");
 
@@ -29,6 +30,28 @@ namespace NMAKit {
 		protected internal NMAUrbanMobilitySearchRequest (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual nint ResultLimit {
+			[Export ("resultLimit", ArgumentSemantic.Assign)]
+			get {
+				nint __ret;
+				if (IsDirectBinding) {
+					__ret = Messaging.nint_objc_msgSend (this.Handle, Selector.GetHandle ("resultLimit"));
+				} else {
+					__ret = Messaging.nint_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("resultLimit"));
+				}
+				return __ret;
+			}
+			[Export ("setResultLimit:", ArgumentSemantic.Assign)]
+			set {
+				if (IsDirectBinding) {
+					Messaging.void_objc_msgSend_nint (this.Handle, Selector.GetHandle ("setResultLimit:"), value);
+				} else {
+					Messaging.void_objc_msgSendSuper_nint (this.SuperHandle, Selector.GetHandle ("setResultLimit:"), value);
+				}
+			}
 		}
 	}
 }

@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAUrbanMobilityStation definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAUrbanMobilityStation", true)]
-	public class NMAUrbanMobilityStation : NMAUrbanMobilityPlace {
+	[Register ("NMAUrbanMobilityStation", true)]
+	public unsafe partial class NMAUrbanMobilityStation : NMAUrbanMobilityPlace {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAUrbanMobilityStation");
 
@@ -29,6 +30,34 @@ namespace NMAKit {
 		protected internal NMAUrbanMobilityStation (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual string StationId {
+			[Export ("stationId")]
+			get {
+				string __ret;
+				if (IsDirectBinding) {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("stationId")));
+				} else {
+					__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("stationId")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual bool DepartureBoardAvailable {
+			[Export ("isDepartureBoardAvailable")]
+			get {
+				bool __ret;
+				if (IsDirectBinding) {
+					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isDepartureBoardAvailable"));
+				} else {
+					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isDepartureBoardAvailable"));
+				}
+				return __ret;
+			}
 		}
 	}
 }

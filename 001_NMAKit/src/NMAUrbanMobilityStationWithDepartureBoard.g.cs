@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAUrbanMobilityStationWithDepartureBoard definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAUrbanMobilityStationWithDepartureBoard", true)]
-	public class NMAUrbanMobilityStationWithDepartureBoard : NMAUrbanMobilityStation {
+	[Register ("NMAUrbanMobilityStationWithDepartureBoard", true)]
+	public unsafe partial class NMAUrbanMobilityStationWithDepartureBoard : NMAUrbanMobilityStation {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAUrbanMobilityStationWithDepartureBoard");
 
@@ -29,6 +30,20 @@ namespace NMAKit {
 		protected internal NMAUrbanMobilityStationWithDepartureBoard (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAUrbanMobilityDepartureBoard DepartureBoard {
+			[Export ("departureBoard")]
+			get {
+				NMAUrbanMobilityDepartureBoard __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAUrbanMobilityDepartureBoard> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("departureBoard")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAUrbanMobilityDepartureBoard> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("departureBoard")));
+				}
+				return __ret;
+			}
 		}
 	}
 }

@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAVenue3dLinkRouteSection definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAVenue3dLinkRouteSection", true)]
-	public class NMAVenue3dLinkRouteSection : NMAVenue3dRouteSection {
+	[Register ("NMAVenue3dLinkRouteSection", true)]
+	public unsafe partial class NMAVenue3dLinkRouteSection : NMAVenue3dRouteSection {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAVenue3dLinkRouteSection");
 
@@ -29,6 +30,34 @@ namespace NMAKit {
 		protected internal NMAVenue3dLinkRouteSection (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoCoordinates From {
+			[Export ("from", ArgumentSemantic.Copy)]
+			get {
+				NMAGeoCoordinates __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAGeoCoordinates> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("from")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAGeoCoordinates> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("from")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoCoordinates To {
+			[Export ("to", ArgumentSemantic.Copy)]
+			get {
+				NMAGeoCoordinates __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAGeoCoordinates> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("to")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAGeoCoordinates> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("to")));
+				}
+				return __ret;
+			}
 		}
 	}
 }

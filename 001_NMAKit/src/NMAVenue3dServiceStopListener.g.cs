@@ -1,34 +1,63 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAVenue3dServiceStopListener definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAVenue3dServiceStopListener", true)]
-	public class NMAVenue3dServiceStopListener : NSObject {
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		static readonly IntPtr class_ptr = Class.GetHandle ("NMAVenue3dServiceStopListener");
+	internal sealed class NMAVenue3dServiceStopListenerWrapper : BaseWrapper, INMAVenue3dServiceStopListener {
+		[Preserve (Conditional = true)]
+		public NMAVenue3dServiceStopListenerWrapper (IntPtr handle, bool owns)
+			: base (handle, owns)
+		{
+		}
 
-		public override IntPtr ClassHandle {
-			get { return class_ptr; }
+		[Export ("didStopVenueService:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public void DidStopVenueService (NMAVenue3dService venueService)
+		{
+			if (venueService == null)
+				throw new ArgumentNullException ("venueService");
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("didStopVenueService:"), venueService.Handle);
+		}
+	}
+
+	[Protocol]
+	[Register ("NMAVenue3dServiceStopListener", false)]
+	[Model]
+	public unsafe partial class NMAVenue3dServiceStopListener : NSObject, INMAVenue3dServiceStopListener {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public NMAVenue3dServiceStopListener () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = false;
+			InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		protected NMAVenue3dServiceStopListener (NSObjectFlag t) : base (t)
 		{
-			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			IsDirectBinding = false;
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		protected internal NMAVenue3dServiceStopListener (IntPtr handle) : base (handle)
 		{
-			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			IsDirectBinding = false;
+		}
+
+		[Export ("didStopVenueService:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual void DidStopVenueService (NMAVenue3dService venueService)
+		{
+			throw new You_Should_Not_Call_base_In_This_Method ();
 		}
 	}
 }

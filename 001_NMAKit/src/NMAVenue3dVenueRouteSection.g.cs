@@ -1,15 +1,16 @@
 using System;
 using System.ComponentModel;
-using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using CoreLocation;
 using Foundation;
+using ObjCRuntime;
+using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	/// <summary>
-	/// Placeholder for the class the binding generator writes from the NMAVenue3dVenueRouteSection definition: the handle and the two constructors that generated code uses until the class is written in full.
-	/// </summary>
-	[Register("NMAVenue3dVenueRouteSection", true)]
-	public class NMAVenue3dVenueRouteSection : NMAVenue3dRouteSection {
+	[Register ("NMAVenue3dVenueRouteSection", true)]
+	public unsafe partial class NMAVenue3dVenueRouteSection : NMAVenue3dRouteSection {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAVenue3dVenueRouteSection");
 
@@ -29,6 +30,63 @@ namespace NMAKit {
 		protected internal NMAVenue3dVenueRouteSection (IntPtr handle) : base (handle)
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[Export ("boundingBox:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoBoundingBox GetBoundingBox (NMAVenue3dLevel level)
+		{
+			if (level == null)
+				throw new ArgumentNullException ("level");
+			NMAGeoBoundingBox __ret;
+			if (IsDirectBinding) {
+				__ret = Runtime.GetNSObject<NMAGeoBoundingBox> (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("boundingBox:"), level.Handle));
+			} else {
+				__ret = Runtime.GetNSObject<NMAGeoBoundingBox> (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("boundingBox:"), level.Handle));
+			}
+			return __ret;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAGeoBoundingBox BoundingBox {
+			[Export ("boundingBox")]
+			get {
+				NMAGeoBoundingBox __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAGeoBoundingBox> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("boundingBox")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAGeoBoundingBox> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("boundingBox")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAVenue3dRouteManeuver[] RouteManeuvers {
+			[Export ("routeManeuvers")]
+			get {
+				NMAVenue3dRouteManeuver[] __ret;
+				if (IsDirectBinding) {
+					__ret = NSArray.ArrayFromHandle<NMAVenue3dRouteManeuver> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("routeManeuvers")));
+				} else {
+					__ret = NSArray.ArrayFromHandle<NMAVenue3dRouteManeuver> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("routeManeuvers")));
+				}
+				return __ret;
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NMAVenue3dVenue Venue {
+			[Export ("venue")]
+			get {
+				NMAVenue3dVenue __ret;
+				if (IsDirectBinding) {
+					__ret = Runtime.GetNSObject<NMAVenue3dVenue> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("venue")));
+				} else {
+					__ret = Runtime.GetNSObject<NMAVenue3dVenue> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("venue")));
+				}
+				return __ret;
+			}
 		}
 	}
 }

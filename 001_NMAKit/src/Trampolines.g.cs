@@ -852,5 +852,195 @@ namespace ObjCRuntime {
 				invoker (blockPtr);
 			}
 		} /* class NIDNMATrafficEventCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DActionArity2V0 (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDActionArity2V0 {
+			static internal readonly DActionArity2V0 Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DActionArity2V0))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::System.Action<NSObject, NSError>> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NSObject> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDActionArity2V0 */
+
+		internal class NIDActionArity2V0 {
+			IntPtr blockPtr;
+			DActionArity2V0 invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDActionArity2V0 (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DActionArity2V0> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::System.Action<NSObject, NSError> Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDActionArity2V0 ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NSObject arg1, NSError arg2)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+			}
+		} /* class NIDActionArity2V0 */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMACLE2RequestCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMACLE2RequestCompletionBlock {
+			static internal readonly DNMACLE2RequestCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMACLE2RequestCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, IntPtr arg3) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMACLE2RequestCompletionBlock> (block);
+				if (del != null)
+					del (Runtime.GetNSObject<NMACLE2Request> (arg1), Runtime.GetNSObject<NMACLE2Result> (arg2), Runtime.GetNSObject<NSError> (arg3));
+			}
+		} /* class SDNMACLE2RequestCompletionBlock */
+
+		internal class NIDNMACLE2RequestCompletionBlock {
+			IntPtr blockPtr;
+			DNMACLE2RequestCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMACLE2RequestCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMACLE2RequestCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMACLE2RequestCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMACLE2RequestCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMACLE2Request arg1, NMACLE2Result arg2, NSError arg3)
+			{
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3 == null ? IntPtr.Zero : arg3.Handle);
+			}
+		} /* class NIDNMACLE2RequestCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAUrbanMobilityDepartureBoardCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAUrbanMobilityDepartureBoardCompletionBlock {
+			static internal readonly DNMAUrbanMobilityDepartureBoardCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAUrbanMobilityDepartureBoardCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAUrbanMobilityDepartureBoardCompletionBlock> (block);
+				if (del != null)
+					del (NSArray.ArrayFromHandle<NMAUrbanMobilityDeparture> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAUrbanMobilityDepartureBoardCompletionBlock */
+
+		internal class NIDNMAUrbanMobilityDepartureBoardCompletionBlock {
+			IntPtr blockPtr;
+			DNMAUrbanMobilityDepartureBoardCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAUrbanMobilityDepartureBoardCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAUrbanMobilityDepartureBoardCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAUrbanMobilityDepartureBoardCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAUrbanMobilityDepartureBoardCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAUrbanMobilityDeparture[] arg1, NSError arg2)
+			{
+				var nsa_arg1 = arg1 == null ? null : NSArray.FromNSObjects (arg1);
+				invoker (blockPtr, nsa_arg1 == null ? IntPtr.Zero : nsa_arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+				if (nsa_arg1 != null)
+					nsa_arg1.Dispose ();
+			}
+		} /* class NIDNMAUrbanMobilityDepartureBoardCompletionBlock */
+
+		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
+		internal delegate void DNMAUrbanMobilityStationSearchCompletionBlock (IntPtr block, IntPtr arg1, IntPtr arg2);
+
+		//
+		// This class bridges native block invocations that call into C#
+		//
+		static internal class SDNMAUrbanMobilityStationSearchCompletionBlock {
+			static internal readonly DNMAUrbanMobilityStationSearchCompletionBlock Handler = Invoke;
+
+			[MonoPInvokeCallback (typeof (DNMAUrbanMobilityStationSearchCompletionBlock))]
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2) {
+				var del = BlockLiteral.GetTarget<global::NMAKit.NMAUrbanMobilityStationSearchCompletionBlock> (block);
+				if (del != null)
+					del (NSArray.ArrayFromHandle<NMAUrbanMobilityStation> (arg1), Runtime.GetNSObject<NSError> (arg2));
+			}
+		} /* class SDNMAUrbanMobilityStationSearchCompletionBlock */
+
+		internal class NIDNMAUrbanMobilityStationSearchCompletionBlock {
+			IntPtr blockPtr;
+			DNMAUrbanMobilityStationSearchCompletionBlock invoker;
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe NIDNMAUrbanMobilityStationSearchCompletionBlock (BlockLiteral *block)
+			{
+				blockPtr = (IntPtr) block;
+				invoker = block->GetDelegateForBlock<DNMAUrbanMobilityStationSearchCompletionBlock> ();
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			public unsafe static global::NMAKit.NMAUrbanMobilityStationSearchCompletionBlock Create (IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return new NIDNMAUrbanMobilityStationSearchCompletionBlock ((BlockLiteral *) block).Invoke;
+			}
+
+			[Preserve (Conditional=true)]
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe void Invoke (NMAUrbanMobilityStation[] arg1, NSError arg2)
+			{
+				var nsa_arg1 = arg1 == null ? null : NSArray.FromNSObjects (arg1);
+				invoker (blockPtr, nsa_arg1 == null ? IntPtr.Zero : nsa_arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle);
+				if (nsa_arg1 != null)
+					nsa_arg1.Dispose ();
+			}
+		} /* class NIDNMAUrbanMobilityStationSearchCompletionBlock */
 	}
 }

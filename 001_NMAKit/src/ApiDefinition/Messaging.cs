@@ -2039,6 +2039,12 @@ namespace ApiDefinition
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public extern static void void_objc_msgSend_nfloat_nfloat_nfloat(IntPtr receiver, IntPtr selector, nfloat arg1, nfloat arg2, nfloat arg3);
 
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static IntPtr IntPtr_objc_msgSendSuper_IntPtr_nint_nint(IntPtr receiver, IntPtr selector, IntPtr arg1, nint arg2, nint arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static IntPtr IntPtr_objc_msgSend_IntPtr_nint_nint(IntPtr receiver, IntPtr selector, IntPtr arg1, nint arg2, nint arg3);
+
         /// <summary>
         /// This holds the assembly that defines this class, read once when the type is first
         /// initialised.

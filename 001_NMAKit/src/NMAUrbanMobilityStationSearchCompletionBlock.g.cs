@@ -1,0 +1,7 @@
+using System;
+using Foundation;
+using ObjCRuntime;
+
+namespace NMAKit {
+	public delegate void NMAUrbanMobilityStationSearchCompletionBlock (NMAUrbanMobilityStation[] response, NSError error);
+}
