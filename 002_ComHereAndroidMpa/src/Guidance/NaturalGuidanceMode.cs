@@ -6,8 +6,29 @@ namespace Com.Here.Android.Mpa.Guidance
 {
     public sealed partial class NavigationManager
     {
+        [Register ("com/here/android/mpa/guidance/NavigationManager$MapUpdateMode", DoNotGenerateAcw = true)]
         public sealed partial class MapUpdateMode : Java.Lang.Enum
         {
+            internal static IntPtr class_ref {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            public override JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
+            internal MapUpdateMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+            {
+            }
+
             /// <summary>
             /// Adds valueOf to the MapUpdateMode enum class, which is declared partial, so it
             /// resolves a constant by its Java name through JNI.

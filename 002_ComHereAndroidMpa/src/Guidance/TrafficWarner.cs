@@ -454,7 +454,7 @@ namespace Com.Here.Android.Mpa.Guidance {
 					__args [0] = new JValue (TrafficNotification_notification == null ? IntPtr.Zero : ((global::Java.Lang.Object) TrafficNotification_notification).Handle);
 					// The call is dispatched by name and signature through the member table
 					// instead of through a cached static method ID.
-					_members.InstanceMethods.InvokeAbstractVoidMethod ("onTraffic.(Lcom/here/android/mpa/guidance/TrafficNotification;)V", this, __args);
+					_members.InstanceMethods.InvokeAbstractVoidMethod ("onTraffic.(Lcom/here/android/mpa/guidance/TrafficNotification;)V", this, (JniArgumentValue*) __args);
 				} finally {
 				}
 			}

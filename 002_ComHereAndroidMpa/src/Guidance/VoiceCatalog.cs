@@ -391,7 +391,7 @@ namespace Com.Here.Android.Mpa.Guidance
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/here/android/mpa/guidance/VoiceCatalog_OnDownloadDoneListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Interop.IJavaPeerable) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -547,7 +547,7 @@ namespace Com.Here.Android.Mpa.Guidance
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/here/android/mpa/guidance/VoiceCatalog_OnProgressListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Interop.IJavaPeerable) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 				this.sender = sender;
 			}
 

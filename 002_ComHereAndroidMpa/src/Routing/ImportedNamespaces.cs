@@ -4,5 +4,3 @@ namespace Com.Here.Android.Mpa.Urbanmobility {}
 namespace Com.Here.Android.Mpa.Cms {}
 namespace Com.Here.Android.Mpa.Matchedgeometry {}
 namespace Io.Flatbuffers.Here.Asset {}
-namespace Com.Here.Android.Mpa.Guidance {}
-namespace Com.Here.Android.Mpa.Mapping {}
