@@ -182,7 +182,7 @@ namespace NMAKit {
 
 		[Export ("startWithBlock:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual unsafe NSError StartWithBlock (NMACLE2RequestCompletionBlock block)
+		public virtual unsafe NSError StartWithBlock ([BlockProxy (typeof (Trampolines.NIDNMACLE2RequestCompletionBlock))] NMACLE2RequestCompletionBlock block)
 		{
 			if (block == null)
 				throw new ArgumentNullException ("block");

@@ -92,7 +92,7 @@ namespace NMAKit {
 
 		[Export ("getCountryInfoOnCoordinates:withCompletion:connectivity:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static unsafe void GetCountryInfoOnCoordinatesWithCompletionConnectivity (NMAGeoCoordinates coordinates, NMACountryInfoCompletionBlock completionBlock, NMARequestConnectivity connectivity)
+		public static unsafe void GetCountryInfoOnCoordinatesWithCompletionConnectivity (NMAGeoCoordinates coordinates, [BlockProxy (typeof (Trampolines.NIDNMACountryInfoCompletionBlock))] NMACountryInfoCompletionBlock completionBlock, NMARequestConnectivity connectivity)
 		{
 			if (coordinates == null)
 				throw new ArgumentNullException ("coordinates");

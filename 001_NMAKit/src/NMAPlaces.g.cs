@@ -233,7 +233,7 @@ namespace NMAKit {
 
 		[Export ("refreshTopLevelCategoriesWithCompletion:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual unsafe void RefreshTopLevelCategoriesWithCompletion (NMAPlacesCategoriesCompletionBlock completionBlock)
+		public virtual unsafe void RefreshTopLevelCategoriesWithCompletion ([BlockProxy (typeof (Trampolines.NIDNMAPlacesCategoriesCompletionBlock))] NMAPlacesCategoriesCompletionBlock completionBlock)
 		{
 			if (completionBlock == null)
 				throw new ArgumentNullException ("completionBlock");

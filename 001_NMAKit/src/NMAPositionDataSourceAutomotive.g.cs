@@ -12,35 +12,6 @@ namespace NMAKit {
 	[Protocol (Name = "NMAPositionDataSourceAutomotive")]
 	public partial interface INMAPositionDataSourceAutomotive : INativeObject, IDisposable, INMAPositionDataSource
 	{
-		[Abstract]
-		[Preserve (Conditional = true)]
-		[Export ("navigationStartedWithTransportMode:")]
-		void NavigationStartedWithTransportMode (NMATransportMode transportMode);
-
-		[Abstract]
-		[Preserve (Conditional = true)]
-		[Export ("navigationStopped")]
-		void NavigationStopped ();
-
-		[Abstract]
-		[Preserve (Conditional = true)]
-		[Export ("start")]
-		void Start ();
-
-		[Abstract]
-		[Preserve (Conditional = true)]
-		[Export ("stop")]
-		void Stop ();
-
-		[Abstract]
-		[Preserve (Conditional = true)]
-		[Export ("backgroundUpdatesEnabled")]
-		bool BackgroundUpdatesEnabled { get; set; }
-
-		[Abstract]
-		[Preserve (Conditional = true)]
-		[Export ("currentPosition")]
-		NMAGeoPosition CurrentPosition { get; }
 	}
 
 	public static partial class NMAPositionDataSourceAutomotive_Extensions {

@@ -254,7 +254,7 @@ namespace NMAKit {
 
 		[Export ("startWithBlock:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual unsafe NSError StartWithBlock (NMARequestCompletionBlock completionBlock)
+		public virtual unsafe NSError StartWithBlock ([BlockProxy (typeof (Trampolines.NIDNMARequestCompletionBlock))] NMARequestCompletionBlock completionBlock)
 		{
 			NSError __ret;
 			BlockLiteral *block_ptr_completionBlock;

@@ -202,7 +202,7 @@ namespace NMAKit {
 
 		[Export ("startWithCompletionBlock:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual unsafe bool StartWithCompletionBlock (NMAUrbanMobilityDepartureBoardCompletionBlock completion)
+		public virtual unsafe bool StartWithCompletionBlock ([BlockProxy (typeof (Trampolines.NIDNMAUrbanMobilityDepartureBoardCompletionBlock))] NMAUrbanMobilityDepartureBoardCompletionBlock completion)
 		{
 			if (completion == null)
 				throw new ArgumentNullException ("completion");

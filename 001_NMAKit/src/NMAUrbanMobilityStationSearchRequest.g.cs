@@ -66,7 +66,7 @@ namespace NMAKit {
 
 		[Export ("startWithCompletionBlock:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual unsafe bool StartWithCompletionBlock (NMAUrbanMobilityStationSearchCompletionBlock completion)
+		public virtual unsafe bool StartWithCompletionBlock ([BlockProxy (typeof (Trampolines.NIDNMAUrbanMobilityStationSearchCompletionBlock))] NMAUrbanMobilityStationSearchCompletionBlock completion)
 		{
 			if (completion == null)
 				throw new ArgumentNullException ("completion");
