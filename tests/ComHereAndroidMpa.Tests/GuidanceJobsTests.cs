@@ -28,6 +28,13 @@ class VoiceDownload : Java.Lang.Object, VoiceCatalog.IOnDownloadDoneListener
     public void OnDownloadDone(VoiceCatalog.Error error) => Heard.Add(error);
 }
 
+class Speaker : Java.Lang.Object, IAudioPlayerDelegate
+{
+    public List<string> Played = new();
+    public bool PlayFiles(string[] files) { Played.AddRange(files); return true; }
+    public bool PlayText(string text) { Played.Add(text); return false; }
+}
+
 class TrafficStatus : Java.Lang.Object, TrafficUpdater.IListener
 {
     public TrafficUpdater.RequestState State;
@@ -164,6 +171,7 @@ public class GuidanceJobsTests
         StandInVM.Answer(NM, "getVoiceGuidanceOptions.()L" + Guidance + "VoiceGuidanceOptions;", _ => StandInVM.NewObject(Guidance + "VoiceGuidanceOptions"));
         StandInVM.Answer(Guidance + "VoiceGuidanceOptions", SetVoiceSkin, _ => NavigationManager.Error.None);
         var listener = new VoiceDownload();
+        var speaker = new Speaker();
 
         var catalog = VoiceCatalog.Instance;
         Assert.True(catalog.DownloadCatalog(listener));
@@ -172,13 +180,16 @@ public class GuidanceJobsTests
         var local = catalog.GetLocalVoiceSkin(voice.Id);
         var error = NavigationManager.Instance.VoiceGuidanceOptions.SetVoiceSkin(local);
 
-        Assert.All(listener.Heard, e => Assert.Same(VoiceCatalog.Error.None, e));
-        Assert.Equal(2, listener.Heard.Count);
+        Assert.Equal(new[] { VoiceCatalog.Error.None, VoiceCatalog.Error.None }, listener.Heard);
         Assert.Equal("English (UK)", voice.Name);
         Assert.Equal(new object[] { 206L, listener.Handle }, Last(DownloadVoice).Args);
         Assert.Equal(skin, local.Handle);
         Assert.Equal(skin, Last(SetVoiceSkin).Args[0]);
         Assert.Same(NavigationManager.Error.None, error);
+        // Guiding, the SDK has the app's audio player speak a prompt and play its files.
+        Assert.Equal(false, StandInVM.CallJava(speaker.Handle, "playText.(Ljava/lang/String;)Z", "Turn left"));
+        Assert.Equal(true, StandInVM.CallJava(speaker.Handle, "playFiles.([Ljava/lang/String;)Z", JNIEnv.NewArray(new[] { "a.wav", "b.wav" })));
+        Assert.Equal(new[] { "Turn left", "a.wav", "b.wav" }, speaker.Played);
     }
 
     [Fact]
@@ -202,7 +213,6 @@ public class GuidanceJobsTests
         // The warner, once started, warns its listeners of traffic ahead.
         StandInVM.Answer(Guidance + "TrafficWarner", "start.()V", _ =>
             StandInVM.CallJava(HeldBy("addListener.(Ljava/lang/ref/WeakReference;)V"), "onTraffic.(L" + Guidance + "TrafficNotification;)V", notification));
-        StandInVM.Answer(Guidance + "TrafficNotification", "getInfoList.()Ljava/util/List;", _ => new[] { StandInVM.NewObject(Guidance + "TrafficNotificationInfo") });
         var status = new TrafficStatus();
         var warned = new TrafficWarned();
 
@@ -216,8 +226,7 @@ public class GuidanceJobsTests
         Assert.Equal(31L, requestInfo.RequestId);
         Assert.Same(TrafficUpdater.Error.None, requestInfo.Error);
         Assert.Equal(warner.Handle, Last("start.()V").Receiver);
-        Assert.Equal(notification, warned.Notification.Handle);
-        Assert.IsType<TrafficNotificationInfo>(warned.Notification.InfoList.Single());
+        Assert.Equal(notification, Assert.IsType<TrafficNotification>(warned.Notification).Handle);
     }
 
     [Fact]
