@@ -242,7 +242,8 @@ namespace ObjCRuntime
 				if (typeof (NSObject).IsAssignableFrom (t))
 					return GetNSObject (h, t);
 				if (t.IsInterface)
-					return GetNSObject (h, typeof (NSObject)) is NSObject peer && t.IsInstanceOfType (peer) ? peer : null;
+					return GetNSObject (h, typeof (NSObject)) is NSObject peer && t.IsInstanceOfType (peer) ? peer
+						: typeof (INativeObject).IsAssignableFrom (t) ? typeof (Runtime).GetMethod (nameof (Runtime.GetINativeObject)).MakeGenericMethod (t).Invoke (null, new object [] { h, false }) : null;
 				value = (long) h;
 			}
 			if (t == typeof (bool))
