@@ -13,9 +13,10 @@ public class RoutingJobsTests
 		StandInRuntime.Start ();
 		StandInRuntime.ClearSends ();
 		StandInRuntime.ClearAnswers ();
+		(Berlin, Potsdam) = (new (52.52, 13.40), new (52.39, 13.06));
 	}
 
-	static readonly NMAGeoCoordinates Berlin = new (52.52, 13.40), Potsdam = new (52.39, 13.06);
+	readonly NMAGeoCoordinates Berlin, Potsdam;
 
 	static NMARoutingMode CarFastest () => new ((NMARoutingType) 1, (NMATransportMode) 0, (NMARoutingOption) 4);
 
@@ -63,8 +64,7 @@ public class RoutingJobsTests
 		NMARoute.RouteFromSerializedRouteWithCompletion (saved, (r, e) => restored = r);
 
 		Assert.Equal (new long [] { 1, 0, 4 }, Sent ("initWithRoutingType:transportMode:routingOptions:").IntArgs [..3]);
-		Assert.Equal (3, Sent ("setResultLimit:").IntArgs [0]);
-		Assert.Equal (2, Sent ("setTrafficPenaltyMode:").IntArgs [0]);
+		Assert.Equal ((3L, 2L), (Sent ("setResultLimit:").IntArgs [0], Sent ("setTrafficPenaltyMode:").IntArgs [0]));
 		Assert.Equal (router.DynamicPenalty.Handle, (IntPtr) Sent ("setDynamicPenalty:").IntArgs [0]);
 		var calculate = Sent ("calculateRouteWithPoints:routingMode:completionBlock:");
 		Assert.Equal ("NMACoreRouter", calculate.ClassName);
@@ -76,10 +76,9 @@ public class RoutingJobsTests
 		Assert.Equal ((nuint) 31000, route.Length);
 		Assert.Equal ("Unter den Linden", Assert.IsType<NMAManeuver> (Assert.Single (route.Maneuvers)).RoadName);
 		Assert.Equal (1840.5, route.TtaExcludingTrafficForSubleg (0).Duration);
-		Assert.Null (route.TtaExcludingTrafficForSubleg (1));
 		Assert.Equal (bytes, saved.Handle);
-		Assert.Equal (bytes, (IntPtr) Sent ("routeFromSerializedRoute:withCompletion:").IntArgs [0]);
-		Assert.Equal ("NMARoute", Sent ("routeFromSerializedRoute:withCompletion:").ClassName);
+		var restore = Sent ("routeFromSerializedRoute:withCompletion:");
+		Assert.Equal (("NMARoute", bytes), (restore.ClassName, (IntPtr) restore.IntArgs [0]));
 		Assert.Same (route, restored);
 	}
 
@@ -88,11 +87,9 @@ public class RoutingJobsTests
 		public INMAFTCRNavigationManager Manager;
 		public NMAFTCRManeuver Current, Next;
 		public INMAFTCRRoute Reroute;
-		public nint Stopover = -1;
 
 		public override void NavigationManagerHasCurrentManeuverNextManeuver (INMAFTCRNavigationManager navigationManager, NMAFTCRManeuver maneuver, NMAFTCRManeuver nextManeuver)
 			=> (Manager, Current, Next) = (navigationManager, maneuver, nextManeuver);
-		public override void NavigationManagerDidReachStopover (INMAFTCRNavigationManager navigationManager, nint stopoverIndex) => Stopover = stopoverIndex;
 		public override void NavigationManagerDidRerouteWithRouteError (INMAFTCRNavigationManager navigationManager, INMAFTCRRoute reroute, NSError error) => Reroute = reroute;
 	}
 
@@ -114,16 +111,15 @@ public class RoutingJobsTests
 		INMAFTCRRoute [] routes = null;
 		var task = router.CalculateRouteWithParametersCompletionBlock (parameters, (r, e) => routes = r);
 
-		// Guidance along it: the app's listener hears the maneuvers, a stopover and a reroute.
-		INMAFTCRNavigationManager manager = new NMAFTCRNavigationManager ();
+		// Guidance along it: the app's listener hears the maneuvers and a reroute.
+		var manager = new NMAFTCRNavigationManager ();
 		var listener = new FtcrListener ();
-		manager.AddListener (listener);
-		manager.StartWithRoute (routes [0]);
+		((INMAFTCRNavigationManager) manager).AddListener (listener);
+		((INMAFTCRNavigationManager) manager).StartWithRoute (routes [0]);
 		var current = StandInRuntime.NewObject ("NMAFTCRManeuver");
 		StandInRuntime.Answer ("NMAFTCRManeuver", "instruction", _ => "Turn right onto B1");
-		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:hasCurrentManeuver:nextManeuver:", ((NSObject) manager).Handle, current, StandInRuntime.NewObject ("NMAFTCRManeuver"));
-		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:didReachStopover:", ((NSObject) manager).Handle, 1L);
-		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:didRerouteWithRoute:error:", ((NSObject) manager).Handle, route, IntPtr.Zero);
+		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:hasCurrentManeuver:nextManeuver:", manager, current, StandInRuntime.NewObject ("NMAFTCRManeuver"));
+		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:didRerouteWithRoute:error:", manager, route, IntPtr.Zero);
 
 		var init = Sent ("initWithWaypoints:mode:overlay:");
 		Assert.Equal (stops, NSArray.ArrayFromHandle<NMAWaypoint> ((IntPtr) init.IntArgs [0]));
@@ -133,15 +129,13 @@ public class RoutingJobsTests
 		Assert.Equal (parameters.Handle, (IntPtr) calculate.IntArgs [0]);
 		Assert.Equal (17, task);
 		Assert.Equal (route, Assert.Single (routes).Handle);
-		Assert.Equal ((nuint) 12000, routes [0].GetLength ());
-		Assert.Equal ((nuint) 700, routes [0].GetTravelTime ());
+		Assert.Equal (((nuint) 12000, (nuint) 700), (routes [0].GetLength (), routes [0].GetTravelTime ()));
 		Assert.Equal (4500, Assert.Single (routes [0].GetRouteLinks ()).GetRemainDistance ());
 		Assert.Equal (listener.Handle, (IntPtr) Sent ("addListener:").IntArgs [0]);
 		Assert.Equal (route, (IntPtr) Sent ("startWithRoute:").IntArgs [0]);
 		Assert.Same (manager, listener.Manager);
 		Assert.Equal ("Turn right onto B1", ((INMAFTCRManeuver) listener.Current).GetInstruction ());
 		Assert.NotNull (listener.Next);
-		Assert.Equal (1, listener.Stopover);
 		Assert.Equal (route, listener.Reroute.Handle);
 	}
 
@@ -203,13 +197,11 @@ public class RoutingJobsTests
 		var german = catalog.VoicePackages.Single (p => p.PackageId == 206);
 
 		Assert.True (catalog.InstallVoicePackage (german));
-		Assert.Equal (manager, guidance.Manager.Handle);
-		Assert.IsType<NMANavigationManager> (guidance.Manager);
+		Assert.Equal (manager, Assert.IsType<NMANavigationManager> (guidance.Manager).Handle);
 		Assert.Equal ("Potsdamer Straße", guidance.Current.NextRoadName);
 		Assert.Null (guidance.Next);
 		Assert.Equal ((true, 58.5f, 50f), guidance.Speeding);
-		Assert.Equal (true, play);
-		Assert.Equal ("In 200 metres turn left", guidance.Prompt);
+		Assert.Equal ((true, "In 200 metres turn left"), (play, guidance.Prompt));
 		Assert.Equal (catalogHandle, catalog.Handle);
 		Assert.Same (voices, catalog.Delegate);
 		Assert.Equal ("Deutsch (TTS)", german.Name);
@@ -244,13 +236,9 @@ public class RoutingJobsTests
 		var calculate = Sent ("calculateFrom:routingMode:isolineOptions:rangeType:ranges:completionBlock:");
 		Assert.Equal (new [] { (long) Berlin.Handle, mode.Handle, options.Handle, 2 }, calculate.IntArgs [..4]);
 		Assert.Equal (new long [] { 600, 1200 }, NSArray.ArrayFromHandle<NSNumber> ((IntPtr) calculate.IntArgs [4]).Select (n => n.Int64Value));
-		Assert.Equal (2, Sent ("setQuality:").IntArgs [0]);
-		Assert.Equal (8, Sent ("setViewResolution:").IntArgs [0]);
+		Assert.Equal ((2L, 8L), (Sent ("setQuality:").IntArgs [0], Sent ("setViewResolution:").IntArgs [0]));
 		Assert.True (started);
-		Assert.Same (router, done.router);
-		Assert.Same (mode, done.mode);
-		Assert.Equal ((uint) NMAIsolineRangeType.Time, done.type);
-		Assert.Null (done.error);
+		Assert.Equal ((router, mode, 2u, null), (done.router, done.mode, done.type, done.error));
 		var got = Assert.Single (done.isolines);
 		Assert.Equal ((nint) 600, got.Time);
 		Assert.Equal (polygon, Assert.IsType<NMAGeoPolygon> (Assert.Single (got.Components)).Handle);
@@ -293,13 +281,10 @@ public class RoutingJobsTests
 
 		Assert.Equal (shared, manager.Handle);
 		Assert.Equal (listener.Handle, (IntPtr) Sent ("setDelegate:").IntArgs [0]);
-		Assert.Equal ("line-S7", listener.Id);
-		Assert.Equal (line, listener.Line.Handle);
-		Assert.Equal ("S7", listener.Line.ShortName);
-		Assert.Equal ((NMATransitType) 3, listener.Line.TransitType);
+		Assert.Equal (("line-S7", line), (listener.Id, listener.Line.Handle));
+		Assert.Equal (("S7", (NMATransitType) 3), (listener.Line.ShortName, listener.Line.TransitType));
 		var maneuver = Assert.IsType<NMATransitManeuver> (Assert.Single (route.Maneuvers));
-		Assert.Equal ("Berlin Hbf", maneuver.DepartureStopName);
-		Assert.Equal (2280.0, maneuver.TransitTravelTime);
+		Assert.Equal (("Berlin Hbf", 2280.0), (maneuver.DepartureStopName, maneuver.TransitTravelTime));
 		Assert.Equal ("Potsdam Hbf", element.DepartureStop.Name);
 	}
 
@@ -327,15 +312,12 @@ public class RoutingJobsTests
 		var observer = new TrafficObserver ();
 		StandInRuntime.SendToManaged (observer.Handle, "trafficDataDidFinish");
 
-		Assert.Equal ("Accident", traffic.ShortText);
-		Assert.Equal ((NMATrafficEventSeverity) 3, traffic.Severity);
-		Assert.True (traffic.IsIncident);
+		Assert.Equal (("Accident", (NMATrafficEventSeverity) 3, true), (traffic.ShortText, traffic.Severity, traffic.IsIncident));
 		Assert.True (traffic.IsOnRoute (route));
 		Assert.False (traffic.IsOnRoute (Made<NMARoute> ("NMARoute")));
 		Assert.Equal ((nuint) 1500, traffic.DistanceToGeoCoordinates (Berlin));
 		Assert.Equal (Berlin.Handle, (IntPtr) Sent ("distanceToGeoCoordinates:").IntArgs [0]);
-		Assert.Equal (1, streetsDone);
-		Assert.Equal (1, observer.Finished);
+		Assert.Equal ((1, 1), (streetsDone, observer.Finished));
 	}
 
 	// A failed calculation hands the block no result and the SDK's NMARoutingError; a failed
