@@ -243,7 +243,7 @@ namespace ObjCRuntime
 					return GetNSObject (h, t);
 				if (t.IsInterface)
 					return GetNSObject (h, typeof (NSObject)) is NSObject peer && t.IsInstanceOfType (peer) ? peer
-						: typeof (INativeObject).IsAssignableFrom (t) ? typeof (Runtime).GetMethod (nameof (Runtime.GetINativeObject)).MakeGenericMethod (t).Invoke (null, new object [] { h, false }) : null;
+						: typeof (INativeObject).IsAssignableFrom (t) ? GetINativeObject (h, t, false) : null;
 				value = (long) h;
 			}
 			if (t == typeof (bool))
