@@ -167,6 +167,7 @@ public class CommonJobsTests
         Assert.IsType<StatusListenerPositioningError>(Wrap("com/here/android/positioning/StatusListener$PositioningError"));
         Assert.IsType<StatusListenerServiceError>(Wrap("com/here/android/positioning/StatusListener$ServiceError"));
         Assert.IsType<DiagnosticsListenerEventCategory>(Wrap("com/here/android/positioning/DiagnosticsListener$Event$Category"));
+        Assert.IsType<Com.Here.Android.Mpa.Prefetcher.MapDataPrefetcher.ListenerPrefetchStatus>(Wrap("com/here/android/mpa/prefetcher/MapDataPrefetcher$Listener$PrefetchStatus"));
         Assert.IsType<Java.Lang.Object>(Wrap(Common + "GeoCoordinate"));
     }
 }
