@@ -15,6 +15,64 @@ public class MapJobsTests
 		StandInRuntime.ClearAnswers ();
 	}
 
+	sealed class MapDelegate : NMAMapViewDelegate
+	{
+		public NMAMapView Moved;
+		public (IntPtr, nuint, nuint, nuint) Bitmap;
+
+		public override void MapViewDidEndMovement (NMAMapView mapView) => Moved = mapView;
+		public override void MapViewDidRenderBitmapWithWidthHeightBytesPerPixel (NMAMapView mapView, IntPtr bitmap, nuint width, nuint height, nuint bytesPerPixel)
+			=> Bitmap = (bitmap, width, height, bytesPerPixel);
+	}
+
+	[Fact]
+	public void I4_MapViewAndObjects ()
+	{
+		// A marker with an icon made from bytes, and a circle, put in a container on a map view.
+		var png = Made<NSData> ("NSData");
+		StandInRuntime.Answer ("NMAImage", "imageWithData:", s => s.IntArgs [0] == png.Handle ? StandInRuntime.NewObject ("NMAImage") : IntPtr.Zero);
+		var icon = NMAImage.ImageWithData (png);
+		var berlin = new NMAGeoCoordinates (52.52, 13.40);
+		var marker = new NMAMapMarker (berlin, icon) { Draggable = true };
+		var circle = new NMAMapCircle (berlin, 250.0);
+		var container = new NMAMapContainer ();
+		StandInRuntime.Answer ("NMAMapContainer", "addMapObject:", _ => true);
+		StandInRuntime.Answer ("NMAMapContainer", "mapObjects", _ => NSArray.FromNSObjects<NMAMapObject> (marker, circle));
+		Assert.True (container.AddMapObject (marker));
+		Assert.True (container.AddMapObject (circle));
+		var mapView = new NMAMapView { ZoomLevel = 14.5f };
+
+		// The SDK calls the map view delegate that the app wrote.
+		var listener = new MapDelegate ();
+		StandInRuntime.SendToManaged (listener.Handle, "mapViewDidEndMovement:", mapView);
+		StandInRuntime.SendToManaged (listener.Handle, "mapView:didRenderBitmap:withWidth:height:bytesPerPixel:", mapView, (IntPtr) 0x1000, 100, 50, 4);
+
+		Assert.Equal ("NMAImage", Sent ("imageWithData:").ClassName);
+		Assert.IsType<NMAImage> (icon);
+		var init = Sent ("initWithGeoCoordinates:icon:");
+		Assert.Equal (("NMAMapMarker", marker.Handle), (init.ClassName, init.Receiver));
+		Assert.Equal (new [] { (long) berlin.Handle, icon.Handle }, init.IntArgs [..2]);
+		Assert.True (marker.Draggable);
+		Assert.Equal ((berlin.Handle, 250.0), ((IntPtr) Sent ("initWithGeoCoordinates:radius:").IntArgs [0], Sent ("initWithGeoCoordinates:radius:").FloatArgs [0]));
+		Assert.Equal (new [] { (long) marker.Handle, circle.Handle }, StandInRuntime.Sends.Where (s => s.Selector == "addMapObject:").Select (s => s.IntArgs [0]));
+		Assert.Equal (new NMAMapObject [] { marker, circle }, container.MapObjects);
+		Assert.Equal (14.5f, mapView.ZoomLevel);
+		Assert.Same (mapView, listener.Moved);
+		Assert.Equal (((IntPtr) 0x1000, (nuint) 100, (nuint) 50, (nuint) 4), listener.Bitmap);
+	}
+
+	sealed class TileSource : NMAMapTileLayerDataSource
+	{
+		public NSData Tile;
+
+		public override string MapTileLayerUrlForTileAtXYZoomLevel (NMAMapTileLayer mapTileLayer, nuint x, nuint y, nuint zoomLevel) => $"https://tiles.example/{zoomLevel}/{x}/{y}.png";
+		public override void MapTileLayerRequestDataForTileAtXYZoomLevelTileRequest (NMAMapTileLayer mapTileLayer, nuint x, nuint y, nuint zoomLevel, NMAMapTileRequest tileRequest)
+		{
+			tileRequest.GetBytesFromData (Tile);
+			tileRequest.Status = NMAMapTileRequestStatus.Completed;
+		}
+	}
+
 	sealed class PrefetchListener : NMAMapDataPrefetcherListener
 	{
 		public readonly List<(float, nint)> Progress = new ();
@@ -27,6 +85,18 @@ public class MapJobsTests
 	[Fact]
 	public void I5_MapTilesAndMapData ()
 	{
+		// A tile source written in C#: the SDK asks it for a URL and has it answer a tile request.
+		var layer = Made<NMAMapTileLayer> ("NMAMapTileLayer");
+		var source = new TileSource { Tile = Made<NSData> ("NSData") };
+		var request = Made<NMAMapTileRequest> ("NMAMapTileRequest");
+		var url = StandInRuntime.SendToManaged (source.Handle, "mapTileLayer:urlForTileAtX:y:zoomLevel:", layer, 4, 5, 6);
+		StandInRuntime.SendToManaged (source.Handle, "mapTileLayer:requestDataForTileAtX:y:zoomLevel:tileRequest:", layer, 4, 5, 6, request);
+		// Historical traffic tiles: the SDK's own data source, for Tuesday 8:30.
+		var historical = new NMAHistoricalTrafficTileLayer ();
+		historical.InitForWeekDayHourMinute (2, 8, 30);
+		StandInRuntime.Answer ("NMAHistoricalTrafficTileLayer", "mapTileLayer:urlForTileAtX:y:zoomLevel:", s => $"traffic/{s.IntArgs [3]}/{s.IntArgs [1]}/{s.IntArgs [2]}");
+		var historicalUrl = historical.MapTileLayerUrlForTileAtXYZoomLevel (historical, 4, 5, 6);
+
 		// Map data prefetch: the SDK answers a request id, or refuses through the error argument.
 		var shared = StandInRuntime.NewObject ("NMAMapDataPrefetcher");
 		StandInRuntime.Answer ("NMAMapDataPrefetcher", "sharedMapDataPrefetcher", _ => shared);
@@ -50,6 +120,12 @@ public class MapJobsTests
 		StandInRuntime.SendToManaged (sdkListener, "prefetcher:didUpdateProgress:forRequestId:", shared, 1f, 7);
 		StandInRuntime.SendToManaged (sdkListener, "prefetcher:didUpdateStatus:forRequestId:", shared, 2, 7);
 
+		Assert.Equal ("https://tiles.example/6/4/5.png", url);
+		Assert.Equal (source.Tile.Handle, (IntPtr) Sent ("getBytesFromData:").IntArgs [0]);
+		Assert.Equal (request.Handle, Sent ("setStatus:").Receiver);
+		Assert.Equal (NMAMapTileRequestStatus.Completed, request.Status);
+		Assert.Equal (new long [] { 2, 8, 30 }, Sent ("initForWeekDay:hour:minute:").IntArgs [..3]);
+		Assert.Equal ("traffic/6/4/5", historicalUrl);
 		Assert.Equal (shared, prefetcher.Handle);
 		Assert.Equal (listener.Handle, sdkListener);
 		Assert.Equal (box.Handle, (IntPtr) StandInRuntime.Sends.First (s => s.Selector == "fetchMapDataForBoundingBox:error:").IntArgs [0]);
@@ -59,5 +135,56 @@ public class MapJobsTests
 		Assert.Equal ((NMAPrefetchRequestError) 3, refused);
 		Assert.Equal (new [] { (0.5f, (nint) 7), (1f, (nint) 7) }, listener.Progress);
 		Assert.Equal (((NMAPrefetchStatus) 2, (nint) 7), listener.Status);
+	}
+
+	sealed class ARDelegate : NMAARControllerDelegate
+	{
+		public readonly List<string> Heard = new ();
+		public NMAARObject Selected;
+
+		public override void ArControllerDidEnterCameraView (NMAARController arController) => Heard.Add ("camera");
+		public override void ObjectSelected (NMAARController arController, NMAARObject @object, bool automatically)
+		{
+			Selected = @object;
+			Heard.Add ($"selected {automatically}");
+		}
+		public override void ArControllerErrorOccurred (NMAARController arController, NSError error) => Heard.Add ($"error {error.Code}");
+	}
+
+	[Fact]
+	public void I7_AugmentedReality ()
+	{
+		var image = Made<NMAImage> ("NMAImage");
+		var berlin = new NMAGeoCoordinates (52.52, 13.40);
+		StandInRuntime.Answer ("NMAARIconObject", "iconObjectWithIcon:coordinates:", _ => StandInRuntime.NewObject ("NMAARIconObject"));
+		var controller = new NMAARController ();
+		var listener = new ARDelegate ();
+		controller.Delegate = listener;
+		var icon = NMAARIconObject.IconObjectWithIconCoordinates (image, berlin);
+		var billboard = new NMAARBillboardObject (berlin, image);
+		controller.AddObject (icon);
+		controller.AddModelObject (billboard);
+		Assert.Null (controller.Start);
+		StandInRuntime.Answer ("NMAARController", "objectAtPoint:withPress:", s => s.FloatArgs [0] == 120 && s.FloatArgs [1] == 240 && s.IntArgs [0] == 1 ? icon : null);
+		var hit = controller.ObjectAtPointWithPress (new CoreGraphics.CGPoint { X = 120, Y = 240 }, true);
+
+		// The SDK calls the delegate: camera view entered, the object selected, then an error.
+		var sdkDelegate = (IntPtr) Sent ("setDelegate:").IntArgs [0];
+		StandInRuntime.SendToManaged (sdkDelegate, "arControllerDidEnterCameraView:", controller);
+		StandInRuntime.SendToManaged (sdkDelegate, "arController:objectSelected:automatically:", controller, icon, true);
+		StandInRuntime.SendToManaged (sdkDelegate, "arController:errorOccurred:", controller, new NSError (new NSString ("NMAARErrorDomain"), 4));
+
+		Assert.Same (listener, controller.Delegate);
+		Assert.Equal (listener.Handle, sdkDelegate);
+		Assert.Equal ("NMAARIconObject", Sent ("iconObjectWithIcon:coordinates:").ClassName);
+		Assert.Equal (new [] { (long) image.Handle, berlin.Handle }, Sent ("iconObjectWithIcon:coordinates:").IntArgs [..2]);
+		Assert.IsType<NMAARIconObject> (icon);
+		Assert.Equal (new [] { (long) berlin.Handle, image.Handle }, Sent ("initWithGeoCoordinates:texture:").IntArgs [..2]);
+		Assert.Equal (icon.Handle, (IntPtr) Sent ("addObject:").IntArgs [0]);
+		Assert.Equal (billboard.Handle, (IntPtr) Sent ("addModelObject:").IntArgs [0]);
+		Assert.Equal ("NMAARController", Sent ("start").ClassName);
+		Assert.Same (icon, hit);
+		Assert.Equal (new [] { "camera", "selected True", "error 4" }, listener.Heard);
+		Assert.Same (icon, listener.Selected);
 	}
 }
