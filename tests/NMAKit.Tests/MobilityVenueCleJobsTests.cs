@@ -14,6 +14,56 @@ public class MobilityVenueCleJobsTests
 		StandInRuntime.ClearAnswers ();
 	}
 
+	[Fact]
+	public void I17_UrbanMobility ()
+	{
+		// The station search by id, then the departure board of the station found.
+		var alex = new NMAGeoCoordinates (52.5219, 13.4132);
+		var station = Made<NMAUrbanMobilityStation> ("NMAUrbanMobilityStation");
+		StandInRuntime.Answer ("NMAUrbanMobilityStation", "stationId", _ => "S-900100003");
+		StandInRuntime.Answer ("NMAUrbanMobilityStationSearchRequest", "startWithCompletionBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], NSArray.FromNSObjects (station), IntPtr.Zero);
+			return true;
+		});
+		NMAUrbanMobilityStation [] stations = null;
+		Assert.True (new NMAUrbanMobilityStationSearchRequest (new [] { "S-900100003" }).StartWithCompletionBlock ((r, e) => stations = r));
+
+		var departure = Made<NMAUrbanMobilityDeparture> ("NMAUrbanMobilityDeparture");
+		var transport = StandInRuntime.NewObject ("NMAUrbanMobilityTransport");
+		StandInRuntime.Answer ("NMAUrbanMobilityDeparture", "transport", _ => transport);
+		StandInRuntime.Answer ("NMAUrbanMobilityDeparture", "platform", _ => "2");
+		StandInRuntime.Answer ("NMAUrbanMobilityTransport", "name", _ => "U2");
+		StandInRuntime.Answer ("NMAUrbanMobilityTransport", "direction", _ => "Pankow");
+		var request = new NMAUrbanMobilityDepartureBoardRequest (stations [0].StationId, alex) { RealTimeInfoEnabled = true, ResultLimit = 5 };
+		StandInRuntime.Answer ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], NSArray.FromNSObjects (departure), IntPtr.Zero);
+			return true;
+		});
+		NMAUrbanMobilityDeparture [] board = null;
+		var error = new NSError (new NSString ("unset"), 0);
+		Assert.True (request.StartWithCompletionBlock ((r, e) => (board, error) = (r, e)));
+		// The SDK refuses the next request: no departures, an error.
+		StandInRuntime.Answer ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], IntPtr.Zero, new NSError (new NSString ("NMAUrbanMobilityErrorDomain"), 3));
+			return false;
+		});
+		(NMAUrbanMobilityDeparture [], NSError) refused = (board, null);
+		Assert.False (request.StartWithCompletionBlock ((r, e) => refused = (r, e)));
+
+		Assert.Equal (new [] { "S-900100003" }, NSArray.StringArrayFromHandle ((IntPtr) Sent ("initWithStationIds:").IntArgs [0]));
+		Assert.Same (station, Assert.Single (stations));
+		var init = Sent ("initWithStationId:location:");
+		Assert.Equal (("S-900100003", alex.Handle), (NSString.FromHandle ((IntPtr) init.IntArgs [0]), (IntPtr) init.IntArgs [1]));
+		Assert.True (request.RealTimeInfoEnabled);
+		Assert.Equal (5, Sent ("setResultLimit:").IntArgs [0]);
+		Assert.Null (error);
+		Assert.Same (departure, Assert.Single (board));
+		Assert.Equal (("U2", "Pankow", "2"), (board [0].Transport.Name, board [0].Transport.Direction, board [0].Platform));
+		Assert.IsType<NMAUrbanMobilityTransport> (board [0].Transport);
+		Assert.Null (refused.Item1);
+		Assert.Equal (("NMAUrbanMobilityErrorDomain", (nint) 3), (refused.Item2.Domain, refused.Item2.Code));
+	}
+
 	sealed class VenueListener : NMAVenue3dServiceListener
 	{
 		public NMAVenue3dServiceInitializationStatus Initialized = (NMAVenue3dServiceInitializationStatus) 99;
@@ -58,5 +108,53 @@ public class MobilityVenueCleJobsTests
 		Assert.Equal (venue, listener.Got.Item2.Handle);
 		Assert.Same (venueInfo, listener.Got.Item3);
 		Assert.Equal ((NMAVenue3dServiceVenueLoadStatus) 1, listener.Got.Item4);
+	}
+
+	sealed class CleListener : NMACLE2ResultListener
+	{
+		public (NMACLE2Request, NMACLE2Result, NSError) Done;
+
+		public override void RequestDidCompleteWithResultError (NMACLE2Request request, NMACLE2Result result, NSError error) => Done = (request, result, error);
+	}
+
+	[Fact]
+	public void I21_CustomLocationExtension ()
+	{
+		// The SDK finds one point geometry of the layer within the radius and tells the listener.
+		var result = StandInRuntime.NewObject ("NMACLE2Result");
+		var point = StandInRuntime.NewObject ("NMACLE2GeometryPoint");
+		var where = new NMAGeoCoordinates (52.5308, 13.3847);
+		StandInRuntime.Answer ("NMACLE2Result", "geometriesArray", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NMACLE2Geometry> (point)));
+		StandInRuntime.Answer ("NMACLE2GeometryPoint", "geometryId", _ => "fuel-17");
+		StandInRuntime.Answer ("NMACLE2GeometryPoint", "distance", _ => 120.5);
+		StandInRuntime.Answer ("NMACLE2GeometryPoint", "coordinates", _ => where);
+		StandInRuntime.Answer ("NMACLE2ProximityRequest", "startWithListener:", s => {
+			StandInRuntime.SendToManaged ((IntPtr) s.IntArgs [0], "request:didCompleteWithResult:error:", s.Receiver, result, IntPtr.Zero);
+			return null;
+		});
+		var center = new NMAGeoCoordinates (52.53, 13.38);
+		var request = new NMACLE2ProximityRequest ("FUEL_STATIONS", center, 500) { MaxResults = 10, Query = "brand == 'X'" };
+		var listener = new CleListener ();
+		var started = request.StartWithListener (listener);
+
+		// The SDK refuses a request over several layers at once: the error comes back from the start.
+		StandInRuntime.Answer ("NMACLE2ProximityRequest", "startWithListener:", _ => new NSError (new NSString ("NMACLE2ErrorDomain"), (nint) (ulong) NMACLE2Error.OperationNotAllowed));
+		var refused = new NMACLE2ProximityRequest (new [] { "FUEL_STATIONS", "PARKING" }, center, 1000).StartWithListener (listener);
+
+		var init = Sent ("initWithLayer:center:radius:");
+		Assert.Equal (("FUEL_STATIONS", center.Handle, 500L), (NSString.FromHandle ((IntPtr) init.IntArgs [0]), (IntPtr) init.IntArgs [1], init.IntArgs [2]));
+		Assert.Equal ("brand == 'X'", request.Query);
+		Assert.Equal (10, request.MaxResults);
+		Assert.Null (started);
+		Assert.Same (request, listener.Done.Item1);
+		Assert.Null (listener.Done.Item3);
+		var geometry = Assert.Single (listener.Done.Item2.GeometriesArray);
+		var found = Assert.IsType<NMACLE2GeometryPoint> (geometry);
+		Assert.Equal (("fuel-17", 120.5), (found.GeometryId, found.Distance));
+		Assert.Same (where, found.Coordinates);
+		var layers = Sent ("initWithLayers:center:radius:");
+		Assert.Equal (new [] { "FUEL_STATIONS", "PARKING" }, NSArray.StringArrayFromHandle ((IntPtr) layers.IntArgs [0]));
+		Assert.Equal (1000, layers.IntArgs [2]);
+		Assert.Equal (NMACLE2Error.OperationNotAllowed, (NMACLE2Error) (ulong) refused.Code);
 	}
 }
