@@ -187,4 +187,45 @@ public class MapJobsTests
 		Assert.Equal (new [] { "camera", "selected True", "error 4" }, listener.Heard);
 		Assert.Same (icon, listener.Selected);
 	}
+
+	// [NullAllowed] of the definitions: nil crosses as 0 where allowed, else nothing is sent.
+	[Fact]
+	public void NullArguments_FollowTheDefinitions ()
+	{
+		var berlin = new NMAGeoCoordinates (52.52, 13.40);
+		var billboard = new NMAARBillboardObject (berlin, null);
+		var marker = new NMAMapMarker (berlin, Made<NMAImage> ("NMAImage"));
+		marker.Icon = null;
+		var before = StandInRuntime.Sends.Count;
+
+		Assert.Equal ("icon", Assert.Throws<ArgumentNullException> (() => new NMAMapMarker (berlin, (NMAImage) null)).ParamName);
+		Assert.Throws<ArgumentNullException> (() => new NMAMapContainer ().AddMapObject (null));
+		Assert.Equal (new [] { (long) berlin.Handle, 0 }, Sent ("initWithGeoCoordinates:texture:").IntArgs [..2]);
+		Assert.Equal (billboard.Handle, Sent ("initWithGeoCoordinates:texture:").Receiver);
+		Assert.Equal (0, Sent ("setIcon:").IntArgs [0]);
+		Assert.Null (marker.Icon);
+		Assert.DoesNotContain (StandInRuntime.Sends.Skip (before), s => s.Selector is "initWithGeoCoordinates:icon:" or "addMapObject:");
+	}
+
+	sealed class MyTrafficLayer : NMAHistoricalTrafficTileLayer
+	{
+		public override string MapTileLayerUrlForTileAtXYZoomLevel (NMAMapTileLayer mapTileLayer, nuint x, nuint y, nuint zoomLevel)
+			=> base.MapTileLayerUrlForTileAtXYZoomLevel (mapTileLayer, x, y, zoomLevel) + "?app";
+	}
+
+	// An app's subclass of a binding class sends to the superclass: its override calling base reaches
+	// the SDK's implementation, not itself again.
+	[Fact]
+	public void AppSubclasses_SendToTheSuperclass ()
+	{
+		var layer = new MyTrafficLayer ();
+		layer.InitForWeekDayHourMinute (5, 17, 0);
+		var className = StandInRuntime.ClassOf (layer.Handle);
+		StandInRuntime.Answer (className, "mapTileLayer:urlForTileAtX:y:zoomLevel:", s => s.Super ? "traffic/3/1/2" : null);
+		var url = StandInRuntime.SendToManaged (layer.Handle, "mapTileLayer:urlForTileAtX:y:zoomLevel:", layer, 1, 2, 3);
+
+		Assert.Equal ("traffic/3/1/2?app", url);
+		Assert.All (StandInRuntime.Sends.Where (s => s.Receiver == layer.Handle), s => Assert.True (s.Super, s.Selector));
+		Assert.Equal (new long [] { 5, 17, 0 }, Sent ("initForWeekDay:hour:minute:").IntArgs [..3]);
+	}
 }
