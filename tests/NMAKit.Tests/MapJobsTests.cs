@@ -46,6 +46,9 @@ public class MapJobsTests
 		var listener = new MapDelegate ();
 		StandInRuntime.SendToManaged (listener.Handle, "mapViewDidEndMovement:", mapView);
 		StandInRuntime.SendToManaged (listener.Handle, "mapView:didRenderBitmap:withWidth:height:bytesPerPixel:", mapView, (IntPtr) 0x1000, 100, 50, 4);
+		// The app hands a pinch on to the SDK's own gesture handler.
+		var gestures = Runtime.GetINativeObject<INMAMapGestureDelegate> (StandInRuntime.NewObject ("NMAMapGestureHandler"), false);
+		gestures.MapViewDidReceivePinchAtLocation (mapView, 1.5f, new CoreGraphics.CGPoint { X = 160, Y = 240 });
 
 		Assert.Equal ("NMAImage", Sent ("imageWithData:").ClassName);
 		Assert.IsType<NMAImage> (icon);
@@ -59,6 +62,9 @@ public class MapJobsTests
 		Assert.Equal (14.5f, mapView.ZoomLevel);
 		Assert.Same (mapView, listener.Moved);
 		Assert.Equal (((IntPtr) 0x1000, (nuint) 100, (nuint) 50, (nuint) 4), listener.Bitmap);
+		var pinch = Sent ("mapView:didReceivePinch:atLocation:");
+		Assert.Equal ((gestures.Handle, mapView.Handle), (pinch.Receiver, (IntPtr) pinch.IntArgs [0]));
+		Assert.Equal ((1.5f, 160.0, 240.0), (BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (pinch.FloatArgs [0])), pinch.FloatArgs [1], pinch.FloatArgs [2]));
 	}
 
 	sealed class TileSource : NMAMapTileLayerDataSource
