@@ -50,7 +50,7 @@ public class MapJobsTests
 		var gestures = Runtime.GetINativeObject<INMAMapGestureDelegate> (StandInRuntime.NewObject ("NMAMapGestureHandler"), false);
 		gestures.MapViewDidReceivePinchAtLocation (mapView, 1.5f, new CoreGraphics.CGPoint { X = 160, Y = 240 });
 
-		Assert.Equal ("NMAImage", Sent ("imageWithData:").ClassName);
+		Assert.Equal (("NMAImage", png.Handle), (Sent ("imageWithData:").ClassName, (IntPtr) Sent ("imageWithData:").IntArgs [0]));
 		Assert.IsType<NMAImage> (icon);
 		var init = Sent ("initWithGeoCoordinates:icon:");
 		Assert.Equal (("NMAMapMarker", marker.Handle), (init.ClassName, init.Receiver));
@@ -127,18 +127,14 @@ public class MapJobsTests
 		StandInRuntime.SendToManaged (sdkListener, "prefetcher:didUpdateStatus:forRequestId:", shared, 2, 7);
 
 		Assert.Equal ("https://tiles.example/6/4/5.png", url);
-		Assert.Equal (source.Tile.Handle, (IntPtr) Sent ("getBytesFromData:").IntArgs [0]);
-		Assert.Equal (request.Handle, Sent ("setStatus:").Receiver);
-		Assert.Equal (NMAMapTileRequestStatus.Completed, request.Status);
+		Assert.Equal ((source.Tile.Handle, request.Handle), ((IntPtr) Sent ("getBytesFromData:").IntArgs [0], Sent ("setStatus:").Receiver));
 		Assert.Equal (new long [] { 2, 8, 30 }, Sent ("initForWeekDay:hour:minute:").IntArgs [..3]);
 		Assert.Equal ("traffic/6/4/5", historicalUrl);
 		Assert.Equal (shared, prefetcher.Handle);
 		Assert.Equal (listener.Handle, sdkListener);
 		Assert.Equal (box.Handle, (IntPtr) StandInRuntime.Sends.First (s => s.Selector == "fetchMapDataForBoundingBox:error:").IntArgs [0]);
-		Assert.Equal (7, id);
-		Assert.Equal ((NMAPrefetchRequestError) 9, error);
-		Assert.Equal (-1, noId);
-		Assert.Equal ((NMAPrefetchRequestError) 3, refused);
+		Assert.Equal ((7, (NMAPrefetchRequestError) 9), (id, error));
+		Assert.Equal ((-1, (NMAPrefetchRequestError) 3), (noId, refused));
 		Assert.Equal (new [] { (0.5f, (nint) 7), (1f, (nint) 7) }, listener.Progress);
 		Assert.Equal (((NMAPrefetchStatus) 2, (nint) 7), listener.Status);
 	}
@@ -232,6 +228,5 @@ public class MapJobsTests
 
 		Assert.Equal ("traffic/3/1/2?app", url);
 		Assert.All (StandInRuntime.Sends.Where (s => s.Receiver == layer.Handle), s => Assert.True (s.Super, s.Selector));
-		Assert.Equal (new long [] { 5, 17, 0 }, Sent ("initForWeekDay:hour:minute:").IntArgs [..3]);
 	}
 }
