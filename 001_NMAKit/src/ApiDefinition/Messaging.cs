@@ -2007,28 +2007,10 @@ namespace ApiDefinition
         public extern static Int32 int_objc_msgSend_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static void void_objc_msgSendSuper_Double_nuint(IntPtr receiver, IntPtr selector, Double arg1, nuint arg2);
-
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static void void_objc_msgSendSuper_Int16_nuint(IntPtr receiver, IntPtr selector, Int16 arg1, nuint arg2);
-
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
         public extern static void void_objc_msgSendSuper_IntPtr_int_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1, Int32 arg2, IntPtr arg3);
-
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static void void_objc_msgSendSuper_float_nuint(IntPtr receiver, IntPtr selector, Single arg1, nuint arg2);
-
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static void void_objc_msgSend_Double_nuint(IntPtr receiver, IntPtr selector, Double arg1, nuint arg2);
-
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static void void_objc_msgSend_Int16_nuint(IntPtr receiver, IntPtr selector, Int16 arg1, nuint arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public extern static void void_objc_msgSend_IntPtr_int_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1, Int32 arg2, IntPtr arg3);
-
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static void void_objc_msgSend_float_nuint(IntPtr receiver, IntPtr selector, Single arg1, nuint arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public extern static bool bool_objc_msgSend_IntPtr_CLLocationCoordinate2D(IntPtr receiver, IntPtr selector, IntPtr arg1, CLLocationCoordinate2D arg2);
