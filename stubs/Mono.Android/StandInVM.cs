@@ -110,6 +110,8 @@ namespace Android.Runtime {
 						StaticObjectField (InitError, "MISSING_APP_CREDENTIAL", "L" + InitError + ";", false));
 				return null;
 			}
+			if (className == "com/here/android/mpa/common/MapEngine" && id == "isInitialized.()Z")
+				return false;
 			if (answers.TryGetValue ((className, id), out var answer) || answers.TryGetValue ((ClassOf (receiver) ?? "", id), out answer))
 				return ToReturn (answer (call), ret);
 			string name = id.Substring (0, id.IndexOf ('.'));

@@ -135,6 +135,8 @@ namespace ObjCRuntime
 			// The native SDK's credential check: never passed, whatever a test answers.
 			if (send.ClassName == "NMAApplicationContext" && send.Selector.StartsWith ("setAppId:"))
 				return (string.IsNullOrEmpty (NSString.FromHandle ((IntPtr) send.IntArgs [2])) ? LicenseKeyEmpty : IncorrectLicenseKey, 0);
+			if (send.ClassName == "NMAApplicationContext" && send.Selector == "isInitialized")
+				return (0, 0);
 			if (!send.Super && obj?.Peer != null && FindExport (obj.Peer.GetType (), send.Selector) is MethodInfo method && IsManagedImplementation (method))
 				return ToRegisters (CallManaged (obj.Peer, method, send));
 			if (answer != null)

@@ -60,6 +60,7 @@ public class CommonJobsTests
         Assert.Equal(new object[] { context.Handle, listener.Handle }, init.Args);
         Assert.Equal(app.Handle, Last("<init>.(Landroid/content/Context;)V").Args[0]);
         Assert.Same(OnEngineInitListenerError.MissingAppCredential, listener.Error);
+        Assert.False(MapEngine.IsInitialized);
         var path = Last("setIsolatedDiskCacheRootPath.(Ljava/lang/String;)Z");
         Assert.Equal("/data/here-cache", JNIEnv.GetString((IntPtr)path.Args[0], JniHandleOwnership.DoNotTransfer));
         Assert.Equal("3.18.0", Com.Here.Android.Mpa.Common.Version.SdkVersion);
