@@ -28,26 +28,14 @@ class CaptureListener : Java.Lang.Object, IOnScreenCaptureListener
     public void OnScreenCaptured(Android.Graphics.Bitmap bitmap) => Bitmap = bitmap;
 }
 
-public class CommonJobsTests
+public class CommonJobsTests : AndroidTests
 {
     const string Common = "com/here/android/mpa/common/";
-
-    public CommonJobsTests()
-    {
-        StandInVM.Start();
-        StandInVM.ClearCalls();
-        StandInVM.ClearAnswers();
-    }
-
-    internal static JavaCall Last(string member) => StandInVM.Calls.Last(c => c.Member == member);
-
-    internal static void AnswerInstance(string className) =>
-        StandInVM.Answer(className, "getInstance.()L" + className + ";", _ => StandInVM.NewObject(className));
 
     [Fact]
     public void A1_EngineStart()
     {
-        var app = Java.Lang.Object.GetObject<Android.Content.Context>(StandInVM.NewObject("android/app/Application"), JniHandleOwnership.DoNotTransfer);
+        var app = Sdk<Android.Content.Context>("android/app/Application");
         var context = new ApplicationContext(app);
         AnswerInstance(Common + "MapEngine");
         StandInVM.Answer(Common + "Version", "getSdkVersion.()Ljava/lang/String;", _ => "3.18.0");
@@ -103,8 +91,7 @@ public class CommonJobsTests
         Assert.Equal(device.Handle, Last("setDataSource.(L" + Common + "LocationDataSource;)Z").Args[0]);
         Assert.Equal(PositioningManager.LocationMethod.GpsNetwork.Handle, Last("start.(L" + Common + "PositioningManager$LocationMethod;)Z").Args[0]);
         // The SDK holds the listener through the WeakReference that crossed, and feeds it one position.
-        var weak = (IntPtr)Last("addListener.(Ljava/lang/ref/WeakReference;)V").Args[0];
-        var held = (IntPtr)StandInVM.Calls.Single(c => c.Receiver == weak && c.Member == "<init>.(Ljava/lang/Object;)V").Args[0];
+        var held = Held((IntPtr)Last("addListener.(Ljava/lang/ref/WeakReference;)V").Args[0]);
         var position = StandInVM.NewObject(Common + "GeoPosition");
         StandInVM.CallJava(held, "onPositionUpdated.(L" + Common + "PositioningManager$LocationMethod;L" + Common + "GeoPosition;Z)V",
             PositioningManager.LocationMethod.GpsNetwork.Handle, position, true);
@@ -162,13 +149,11 @@ public class CommonJobsTests
     [Fact]
     public void A23_TypeRegistrations()
     {
-        Java.Lang.Object Wrap(string cls) => Java.Lang.Object.GetObject<Java.Lang.Object>(StandInVM.NewObject(cls), JniHandleOwnership.DoNotTransfer);
-
-        Assert.IsType<OnEngineInitListenerError>(Wrap(Common + "OnEngineInitListener$Error"));
-        Assert.IsType<StatusListenerPositioningError>(Wrap("com/here/android/positioning/StatusListener$PositioningError"));
-        Assert.IsType<StatusListenerServiceError>(Wrap("com/here/android/positioning/StatusListener$ServiceError"));
-        Assert.IsType<DiagnosticsListenerEventCategory>(Wrap("com/here/android/positioning/DiagnosticsListener$Event$Category"));
-        Assert.IsType<Com.Here.Android.Mpa.Prefetcher.MapDataPrefetcher.ListenerPrefetchStatus>(Wrap("com/here/android/mpa/prefetcher/MapDataPrefetcher$Listener$PrefetchStatus"));
-        Assert.IsType<Java.Lang.Object>(Wrap(Common + "GeoCoordinate"));
+        Assert.IsType<OnEngineInitListenerError>(Sdk<Java.Lang.Object>(Common + "OnEngineInitListener$Error"));
+        Assert.IsType<StatusListenerPositioningError>(Sdk<Java.Lang.Object>("com/here/android/positioning/StatusListener$PositioningError"));
+        Assert.IsType<StatusListenerServiceError>(Sdk<Java.Lang.Object>("com/here/android/positioning/StatusListener$ServiceError"));
+        Assert.IsType<DiagnosticsListenerEventCategory>(Sdk<Java.Lang.Object>("com/here/android/positioning/DiagnosticsListener$Event$Category"));
+        Assert.IsType<Com.Here.Android.Mpa.Prefetcher.MapDataPrefetcher.ListenerPrefetchStatus>(Sdk<Java.Lang.Object>("com/here/android/mpa/prefetcher/MapDataPrefetcher$Listener$PrefetchStatus"));
+        Assert.IsType<Java.Lang.Object>(Sdk<Java.Lang.Object>(Common + "GeoCoordinate"));
     }
 }

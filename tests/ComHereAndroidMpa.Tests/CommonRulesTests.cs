@@ -1,20 +1,12 @@
 using Android.Runtime;
 using Com.Here.Android.Mpa.Common;
-using static ComHereAndroidMpa.Tests.CommonJobsTests;
 
 namespace ComHereAndroidMpa.Tests;
 
 // The rules under the Common jobs where the binding's own code could lose a value or a callback.
-public class CommonRulesTests
+public class CommonRulesTests : AndroidTests
 {
     const string Common = "com/here/android/mpa/common/";
-
-    public CommonRulesTests()
-    {
-        StandInVM.Start();
-        StandInVM.ClearCalls();
-        StandInVM.ClearAnswers();
-    }
 
     [Fact]
     public void ListsAndEnumArrays_CrossBothWaysWithIdentity()

@@ -5,7 +5,6 @@ using Com.Here.Android.Mpa.Guidance;
 using Com.Here.Android.Mpa.Mapping;
 using Com.Here.Android.Mpa.Prefetcher;
 using Com.Here.Android.Mpa.Routing;
-using static ComHereAndroidMpa.Tests.CommonJobsTests;
 
 namespace ComHereAndroidMpa.Tests;
 
@@ -88,7 +87,7 @@ class Prefetch : MapDataPrefetcher.Adapter
     public override void OnCachePurged(bool success) => Purged = success;
 }
 
-public class GuidanceJobsTests
+public class GuidanceJobsTests : AndroidTests
 {
     const string Guidance = "com/here/android/mpa/guidance/";
     const string NM = Guidance + "NavigationManager";
@@ -97,21 +96,6 @@ public class GuidanceJobsTests
     const string Prefetcher = "com/here/android/mpa/prefetcher/MapDataPrefetcher";
     const string StartNavigation = "startNavigation.(L" + Routing + "Route;)L" + NM + "$Error;";
     const string AddInstruction = "addNewInstructionEventListener.(Ljava/lang/ref/WeakReference;)V";
-
-    public GuidanceJobsTests()
-    {
-        StandInVM.Start();
-        StandInVM.ClearCalls();
-        StandInVM.ClearAnswers();
-    }
-
-    // An object the SDK made, as the binding wraps it.
-    static T Sdk<T>(string className) where T : Java.Lang.Object
-        => Java.Lang.Object.GetObject<T>(StandInVM.NewObject(className), JniHandleOwnership.TransferLocalRef);
-
-    // The listener that the SDK holds through a WeakReference which crossed to it.
-    static IntPtr Held(IntPtr weak)
-        => (IntPtr)StandInVM.Calls.Single(c => c.Receiver == weak && c.Member == "<init>.(Ljava/lang/Object;)V").Args[0];
 
     static IntPtr HeldBy(string addMember) => Held((IntPtr)Last(addMember).Args[0]);
 

@@ -11,23 +11,10 @@ using JObject = Java.Lang.Object;
 
 namespace ComHereAndroidMpa.Tests;
 
-public class MappingJobsTests
+public class MappingJobsTests : AndroidTests
 {
     const string Mpa = "com/here/android/mpa/";
     const string PointSig = "(Landroid/graphics/PointF;)Z";
-
-    public MappingJobsTests()
-    {
-        StandInVM.Start();
-        StandInVM.ClearCalls();
-        StandInVM.ClearAnswers();
-    }
-
-    // A Java object the SDK made, as the binding wraps it.
-    static T Sdk<T>(string className) where T : class, IJavaObject =>
-        JObject.GetObject<T>(StandInVM.NewObject(className), JniHandleOwnership.TransferLocalRef);
-
-    static JavaCall Last(string member) => StandInVM.Calls.Last(c => c.Member == member);
 
     sealed class Gestures : MapGestureOnGestureListenerOnGestureListenerAdapter
     {

@@ -8,7 +8,7 @@ using Java.Interop;
 namespace ComHereAndroidMpa.Tests;
 
 // Jobs A11, A12, A17, A18, A19: the app calls the binding, the stand-in plays the SDK (answers and callbacks).
-public class SearchRoutingJobsTests
+public class SearchRoutingJobsTests : AndroidTests
 {
     const string Common = "com/here/android/mpa/common/", Routing = "com/here/android/mpa/routing/", Search = "com/here/android/mpa/search/";
     const string CalculateRoute = "calculateRoute.(L" + Routing + "RoutePlan;L" + Routing + "Router$Listener;)V";
@@ -34,13 +34,6 @@ public class SearchRoutingJobsTests
         public ErrorCode Error;
         public int Calls;
         public void OnCompleted(Java.Lang.Object data, ErrorCode error) => (Data, Error, Calls) = (data, error, Calls + 1);
-    }
-
-    public SearchRoutingJobsTests()
-    {
-        StandInVM.Start();
-        StandInVM.ClearCalls();
-        StandInVM.ClearAnswers();
     }
 
     // The arguments of every call of `member` on `receiver`, in order.
@@ -155,7 +148,7 @@ public class SearchRoutingJobsTests
         StandInVM.Answer(Search + "AutoSuggestQuery", type, _ => AutoSuggest.Type.Query);
         StandInVM.Answer(Search + "AutoSuggestQuery", "getQueryCompletion.()Ljava/lang/String;", _ => "brandenburger tor museum");
         // The SDK's text suggestion request: its class is not bound, so the app holds it as a Request.
-        var request = Java.Lang.Object.GetObject<Request>(StandInVM.NewObject(Search + "TextAutoSuggestionRequest"), JniHandleOwnership.TransferLocalRef);
+        var request = Sdk<Request>(Search + "TextAutoSuggestionRequest");
         AnswerExecute(Search + "TextAutoSuggestionRequest", JList(place, query), ErrorCode.None);
         var listener = new ResultListener();
 
