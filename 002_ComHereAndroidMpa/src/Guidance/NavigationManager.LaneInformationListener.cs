@@ -51,26 +51,5 @@ namespace Com.Here.Android.Mpa.Guidance
                 }
             }
         }
-
-        [global::Android.Runtime.Register("com/here/android/mpa/guidance/NavigationManager$LaneInformationListener", DoNotGenerateAcw = true)]
-        internal class LaneInformationListenerInvoker : LaneInformationListener
-        {
-
-            static readonly JniPeerMembers _members = new XAPeerMembers("com/here/android/mpa/guidance/NavigationManager$LaneInformationListener", typeof(LaneInformationListenerInvoker));
-
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers
-            {
-                get { return _members; }
-            }
-
-            protected override global::System.Type ThresholdType
-            {
-                get { return _members.ManagedPeerType; }
-            }
-
-            public LaneInformationListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
-            {
-            }
-        }
     }
 }

@@ -51,26 +51,5 @@ namespace Com.Here.Android.Mpa.Guidance
                 }
             }
         }
-
-        [global::Android.Runtime.Register("com/here/android/mpa/guidance/NavigationManager$ManeuverEventListener", DoNotGenerateAcw = true)]
-        internal class ManeuverEventListenerInvoker : ManeuverEventListener
-        {
-
-            static readonly JniPeerMembers _members = new XAPeerMembers("com/here/android/mpa/guidance/NavigationManager$ManeuverEventListener", typeof(ManeuverEventListenerInvoker));
-
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers
-            {
-                get { return _members; }
-            }
-
-            protected override global::System.Type ThresholdType
-            {
-                get { return _members.ManagedPeerType; }
-            }
-
-            public ManeuverEventListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
-            {
-            }
-        }
     }
 }
