@@ -11,17 +11,10 @@ namespace Java.Interop {
 		JniObjectReference PeerReference { get; }
 	}
 
-	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
-
 	public struct JniObjectReference {
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
-		{
-			Handle = handle;
-			Type = type;
-		}
+		public JniObjectReference (IntPtr handle) { Handle = handle; }
 	}
 
 	// One JNI argument: a union of the primitive kinds and a reference, as the JNI jvalue.
@@ -45,13 +38,8 @@ namespace Java.Interop {
 	}
 
 	public sealed class JniType {
-		internal JniType (string name)
-		{
-			Name = name;
-			PeerReference = new JniObjectReference (StandInVM.FindClass (name), JniObjectReferenceType.Global);
-		}
+		internal JniType (string name) { PeerReference = new JniObjectReference (StandInVM.FindClass (name)); }
 
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 	}
 
@@ -89,7 +77,7 @@ namespace Java.Interop {
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
 				string cls = declaringType == m.ManagedPeerType ? m.JniPeerTypeName : StandInVM.JavaClassOf (declaringType);
-				return new JniObjectReference (StandInVM.NewObject (cls), JniObjectReferenceType.Local);
+				return new JniObjectReference (StandInVM.NewObject (cls));
 			}
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
