@@ -9,6 +9,22 @@ namespace Com.Here.Android.Mpa.Guidance
         [Register ("com/here/android/mpa/guidance/NavigationManager$MapUpdateMode", DoNotGenerateAcw = true)]
         public sealed partial class MapUpdateMode : Java.Lang.Enum
         {
+            internal static IntPtr class_ref {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            public override JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
             internal MapUpdateMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
             {
             }
