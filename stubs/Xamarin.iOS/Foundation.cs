@@ -29,8 +29,6 @@ namespace Foundation
 	{
 		protected internal NSArray (IntPtr handle) : base (handle) { }
 
-		public nuint Count => (nuint) ((IntPtr []) StandInRuntime.ValueOf (Handle)).Length;
-
 		public static NSArray FromNSObjects<T> (params T [] items) where T : class, INativeObject
 			=> new NSArray (StandInRuntime.NewValue ("NSArray", items.Select (i => i == null ? IntPtr.Zero : i.Handle).ToArray ()));
 
@@ -68,10 +66,6 @@ namespace Foundation
 
 		KeyValuePair<IntPtr, IntPtr> [] Pairs => (KeyValuePair<IntPtr, IntPtr> []) StandInRuntime.ValueOf (Handle);
 
-		public nuint Count => (nuint) Pairs.Length;
-
-		public TKey [] Keys => Pairs.Select (p => (TKey) (object) StandInRuntime.GetNSObject (p.Key, typeof (TKey))).ToArray ();
-
 		// Keys compare as Objective-C's isEqual: does (strings and numbers by value).
 		public TValue this [TKey key] {
 			get {
@@ -92,10 +86,8 @@ namespace Foundation
 	{
 		protected internal NSNumber (IntPtr handle) : base (handle) { }
 
-		public static NSNumber FromDouble (double value) => new NSNumber (StandInRuntime.NewValue ("NSNumber", value));
 		public static NSNumber FromInt64 (long value) => new NSNumber (StandInRuntime.NewValue ("NSNumber", value));
 
-		public double DoubleValue => Convert.ToDouble (StandInRuntime.ValueOf (Handle));
 		public long Int64Value => Convert.ToInt64 (StandInRuntime.ValueOf (Handle));
 	}
 
@@ -112,15 +104,9 @@ namespace Foundation
 	[Register ("NSDate", true)]
 	public class NSDate : NSObject
 	{
-		static readonly DateTime ReferenceDate = new DateTime (2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
 		protected internal NSDate (IntPtr handle) : base (handle) { }
 
 		public static NSDate FromTimeIntervalSinceReferenceDate (double secs) => new NSDate (StandInRuntime.NewValue ("NSDate", secs));
-		public double SecondsSinceReferenceDate => (double) StandInRuntime.ValueOf (Handle);
-
-		public static explicit operator DateTime (NSDate d) => ReferenceDate.AddSeconds (d.SecondsSinceReferenceDate);
-		public static explicit operator NSDate (DateTime dt) => FromTimeIntervalSinceReferenceDate ((dt.ToUniversalTime () - ReferenceDate).TotalSeconds);
 	}
 
 	[Register ("NSError", true)]
