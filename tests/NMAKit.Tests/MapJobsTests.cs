@@ -64,7 +64,7 @@ public class MapJobsTests
 		Assert.Equal (((IntPtr) 0x1000, (nuint) 100, (nuint) 50, (nuint) 4), listener.Bitmap);
 		var pinch = Sent ("mapView:didReceivePinch:atLocation:");
 		Assert.Equal ((gestures.Handle, mapView.Handle), (pinch.Receiver, (IntPtr) pinch.IntArgs [0]));
-		Assert.Equal ((1.5f, 160.0, 240.0), (BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (pinch.FloatArgs [0])), pinch.FloatArgs [1], pinch.FloatArgs [2]));
+		Assert.Equal ((1.5f, 160.0, 240.0), (F (pinch.FloatArgs [0]), pinch.FloatArgs [1], pinch.FloatArgs [2]));
 	}
 
 	sealed class TileSource : NMAMapTileLayerDataSource

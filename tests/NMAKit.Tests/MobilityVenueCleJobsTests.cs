@@ -21,10 +21,7 @@ public class MobilityVenueCleJobsTests
 		var alex = new NMAGeoCoordinates (52.5219, 13.4132);
 		var station = Made<NMAUrbanMobilityStation> ("NMAUrbanMobilityStation");
 		StandInRuntime.Answer ("NMAUrbanMobilityStation", "stationId", _ => "S-900100003");
-		StandInRuntime.Answer ("NMAUrbanMobilityStationSearchRequest", "startWithCompletionBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], NSArray.FromNSObjects (station), IntPtr.Zero);
-			return true;
-		});
+		RunsBlock ("NMAUrbanMobilityStationSearchRequest", "startWithCompletionBlock:", 0, true, NSArray.FromNSObjects (station), IntPtr.Zero);
 		NMAUrbanMobilityStation [] stations = null;
 		Assert.True (new NMAUrbanMobilityStationSearchRequest (new [] { "S-900100003" }).StartWithCompletionBlock ((r, e) => stations = r));
 
@@ -35,18 +32,12 @@ public class MobilityVenueCleJobsTests
 		StandInRuntime.Answer ("NMAUrbanMobilityTransport", "name", _ => "U2");
 		StandInRuntime.Answer ("NMAUrbanMobilityTransport", "direction", _ => "Pankow");
 		var request = new NMAUrbanMobilityDepartureBoardRequest (stations [0].StationId, alex) { RealTimeInfoEnabled = true, ResultLimit = 5 };
-		StandInRuntime.Answer ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], NSArray.FromNSObjects (departure), IntPtr.Zero);
-			return true;
-		});
+		RunsBlock ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", 0, true, NSArray.FromNSObjects (departure), IntPtr.Zero);
 		NMAUrbanMobilityDeparture [] board = null;
 		var error = new NSError (new NSString ("unset"), 0);
 		Assert.True (request.StartWithCompletionBlock ((r, e) => (board, error) = (r, e)));
 		// The SDK refuses the next request: no departures, an error.
-		StandInRuntime.Answer ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], IntPtr.Zero, new NSError (new NSString ("NMAUrbanMobilityErrorDomain"), 3));
-			return false;
-		});
+		RunsBlock ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", 0, false, IntPtr.Zero, new NSError (new NSString ("NMAUrbanMobilityErrorDomain"), 3));
 		(NMAUrbanMobilityDeparture [], NSError) refused = (board, null);
 		Assert.False (request.StartWithCompletionBlock ((r, e) => refused = (r, e)));
 
@@ -124,7 +115,7 @@ public class MobilityVenueCleJobsTests
 		var result = StandInRuntime.NewObject ("NMACLE2Result");
 		var point = StandInRuntime.NewObject ("NMACLE2GeometryPoint");
 		var where = new NMAGeoCoordinates (52.5308, 13.3847);
-		StandInRuntime.Answer ("NMACLE2Result", "geometriesArray", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NMACLE2Geometry> (point)));
+		StandInRuntime.Answer ("NMACLE2Result", "geometriesArray", _ => Array (point));
 		StandInRuntime.Answer ("NMACLE2GeometryPoint", "geometryId", _ => "fuel-17");
 		StandInRuntime.Answer ("NMACLE2GeometryPoint", "distance", _ => 120.5);
 		StandInRuntime.Answer ("NMACLE2GeometryPoint", "coordinates", _ => where);

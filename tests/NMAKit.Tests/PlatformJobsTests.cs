@@ -19,6 +19,27 @@ public class PlatformJobsTests
 	// An object that the SDK made, as the binding wraps it.
 	internal static T Made<T> (string className) where T : NSObject => Runtime.GetNSObject<T> (StandInRuntime.NewObject (className));
 
+	// An array of objects that the SDK made.
+	sealed record Native (IntPtr Handle) : INativeObject;
+	internal static NSArray Array (params IntPtr [] handles) => NSArray.FromNSObjects (handles.Select (h => new Native (h)).ToArray ());
+
+	// The SDK runs the completion block of `selector` (its block argument at `blockArg`) with `args`.
+	internal static void RunsBlock (string className, string selector, int blockArg, object answer, params object [] args)
+		=> StandInRuntime.Answer (className, selector, s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [blockArg], args);
+			return answer;
+		});
+
+	// The SDK finishes a request: its completion block gets the request, the data and the error.
+	internal static void Completes (string requestClass, Func<ObjCSend, object> data, NSError error = null)
+		=> StandInRuntime.Answer (requestClass, "startWithBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data (s), error);
+			return null;
+		});
+
+	// A float argument as it sits in its floating register (the low 32 bits).
+	internal static float F (double register) => BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (register));
+
 	[Fact]
 	public void I19_TollCost ()
 	{
@@ -33,10 +54,7 @@ public class PlatformJobsTests
 		StandInRuntime.Answer ("NMATollCostResult", "tollCost", _ => new NSDecimalNumber ("12.40"));
 		StandInRuntime.Answer ("NMATollCostResult", "countryTollMap", _ => NSDictionary<NSString, NSDecimalNumber>.FromObjectsAndKeys (
 			new [] { new NSDecimalNumber ("9.10"), new NSDecimalNumber ("3.30") }, new [] { new NSString ("DEU"), new NSString ("AUT") }));
-		StandInRuntime.Answer ("NMATollCostRequest", "startWithBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, result, IntPtr.Zero);
-			return null;
-		});
+		Completes ("NMATollCostRequest", _ => result);
 		NMATollCostRequest doneRequest = null;
 		NMATollCostResult done = null;
 		var error = new NSError (new NSString ("unset"), 0);
@@ -63,10 +81,7 @@ public class PlatformJobsTests
 		request.InitWithLayersGeoBoundingBox (layers, box);
 
 		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
-		StandInRuntime.Answer ("NMAPlatformDataRequest", "startWithBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data, IntPtr.Zero);
-			return null;
-		});
+		Completes ("NMAPlatformDataRequest", _ => data);
 		NMAPlatformDataResult got = null;
 		request.StartWithBlock ((rq, d, e) => got = d);
 

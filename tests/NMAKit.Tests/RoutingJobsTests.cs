@@ -20,17 +20,6 @@ public class RoutingJobsTests
 
 	static NMARoutingMode CarFastest () => new ((NMARoutingType) 1, (NMATransportMode) 0, (NMARoutingOption) 4);
 
-	// An array of objects that the SDK made.
-	sealed record Native (IntPtr Handle) : INativeObject;
-	static NSArray Array (params IntPtr [] handles) => NSArray.FromNSObjects (handles.Select (h => new Native (h)).ToArray ());
-
-	// The SDK runs the completion block of `selector` (its block argument at `blockArg`) with `args`.
-	static void RunsBlock (string className, string selector, int blockArg, object answer, params object [] args)
-		=> StandInRuntime.Answer (className, selector, s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [blockArg], args);
-			return answer;
-		});
-
 	[Fact]
 	public void I8_RouteCalculation ()
 	{

@@ -15,13 +15,6 @@ public class SearchJobsTests
 		StandInRuntime.ClearAnswers ();
 	}
 
-	// The SDK finishes a request: its completion block gets the request, the data and the error.
-	static void Completes (string requestClass, Func<ObjCSend, object> data, NSError error = null)
-		=> StandInRuntime.Answer (requestClass, "startWithBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data (s), error);
-			return null;
-		});
-
 	sealed class Listener : NMAResultListener
 	{
 		public NMARequest Request;
@@ -44,7 +37,7 @@ public class SearchJobsTests
 		StandInRuntime.Answer ("NMAGeocodeResult", "location", _ => location);
 		StandInRuntime.Answer ("NMAGeocodeResult", "relevance", _ => 0.75f);
 		StandInRuntime.Answer ("NMAGeocodeRequest", "startWithListener:", s => {
-			StandInRuntime.SendToManaged ((IntPtr) s.IntArgs [0], "request:didCompleteWithData:error:", s.Receiver, NSArray.FromNSObjects (Runtime.GetNSObject<NSObject> (found)), IntPtr.Zero);
+			StandInRuntime.SendToManaged ((IntPtr) s.IntArgs [0], "request:didCompleteWithData:error:", s.Receiver, Array (found), IntPtr.Zero);
 			return null;
 		});
 		var center = new NMAGeoCoordinates (52.52, 13.40);
@@ -74,7 +67,7 @@ public class SearchJobsTests
 		var link = StandInRuntime.NewObject ("NMAPlaceLink");
 		StandInRuntime.Answer ("NMAPlaceLink", "vicinityDescription", _ => "Invalidenstraße 116, Mitte");
 		StandInRuntime.Answer ("NMAPlaceLink", "distance", _ => (nint) 320);
-		StandInRuntime.Answer ("NMADiscoveryPage", "discoveryResults", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NSObject> (link)));
+		StandInRuntime.Answer ("NMADiscoveryPage", "discoveryResults", _ => Array (link));
 		Completes ("NMADiscoveryRequest", _ => StandInRuntime.NewObject ("NMADiscoveryPage"));
 		var search = NMAPlaces.SharedPlaces.CreateSearchRequestWithLocationQuery (center, "museum");
 		NSObject page = null;
@@ -101,7 +94,7 @@ public class SearchJobsTests
 		StandInRuntime.Answer ("NMAAutoSuggestPlace", "title", _ => "Pergamonmuseum");
 		StandInRuntime.Answer ("NMAAutoSuggestPlace", "type", _ => (ulong) NMAAutoSuggestType.Place);
 		StandInRuntime.Answer ("NMAAutoSuggestQuery", "completion", _ => "pergamon restaurants");
-		Completes ("NMAAutoSuggestionRequest", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NSObject> (place), Runtime.GetNSObject<NSObject> (query)));
+		Completes ("NMAAutoSuggestionRequest", _ => Array (place, query));
 		var center = new NMAGeoCoordinates (52.52, 13.40);
 		var request = NMAPlaces.SharedPlaces.CreateAutoSuggestionRequestWithLocationPartialTermResultType (center, "perg", (NMAPlacesAutoSuggestionResultType) 2);
 		request.TextFormat = (NMATextFormat) 1;
@@ -130,17 +123,17 @@ public class SearchJobsTests
 		var place = Made<NMAPlace> ("NMAPlace");
 		var departures = StandInRuntime.NewObject ("NMAPlaceTransitDeparturesAttribute");
 		var lines = StandInRuntime.NewObject ("NMAPlaceTransitLinesAttribute");
-		StandInRuntime.Answer ("NMAPlace", "extendedAttributes", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NSObject> (departures), Runtime.GetNSObject<NSObject> (lines)));
+		StandInRuntime.Answer ("NMAPlace", "extendedAttributes", _ => Array (departures, lines));
 		var schedule = StandInRuntime.NewObject ("NMAPlaceTransitSchedulePage");
 		StandInRuntime.Answer ("NMAPlaceTransitDeparturesAttribute", "schedule", _ => schedule);
 		var departure = StandInRuntime.NewObject ("NMAPlaceTransitDeparture");
-		StandInRuntime.Answer ("NMAPlaceTransitSchedulePage", "departures", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NSObject> (departure)));
+		StandInRuntime.Answer ("NMAPlaceTransitSchedulePage", "departures", _ => Array (departure));
 		StandInRuntime.Answer ("NMAPlaceTransitDeparture", "line", _ => "S5");
 		StandInRuntime.Answer ("NMAPlaceTransitDeparture", "direction", _ => "Strausberg Nord");
 		StandInRuntime.Answer ("NMAPlaceTransitDeparture", "realTimeInfo", _ => NSDictionary<NSString, NSString>.FromObjectsAndKeys (
 			new [] { new NSString ("2026-12-14T05:12:00") }, new [] { new NSString ("time") }));
 		var destination = StandInRuntime.NewObject ("NMAPlaceTransitDestination");
-		StandInRuntime.Answer ("NMAPlaceTransitLinesAttribute", "destinations", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NSObject> (destination)));
+		StandInRuntime.Answer ("NMAPlaceTransitLinesAttribute", "destinations", _ => Array (destination));
 		StandInRuntime.Answer ("NMAPlaceTransitDestination", "destination", _ => "Westkreuz");
 		// The next page of the schedule comes through its own request.
 		StandInRuntime.Answer ("NMAPlaceTransitSchedulePage", "nextPageRequest", _ => StandInRuntime.NewObject ("NMAPlaceTransitSchedulePageRequest"));
@@ -170,10 +163,7 @@ public class SearchJobsTests
 		var request = Made<NMAPlatformDataRequest> ("NMAPlatformDataRequest");
 		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
 		var collection = StandInRuntime.NewObject ("NMAPlatformDataItemCollection");
-		StandInRuntime.Answer ("NMAPlatformDataRequest", "startWithBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data, IntPtr.Zero);
-			return null;
-		});
+		Completes ("NMAPlatformDataRequest", _ => data);
 		StandInRuntime.Answer ("NMAPlatformDataResult", "allKeys", _ => NSArray.FromStrings ("SPEED_LIMITS_FC1"));
 		StandInRuntime.Answer ("NMAPlatformDataResult", "count", _ => (nuint) 1);
 		StandInRuntime.Answer ("NMAPlatformDataResult", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "SPEED_LIMITS_FC1" ? collection : IntPtr.Zero);
@@ -236,6 +226,6 @@ public class SearchJobsTests
 		geocoder.CreateReverseGeocodeRequestWithGeoCoordinatesModeBearing (at, (NMAReverseGeocodeMode) 2, 90.5f);
 		var reverse = Sent ("createReverseGeocodeRequestWithGeoCoordinates:mode:bearing:");
 		Assert.Equal (new [] { (long) at.Handle, 2 }, reverse.IntArgs [..2]);
-		Assert.Equal (90.5f, BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (reverse.FloatArgs [0])));
+		Assert.Equal (90.5f, F (reverse.FloatArgs [0]));
 	}
 }

@@ -15,9 +15,6 @@ public class SettingsGeoJobsTests
 		StandInRuntime.ClearAnswers ();
 	}
 
-	// A float argument as it sits in its floating register (the low 32 bits).
-	static float F (double register) => BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (register));
-
 	static string [] Strings (ObjCSend send, int count) => send.IntArgs [..count].Select (h => NSString.FromHandle ((IntPtr) h)).ToArray ();
 
 	[Fact]
@@ -196,10 +193,7 @@ public class SettingsGeoJobsTests
 		var info = StandInRuntime.NewObject ("NMACountryInfo");
 		StandInRuntime.Answer ("NMACountryInfo", "code", _ => "DEU");
 		StandInRuntime.Answer ("NMACountryInfo", "mobileCountryCode", _ => "262");
-		StandInRuntime.Answer ("NMACountryInfo", "getCountryInfoOnCoordinates:withCompletion:connectivity:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [1], info, IntPtr.Zero);
-			return null;
-		});
+		RunsBlock ("NMACountryInfo", "getCountryInfoOnCoordinates:withCompletion:connectivity:", 1, null, info, IntPtr.Zero);
 		INMACountryInfo got = null;
 		var error = new NSError (new NSString ("unset"), 0);
 		NMACountryInfo.GetCountryInfoOnCoordinatesWithCompletionConnectivity (berlin, (ci, e) => (got, error) = (ci, e), (NMARequestConnectivity) 1);
@@ -236,10 +230,7 @@ public class SettingsGeoJobsTests
 	public void CountryInfoError_ReachesTheApp ()
 	{
 		var failure = new NSError (new NSString ("NMACountryInfoErrorDomain"), 3);
-		StandInRuntime.Answer ("NMACountryInfo", "getCountryInfoOnCoordinates:withCompletion:connectivity:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [1], IntPtr.Zero, failure);
-			return null;
-		});
+		RunsBlock ("NMACountryInfo", "getCountryInfoOnCoordinates:withCompletion:connectivity:", 1, null, IntPtr.Zero, failure);
 		INMACountryInfo got = Made<NMACountryInfo> ("NMACountryInfo");
 		NSError error = null;
 		NMACountryInfo.GetCountryInfoOnCoordinatesWithCompletionConnectivity (new NMAGeoCoordinates (0, 0), (ci, e) => (got, error) = (ci, e), 0);
