@@ -80,23 +80,33 @@ public class PlatformJobsTests
 		var box = Made<NMAGeoBoundingBox> ("NMAGeoBoundingBox");
 		request.InitWithLayersGeoBoundingBox (layers, box);
 
+		// The result: one item collection per layer asked for, and its first item, as the SDK hands them over.
 		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
-		Completes ("NMAPlatformDataRequest", _ => data);
-		NMAPlatformDataResult got = null;
-		request.StartWithBlock ((rq, d, e) => got = d);
-
-		// The collection of the layer and its first item, as the SDK hands them over.
+		var collection = StandInRuntime.NewObject ("NMAPlatformDataItemCollection");
 		var item = StandInRuntime.NewObject ("NMAPlatformDataItem");
-		var collection = Made<NMAPlatformDataItemCollection> ("NMAPlatformDataItemCollection");
+		Completes ("NMAPlatformDataRequest", _ => data);
+		StandInRuntime.Answer ("NMAPlatformDataResult", "allKeys", _ => NSArray.FromStrings ("SPEED_LIMITS_FC1"));
+		StandInRuntime.Answer ("NMAPlatformDataResult", "count", _ => (nuint) 1);
+		StandInRuntime.Answer ("NMAPlatformDataResult", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "SPEED_LIMITS_FC1" ? collection : IntPtr.Zero);
 		StandInRuntime.Answer ("NMAPlatformDataItemCollection", "objectAtIndexedSubscript:", s => s.IntArgs [0] == 0 ? item : IntPtr.Zero);
 		StandInRuntime.Answer ("NMAPlatformDataItem", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "FROM_REF_SPEED_LIMIT" ? "80" : null);
 		StandInRuntime.Answer ("NMAPlatformDataItem", "allKeys", _ => NSArray.FromStrings ("LINK_ID", "FROM_REF_SPEED_LIMIT"));
-		var first = collection.ObjectAtIndexedSubscript (0);
+		NMAPlatformDataResult got = null;
+		request.StartWithBlock ((rq, d, e) => got = d);
+		var layer = got.ObjectForKeyedSubscript ("SPEED_LIMITS_FC1");
+		var lookup = Sent ("objectForKeyedSubscript:");
+		var first = layer.ObjectAtIndexedSubscript (0);
 
 		var init = Sent ("initWithLayers:geoBoundingBox:");
 		Assert.Equal (new [] { (long) layers.Handle, box.Handle }, init.IntArgs [..2]);
 		Assert.Equal ("NMAPlatformDataRequest", init.ClassName);
 		Assert.Equal (data, got.Handle);
+		Assert.Equal (new [] { "SPEED_LIMITS_FC1" }, got.AllKeys);
+		Assert.Equal ((nuint) 1, got.Count);
+		Assert.IsType<NMAPlatformDataItemCollection> (layer);
+		Assert.Equal (collection, layer.Handle);
+		Assert.Equal ("NMAPlatformDataResult", lookup.ClassName);
+		Assert.Null (got.ObjectForKeyedSubscript ("LINK_ATTRIBUTE_FC1"));
 		Assert.IsType<NMAPlatformDataItem> (first);
 		Assert.Equal ("80", first.ObjectForKeyedSubscript ("FROM_REF_SPEED_LIMIT"));
 		Assert.Null (first.ObjectForKeyedSubscript ("TO_REF_SPEED_LIMIT"));

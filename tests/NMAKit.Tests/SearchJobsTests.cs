@@ -4,7 +4,7 @@ using static NMAKit.Tests.PlatformJobsTests;
 
 namespace NMAKit.Tests;
 
-// The jobs I14, I15, I16 and the result of I20: through the binding as an app calls it, to the libobjc
+// The jobs I14, I15, I16: through the binding as an app calls it, to the libobjc
 // stand-in and back. The tests play the SDK with StandInRuntime (answers, blocks, listener callbacks).
 public class SearchJobsTests
 {
@@ -154,28 +154,6 @@ public class SearchJobsTests
 		Assert.Null (first.Exception);
 		Assert.Equal ("Westkreuz", Assert.Single (Assert.IsType<NMAPlaceTransitLinesAttribute> (attributes [1]).Destinations).Destination);
 		Assert.Equal (nextPage, Assert.IsType<NMAPlaceTransitSchedulePage> (next).Handle);
-	}
-
-	[Fact]
-	public void I20_PlatformDataResult ()
-	{
-		// The result of a platform data request: one item collection per layer asked for.
-		var request = Made<NMAPlatformDataRequest> ("NMAPlatformDataRequest");
-		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
-		var collection = StandInRuntime.NewObject ("NMAPlatformDataItemCollection");
-		Completes ("NMAPlatformDataRequest", _ => data);
-		StandInRuntime.Answer ("NMAPlatformDataResult", "allKeys", _ => NSArray.FromStrings ("SPEED_LIMITS_FC1"));
-		StandInRuntime.Answer ("NMAPlatformDataResult", "count", _ => (nuint) 1);
-		StandInRuntime.Answer ("NMAPlatformDataResult", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "SPEED_LIMITS_FC1" ? collection : IntPtr.Zero);
-		NMAPlatformDataResult result = null;
-		request.StartWithBlock ((rq, d, e) => result = d);
-
-		Assert.Equal (new [] { "SPEED_LIMITS_FC1" }, result.AllKeys);
-		Assert.Equal ((nuint) 1, result.Count);
-		Assert.IsType<NMAPlatformDataItemCollection> (result.ObjectForKeyedSubscript ("SPEED_LIMITS_FC1"));
-		Assert.Equal (collection, result.ObjectForKeyedSubscript ("SPEED_LIMITS_FC1").Handle);
-		Assert.Null (result.ObjectForKeyedSubscript ("LINK_ATTRIBUTE_FC1"));
-		Assert.Equal ("NMAPlatformDataResult", Sent ("objectForKeyedSubscript:").ClassName);
 	}
 
 	// A request fails two ways: start answers an error at once (and no callback comes), or the
