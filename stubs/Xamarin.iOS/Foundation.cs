@@ -36,8 +36,7 @@ namespace Foundation
 			=> new NSArray (StandInRuntime.NewValue ("NSArray", items.Select (NSString.CreateNative).ToArray ()));
 
 		public static T [] ArrayFromHandle<T> (IntPtr handle) where T : class, INativeObject
-			=> handle == IntPtr.Zero ? null : ((IntPtr []) StandInRuntime.ValueOf (handle)).Select (h => typeof (T).IsInterface
-				? Runtime.GetINativeObject<T> (h, false) : (T) (object) StandInRuntime.GetNSObject (h, typeof (T))).ToArray ();
+			=> handle == IntPtr.Zero ? null : ((IntPtr []) StandInRuntime.ValueOf (handle)).Select (h => Runtime.GetINativeObject<T> (h, false)).ToArray ();
 
 		public static string [] StringArrayFromHandle (IntPtr handle)
 			=> handle == IntPtr.Zero ? null : ((IntPtr []) StandInRuntime.ValueOf (handle)).Select (NSString.FromHandle).ToArray ();
