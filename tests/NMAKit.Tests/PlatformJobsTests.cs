@@ -19,6 +19,27 @@ public class PlatformJobsTests
 	// An object that the SDK made, as the binding wraps it.
 	internal static T Made<T> (string className) where T : NSObject => Runtime.GetNSObject<T> (StandInRuntime.NewObject (className));
 
+	// An array of objects that the SDK made.
+	sealed record Native (IntPtr Handle) : INativeObject;
+	internal static NSArray Array (params IntPtr [] handles) => NSArray.FromNSObjects (handles.Select (h => new Native (h)).ToArray ());
+
+	// The SDK runs the completion block of `selector` (its block argument at `blockArg`) with `args`.
+	internal static void RunsBlock (string className, string selector, int blockArg, object answer, params object [] args)
+		=> StandInRuntime.Answer (className, selector, s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [blockArg], args);
+			return answer;
+		});
+
+	// The SDK finishes a request: its completion block gets the request, the data and the error.
+	internal static void Completes (string requestClass, Func<ObjCSend, object> data, NSError error = null)
+		=> StandInRuntime.Answer (requestClass, "startWithBlock:", s => {
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data (s), error);
+			return null;
+		});
+
+	// A float argument as it sits in its floating register (the low 32 bits).
+	internal static float F (double register) => BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (register));
+
 	[Fact]
 	public void I19_TollCost ()
 	{
@@ -33,10 +54,7 @@ public class PlatformJobsTests
 		StandInRuntime.Answer ("NMATollCostResult", "tollCost", _ => new NSDecimalNumber ("12.40"));
 		StandInRuntime.Answer ("NMATollCostResult", "countryTollMap", _ => NSDictionary<NSString, NSDecimalNumber>.FromObjectsAndKeys (
 			new [] { new NSDecimalNumber ("9.10"), new NSDecimalNumber ("3.30") }, new [] { new NSString ("DEU"), new NSString ("AUT") }));
-		StandInRuntime.Answer ("NMATollCostRequest", "startWithBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, result, IntPtr.Zero);
-			return null;
-		});
+		Completes ("NMATollCostRequest", _ => result);
 		NMATollCostRequest doneRequest = null;
 		NMATollCostResult done = null;
 		var error = new NSError (new NSString ("unset"), 0);
@@ -62,26 +80,33 @@ public class PlatformJobsTests
 		var box = Made<NMAGeoBoundingBox> ("NMAGeoBoundingBox");
 		request.InitWithLayersGeoBoundingBox (layers, box);
 
+		// The result: one item collection per layer asked for, and its first item, as the SDK hands them over.
 		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
-		StandInRuntime.Answer ("NMAPlatformDataRequest", "startWithBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [0], s.Receiver, data, IntPtr.Zero);
-			return null;
-		});
-		NMAPlatformDataResult got = null;
-		request.StartWithBlock ((rq, d, e) => got = d);
-
-		// The collection of the layer and its first item, as the SDK hands them over.
+		var collection = StandInRuntime.NewObject ("NMAPlatformDataItemCollection");
 		var item = StandInRuntime.NewObject ("NMAPlatformDataItem");
-		var collection = Made<NMAPlatformDataItemCollection> ("NMAPlatformDataItemCollection");
+		Completes ("NMAPlatformDataRequest", _ => data);
+		StandInRuntime.Answer ("NMAPlatformDataResult", "allKeys", _ => NSArray.FromStrings ("SPEED_LIMITS_FC1"));
+		StandInRuntime.Answer ("NMAPlatformDataResult", "count", _ => (nuint) 1);
+		StandInRuntime.Answer ("NMAPlatformDataResult", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "SPEED_LIMITS_FC1" ? collection : IntPtr.Zero);
 		StandInRuntime.Answer ("NMAPlatformDataItemCollection", "objectAtIndexedSubscript:", s => s.IntArgs [0] == 0 ? item : IntPtr.Zero);
 		StandInRuntime.Answer ("NMAPlatformDataItem", "objectForKeyedSubscript:", s => NSString.FromHandle ((IntPtr) s.IntArgs [0]) == "FROM_REF_SPEED_LIMIT" ? "80" : null);
 		StandInRuntime.Answer ("NMAPlatformDataItem", "allKeys", _ => NSArray.FromStrings ("LINK_ID", "FROM_REF_SPEED_LIMIT"));
-		var first = collection.ObjectAtIndexedSubscript (0);
+		NMAPlatformDataResult got = null;
+		request.StartWithBlock ((rq, d, e) => got = d);
+		var layer = got.ObjectForKeyedSubscript ("SPEED_LIMITS_FC1");
+		var lookup = Sent ("objectForKeyedSubscript:");
+		var first = layer.ObjectAtIndexedSubscript (0);
 
 		var init = Sent ("initWithLayers:geoBoundingBox:");
 		Assert.Equal (new [] { (long) layers.Handle, box.Handle }, init.IntArgs [..2]);
 		Assert.Equal ("NMAPlatformDataRequest", init.ClassName);
 		Assert.Equal (data, got.Handle);
+		Assert.Equal (new [] { "SPEED_LIMITS_FC1" }, got.AllKeys);
+		Assert.Equal ((nuint) 1, got.Count);
+		Assert.IsType<NMAPlatformDataItemCollection> (layer);
+		Assert.Equal (collection, layer.Handle);
+		Assert.Equal ("NMAPlatformDataResult", lookup.ClassName);
+		Assert.Null (got.ObjectForKeyedSubscript ("LINK_ATTRIBUTE_FC1"));
 		Assert.IsType<NMAPlatformDataItem> (first);
 		Assert.Equal ("80", first.ObjectForKeyedSubscript ("FROM_REF_SPEED_LIMIT"));
 		Assert.Null (first.ObjectForKeyedSubscript ("TO_REF_SPEED_LIMIT"));
