@@ -5,15 +5,8 @@ using static NMAKit.Tests.PlatformJobsTests;
 namespace NMAKit.Tests;
 
 // The rules the jobs rest on, where a fault in the binding's own code would hide behind a passing job.
-public class BindingRulesTests
+public class BindingRulesTests : NMAKitTests
 {
-	public BindingRulesTests ()
-	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
-	}
-
 	// NSUInteger enums pick their send by IntPtr.Size: a 64-bit process must carry all 64 bits.
 	[Fact]
 	public void NSUIntegerEnums_TakeThe64BitSends ()

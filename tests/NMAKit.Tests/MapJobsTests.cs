@@ -6,15 +6,8 @@ using static NMAKit.Tests.PlatformJobsTests;
 namespace NMAKit.Tests;
 
 // The jobs I4, I5, I7: through the binding as an app calls it, to the libobjc stand-in and back.
-public class MapJobsTests
+public class MapJobsTests : NMAKitTests
 {
-	public MapJobsTests ()
-	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
-	}
-
 	sealed class MapDelegate : NMAMapViewDelegate
 	{
 		public NMAMapView Moved;

@@ -5,15 +5,8 @@ using static NMAKit.Tests.PlatformJobsTests;
 namespace NMAKit.Tests;
 
 // The jobs I17, I18, I21: through the binding as an app calls it, to the libobjc stand-in and back.
-public class MobilityVenueCleJobsTests
+public class MobilityVenueCleJobsTests : NMAKitTests
 {
-	public MobilityVenueCleJobsTests ()
-	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
-	}
-
 	[Fact]
 	public void I17_UrbanMobility ()
 	{

@@ -5,15 +5,8 @@ namespace NMAKit.Tests;
 
 // The jobs I19, I20, I22: through the binding as an app calls it, to the libobjc stand-in and back.
 // The tests play the SDK with StandInRuntime (answers, blocks, delegate callbacks).
-public class PlatformJobsTests
+public class PlatformJobsTests : NMAKitTests
 {
-	public PlatformJobsTests ()
-	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
-	}
-
 	internal static ObjCSend Sent (string selector) => StandInRuntime.Sends.Last (s => s.Selector == selector);
 
 	// An object that the SDK made, as the binding wraps it.

@@ -6,13 +6,10 @@ namespace NMAKit.Tests;
 
 // The jobs I8-I13: through the binding as an app calls it, to the libobjc stand-in and back.
 // The tests play the SDK with StandInRuntime (answers, blocks, delegate callbacks).
-public class RoutingJobsTests
+public class RoutingJobsTests : NMAKitTests
 {
 	public RoutingJobsTests ()
 	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
 		(Berlin, Potsdam) = (new (52.52, 13.40), new (52.39, 13.06));
 	}
 

@@ -6,15 +6,8 @@ namespace NMAKit.Tests;
 
 // The jobs I14, I15, I16: through the binding as an app calls it, to the libobjc
 // stand-in and back. The tests play the SDK with StandInRuntime (answers, blocks, listener callbacks).
-public class SearchJobsTests
+public class SearchJobsTests : NMAKitTests
 {
-	public SearchJobsTests ()
-	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
-	}
-
 	sealed class Listener : NMAResultListener
 	{
 		public NMARequest Request;

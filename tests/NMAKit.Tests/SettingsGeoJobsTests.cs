@@ -6,15 +6,8 @@ using static NMAKit.Tests.PlatformJobsTests;
 namespace NMAKit.Tests;
 
 // The jobs I1, I2, I3, I6, I23: through the binding as an app calls it, to the libobjc stand-in and back.
-public class SettingsGeoJobsTests
+public class SettingsGeoJobsTests : NMAKitTests
 {
-	public SettingsGeoJobsTests ()
-	{
-		StandInRuntime.Start ();
-		StandInRuntime.ClearSends ();
-		StandInRuntime.ClearAnswers ();
-	}
-
 	static string [] Strings (ObjCSend send, int count) => send.IntArgs [..count].Select (h => NSString.FromHandle ((IntPtr) h)).ToArray ();
 
 	[Fact]
