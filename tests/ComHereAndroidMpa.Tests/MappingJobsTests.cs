@@ -25,6 +25,15 @@ public class MappingJobsTests : AndroidTests
         public override bool OnMapObjectsSelected(IList<ViewObject> objects) { Heard.AddRange(objects); return true; }
     }
 
+    // The Map an app gets from its MapView: the SDK's own, which takes what is added to it.
+    static Map ViewMap(string add = null, Func<JavaCall, object> answer = null)
+    {
+        StandInVM.Answer(Mpa + "mapping/MapView", "getMap.()L" + Mpa + "mapping/Map;", _ => StandInVM.NewObject(Mpa + "mapping/Map"));
+        if (add != null)
+            StandInVM.Answer(Mpa + "mapping/Map", add, answer ?? (_ => true));
+        return new MapView(Sdk<Android.Content.Context>("android/content/Context")).Map;
+    }
+
     [Fact]
     public void A5_MapView()
     {
@@ -98,6 +107,11 @@ public class MappingJobsTests : AndroidTests
 
         StandInVM.Answer(Mpa + "mapping/MapObject", "getType.()L" + Mpa + "mapping/MapObject$Type;", _ => MapObject.Type.Circle);
         Assert.Same(MapObject.Type.Circle, circle.GetType());
+
+        const string AddObject = "addMapObject.(L" + Mpa + "mapping/MapObject;)Z";
+        var map = ViewMap(AddObject);
+        Assert.True(map.AddMapObject(container) && map.AddMapObject(circle));
+        Assert.Equal(new[] { container.Handle, circle.Handle }, StandInVM.Calls.Where(c => c.Receiver == map.Handle && c.Member == AddObject).Select(c => (IntPtr)c.Args[0]));
     }
 
     sealed class UrlTiles : UrlMapRasterTileSourceBase
@@ -108,14 +122,20 @@ public class MappingJobsTests : AndroidTests
     [Fact]
     public void A7_MapLayersAndTiles()
     {
-        var traffic = Sdk<MapTrafficLayer>(Mpa + "mapping/MapTrafficLayer");
+        const string AddTiles = "addRasterTileSource.(L" + Mpa + "mapping/MapRasterTileSource;)Z";
+        // The map asks the added tile source for the URL of a tile.
+        string url = null;
+        var map = ViewMap(AddTiles, c => (url = JNIEnv.GetString((IntPtr)StandInVM.CallJava((IntPtr)c.Args[0], "getUrl.(III)Ljava/lang/String;", 17, 11, 5), JniHandleOwnership.TransferLocalRef)) != null);
+        foreach (var layer in new[] { "MapTrafficLayer", "MapTransitLayer" })
+            StandInVM.Answer(Mpa + "mapping/Map", "get" + layer + ".()L" + Mpa + "mapping/" + layer + ";", _ => StandInVM.NewObject(Mpa + "mapping/" + layer));
+        var traffic = map.MapTrafficLayer;
         traffic.SetEnabled(MapTrafficLayer.RenderLayer.Incident, true);
         Assert.Equal(new object[] { MapTrafficLayer.RenderLayer.Incident.Handle, true },
             Last("setEnabled.(L" + Mpa + "mapping/MapTrafficLayer$RenderLayer;Z)V").Args);
         traffic.SetDisplayFilter(TrafficEvent.Severity.Blocking);
         Assert.Same(TrafficEvent.Severity.Blocking, traffic.DisplayFilter);
 
-        var transit = Sdk<MapTransitLayer>(Mpa + "mapping/MapTransitLayer");
+        var transit = map.MapTransitLayer;
         transit.SetMode(MapTransitLayer.Mode.StopsAndAccesses);
         Assert.Same(MapTransitLayer.Mode.StopsAndAccesses, transit.GetMode());
 
@@ -125,8 +145,9 @@ public class MappingJobsTests : AndroidTests
         tiles.SetOverlayType(MapOverlayType.BackgroundReplacement);
         Assert.Equal(4, tiles.ZIndex);
         Assert.Same(MapOverlayType.BackgroundReplacement, tiles.OverlayType);
-        var url = (IntPtr)StandInVM.CallJava(tiles.Handle, "getUrl.(III)Ljava/lang/String;", 17, 11, 5);
-        Assert.Equal("https://tiles.example/5/17/11.png", JNIEnv.GetString(url, JniHandleOwnership.TransferLocalRef));
+        Assert.True(map.AddRasterTileSource(tiles));
+        Assert.Equal(new object[] { tiles.Handle }, Last(AddTiles).Args);
+        Assert.Equal("https://tiles.example/5/17/11.png", url);
     }
 
     sealed class TransitAnswers : TransitDatabase.OnGetTransitInfoListenerAdapter
@@ -166,7 +187,13 @@ public class MappingJobsTests : AndroidTests
     public void A9_MapSchemeCustomization()
     {
         const string Cz = Mpa + "mapping/customization/";
-        var scheme = Sdk<CustomizableScheme>(Cz + "CustomizableScheme");
+        const string Create = "createCustomizableScheme.(Ljava/lang/String;Ljava/lang/String;)L" + Cz + "CustomizableScheme;";
+        string[] names = null;
+        var scheme = ViewMap(Create, c => {
+            names = c.Args.Select(a => JNIEnv.GetString((IntPtr)a, JniHandleOwnership.DoNotTransfer)).ToArray();
+            return StandInVM.NewObject(Cz + "CustomizableScheme");
+        }).CreateCustomizableScheme("night-streets", "normal.night");
+        Assert.Equal(new[] { "night-streets", "normal.night" }, names);
         var range = new ZoomRange(12, 18);
         var values = new Dictionary<IntPtr, object>();
         StandInVM.Answer(Cz + "CustomizableScheme", "setVariableValue.(L" + Cz + "SchemeColorProperty;IL" + Cz + "ZoomRange;)L" + Cz + "CustomizableScheme$ErrorCode;",
@@ -214,6 +241,9 @@ public class MappingJobsTests : AndroidTests
         Assert.Equal(new object[] { 10, 99, image.Handle }, Last("setStyleForDensityRange.(IIL" + Mpa + "cluster/ClusterStyle;)V").Args);
         layer.SetTheme(theme);
         Assert.Equal(new object[] { theme.Handle }, Last("setTheme.(L" + Mpa + "cluster/ClusterTheme;)V").Args);
+        const string AddLayer = "addClusterLayer.(L" + Mpa + "cluster/ClusterLayer;)Z";
+        Assert.True(ViewMap(AddLayer).AddClusterLayer(layer));
+        Assert.Equal(new object[] { layer.Handle }, Last(AddLayer).Args);
     }
 
     // Over a thousand static fields (enum constants, some nine hundred CustomizableVariables
