@@ -96,6 +96,8 @@ public class SearchRoutingJobsTests : AndroidTests
         StandInVM.Answer(Routing + "UMRoute", "getChangesCount.()I", _ => 1);
         StandInVM.Answer(Routing + "UMRoute", "getManeuvers.()Ljava/util/List;", _ => JList(maneuver));
         StandInVM.Answer(Routing + "TransitManeuver", "getLineName.()Ljava/lang/String;", _ => "U2");
+        StandInVM.Answer(Routing + "UMRouter", CalculateRoute, c =>
+            StandInVM.CallJava((IntPtr)c.Args[1], RouteFinishedErased, StandInVM.NewObject(Routing + "UMCalculateResult"), none.Handle));
 
         var options = new UMRouteOptions();
         options.SetTransportMode(RouteOptions.TransportMode.PublicTransport);
@@ -103,12 +105,14 @@ public class SearchRoutingJobsTests : AndroidTests
         var router = new UMRouter();
         router.SetConnectivity(CoreRouter.Connectivity.Online);
         var listener = new RouteListener();
-        // The binding's UMRouter has no calculateRoute: the SDK's answer is played straight to the app's Router.Listener.
-        StandInVM.CallJava(listener.Handle, RouteFinishedErased, StandInVM.NewObject(Routing + "UMCalculateResult"), none.Handle);
+        var plan = new RoutePlan();
+        plan.SetRouteOptions(options);
+        router.CalculateRoute(plan, listener);
 
         Assert.Equal(RouteOptions.TransportMode.PublicTransport.Handle, Assert.Single(ArgsOf(options, "setTransportMode.(L" + Routing + "RouteOptions$TransportMode;)L" + Routing + "RouteOptions;"))[0]);
         Assert.Equal(800, options.TransitWalkMaxDistance);
         Assert.Equal(CoreRouter.Connectivity.Online.Handle, Assert.Single(ArgsOf(router, "setConnectivity.(L" + Routing + "CoreRouter$Connectivity;)L" + Routing + "UMRouter;"))[0]);
+        Assert.Equal(new object[] { plan.Handle, listener.Handle }, Assert.Single(ArgsOf(router, CalculateRoute)));
 
         Assert.Same(none, listener.Error);
         var result = Assert.IsType<UMRouteResult>(Assert.Single(listener.Response.JavaCast<UMCalculateResult>().Results));
@@ -120,7 +124,9 @@ public class SearchRoutingJobsTests : AndroidTests
     [Fact]
     public void A17_PlaceSearch()
     {
-        IntPtr location = StandInVM.NewObject(Search + "Location");
+        IntPtr location = StandInVM.NewObject(Search + "Location"), at = StandInVM.NewObject(Common + "GeoCoordinate"), address = StandInVM.NewObject(Search + "Address");
+        StandInVM.Answer(Search + "Location", "getCoordinate.()L" + Common + "GeoCoordinate;", _ => at);
+        StandInVM.Answer(Search + "Location", "getAddress.()L" + Search + "Address;", _ => address);
         AnswerExecute(Search + "ReverseGeocodeRequest", location, ErrorCode.None);
         var position = new GeoCoordinate(52.5309, 13.3849);
         var mode = ReverseGeocodeMode.RetrieveAddresses;
@@ -134,7 +140,8 @@ public class SearchRoutingJobsTests : AndroidTests
         Assert.Equal(new object[] { listener.Handle }, Assert.Single(ArgsOf(request, Execute)));
         Assert.Equal(1, listener.Calls);
         Assert.Same(ErrorCode.None, listener.Error);
-        Assert.Equal(location, Assert.IsType<Location>(listener.Data.JavaCast<Location>()).Handle);
+        var found = Assert.IsType<Location>(listener.Data.JavaCast<Location>());
+        Assert.Equal((location, at, address), (found.Handle, Assert.IsType<GeoCoordinate>(found.Coordinate).Handle, Assert.IsType<Address>(found.Address).Handle));
     }
 
     [Fact]

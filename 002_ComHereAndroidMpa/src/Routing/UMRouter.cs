@@ -7,7 +7,7 @@ namespace Com.Here.Android.Mpa.Routing {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='UMRouter']"
 	[global::Android.Runtime.Register ("com/here/android/mpa/routing/UMRouter", DoNotGenerateAcw=true)]
-	public sealed class UMRouter : global::Java.Lang.Object {
+	public sealed class UMRouter : global::Java.Lang.Object, global::Com.Here.Android.Mpa.Routing.IRouter {
 		
 		/// <summary>
 		/// Resolved lazily through the shared peer members, so the Java class is looked up once and
@@ -81,6 +81,17 @@ namespace Com.Here.Android.Mpa.Routing {
 			const string __id = "cancel.()V";
 
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='UMRouter']/method[@name='calculateRoute' and count(parameter)=2 and parameter[1][@type='com.here.android.mpa.routing.RoutePlan'] and parameter[2][@type='com.here.android.mpa.routing.Router.Listener&lt;com.here.android.mpa.routing.UMCalculateResult, com.here.android.mpa.routing.RoutingError&gt;']]"
+		[global::Android.Runtime.Register ("calculateRoute", "(Lcom/here/android/mpa/routing/RoutePlan;Lcom/here/android/mpa/routing/Router$Listener;)V", "")]
+		public unsafe void CalculateRoute (global::Com.Here.Android.Mpa.Routing.RoutePlan p0, global::Com.Here.Android.Mpa.Routing.IRouterListener p1)
+		{
+			const string __id = "calculateRoute.(Lcom/here/android/mpa/routing/RoutePlan;Lcom/here/android/mpa/routing/Router$Listener;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.routing']/class[@name='UMRouter']/method[@name='setConnectivity' and count(parameter)=1 and parameter[1][@type='com.here.android.mpa.routing.CoreRouter.Connectivity']]"

@@ -29,6 +29,24 @@ namespace Com.Here.Android.Mpa.Search
 
 		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public unsafe global::Com.Here.Android.Mpa.Common.GeoCoordinate Coordinate {
+			[global::Android.Runtime.Register ("getCoordinate", "()Lcom/here/android/mpa/common/GeoCoordinate;", "")]
+			get {
+				const string __id = "getCoordinate.()Lcom/here/android/mpa/common/GeoCoordinate;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Common.GeoCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Here.Android.Mpa.Search.Address Address {
+			[global::Android.Runtime.Register ("getAddress", "()Lcom/here/android/mpa/search/Address;", "")]
+			get {
+				const string __id = "getAddress.()Lcom/here/android/mpa/search/Address;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Search.Address> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/android/mpa/search/Location", typeof (Location));
 	}
 }
