@@ -21,6 +21,13 @@ class GuidedPositions : NavigationManager.PositionListener
     public override void OnPositionUpdated(GeoPosition position) => Position = position;
 }
 
+class Lanes : NavigationManager.LaneInformationListener
+{
+    public IList<LaneInformation> Heard;
+    public RoadElement Road;
+    public override void OnLaneInformation(IList<LaneInformation> lanes, RoadElement road) => (Heard, Road) = (lanes, road);
+}
+
 class VoiceDownload : Java.Lang.Object, VoiceCatalog.IOnDownloadDoneListener
 {
     public List<VoiceCatalog.Error> Heard = new();
@@ -107,20 +114,25 @@ public class GuidanceJobsTests : AndroidTests
         var route = Sdk<Route>(Routing + "Route");
         var maneuver = StandInVM.NewObject(Routing + "Maneuver");
         var position = StandInVM.NewObject("com/here/android/mpa/common/GeoPosition");
+        IntPtr lane = StandInVM.NewObject(Guidance + "LaneInformation"), road = StandInVM.NewObject("com/here/android/mpa/common/RoadElement");
         StandInVM.Answer(NM, "getNextManeuver.()L" + Routing + "Maneuver;", _ => maneuver);
         // The SDK starts guidance along the route, gives the first maneuver and the position on the route.
         StandInVM.Answer(NM, StartNavigation, _ => {
             StandInVM.CallJava(HeldBy(AddInstruction), "onNewInstructionEvent.()V");
             StandInVM.CallJava(HeldBy("addPositionListener.(Ljava/lang/ref/WeakReference;)V"), "onPositionUpdated.(Lcom/here/android/mpa/common/GeoPosition;)V", position);
+            StandInVM.CallJava(HeldBy("addLaneInformationListener.(Ljava/lang/ref/WeakReference;)V"), "onLaneInformation.(Ljava/util/List;Lcom/here/android/mpa/common/RoadElement;)V",
+                JavaList.ToLocalJniHandle(new[] { lane }), road);
             return NavigationManager.Error.None;
         });
         var listener = new InstructionListener();
         var positions = new GuidedPositions();
+        var lanes = new Lanes();
 
         var navigation = NavigationManager.Instance;
         navigation.SetMap(map);
         navigation.AddNewInstructionEventListener(new Java.Lang.Ref.WeakReference(listener));
         navigation.AddPositionListener(new Java.Lang.Ref.WeakReference(positions));
+        navigation.AddLaneInformationListener(new Java.Lang.Ref.WeakReference(lanes));
         var error = navigation.StartNavigation(route);
 
         Assert.Equal(map.Handle, Last("setMap.(Lcom/here/android/mpa/mapping/Map;)V").Args[0]);
@@ -128,6 +140,7 @@ public class GuidanceJobsTests : AndroidTests
         Assert.Same(NavigationManager.Error.None, error);
         Assert.Equal(1, listener.Heard);
         Assert.Equal(position, positions.Position.Handle);
+        Assert.Equal((lane, road), (Assert.IsType<LaneInformation>(Assert.Single(lanes.Heard)).Handle, lanes.Road.Handle));
         Assert.Equal(maneuver, Assert.IsType<Maneuver>(navigation.NextManeuver).Handle);
     }
 
@@ -154,6 +167,7 @@ public class GuidanceJobsTests : AndroidTests
         StandInVM.Answer(Catalog, "getLocalVoiceSkin.(J)L" + Guidance + "VoiceSkin;", c => (long)c.Args[0] == 206L ? skin : IntPtr.Zero);
         StandInVM.Answer(NM, "getVoiceGuidanceOptions.()L" + Guidance + "VoiceGuidanceOptions;", _ => StandInVM.NewObject(Guidance + "VoiceGuidanceOptions"));
         StandInVM.Answer(Guidance + "VoiceGuidanceOptions", SetVoiceSkin, _ => NavigationManager.Error.None);
+        StandInVM.Answer(NM, "getAudioPlayer.()L" + NM + "$AudioPlayer;", _ => StandInVM.NewObject(NM + "$AudioPlayer"));
         var listener = new VoiceDownload();
         var speaker = new Speaker();
 
@@ -163,6 +177,10 @@ public class GuidanceJobsTests : AndroidTests
         Assert.True(catalog.DownloadVoice(voice.Id, listener));
         var local = catalog.GetLocalVoiceSkin(voice.Id);
         var error = NavigationManager.Instance.VoiceGuidanceOptions.SetVoiceSkin(local);
+        var player = NavigationManager.Instance.GetAudioPlayer();
+        player.SetDelegate(speaker);
+        (player.Volume, player.StreamId) = (0.5f, 3);
+        player.Stop();
 
         Assert.Equal(new[] { VoiceCatalog.Error.None, VoiceCatalog.Error.None }, listener.Heard);
         Assert.Equal("English (UK)", voice.Name);
@@ -170,9 +188,13 @@ public class GuidanceJobsTests : AndroidTests
         Assert.Equal(skin, local.Handle);
         Assert.Equal(skin, Last(SetVoiceSkin).Args[0]);
         Assert.Same(NavigationManager.Error.None, error);
-        // Guiding, the SDK has the app's audio player speak a prompt and play its files.
-        Assert.Equal(false, StandInVM.CallJava(speaker.Handle, "playText.(Ljava/lang/String;)Z", "Turn left"));
-        Assert.Equal(true, StandInVM.CallJava(speaker.Handle, "playFiles.([Ljava/lang/String;)Z", JNIEnv.NewArray(new[] { "a.wav", "b.wav" })));
+        Assert.Equal(new[] { "setDelegate.(L" + Guidance + "AudioPlayerDelegate;)V", "setVolume.(F)V", "setStreamId.(I)V", "stop.()V" },
+            StandInVM.Calls.Where(c => c.Receiver == player.Handle).Select(c => c.Member));
+        Assert.Equal(new object[] { speaker.Handle, 0.5f, 3 }, StandInVM.Calls.Where(c => c.Receiver == player.Handle).SelectMany(c => c.Args));
+        // Guiding, the SDK has the delegate it was handed speak a prompt and play its files.
+        var held = (IntPtr)Last("setDelegate.(L" + Guidance + "AudioPlayerDelegate;)V").Args[0];
+        Assert.Equal(false, StandInVM.CallJava(held, "playText.(Ljava/lang/String;)Z", "Turn left"));
+        Assert.Equal(true, StandInVM.CallJava(held, "playFiles.([Ljava/lang/String;)Z", JNIEnv.NewArray(new[] { "a.wav", "b.wav" })));
         Assert.Equal(new[] { "Turn left", "a.wav", "b.wav" }, speaker.Played);
     }
 

@@ -656,6 +656,12 @@ namespace Com.Here.Android.Mpa.Guidance
 					// returns the Java value.
 					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
+				[Register ("setStreamId", "(I)V", "GetSetStreamId_IHandler")] set {
+					const string __id = "setStreamId.(I)V";
+					var __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				}
 			}
 
 			static Delegate cb_getTtsSpeechRate;
@@ -737,8 +743,8 @@ namespace Com.Here.Android.Mpa.Guidance
 			}
 
 			/// <summary>
-			/// Java calls this to read Volume from a managed peer; Volume has only a getter, so
-			/// Java cannot set it through this class.
+			/// Java calls this to read Volume from a managed peer, and n_SetVolume_F below to set
+			/// it.
 			/// </summary>
 			static float n_GetVolume (IntPtr jnienv, IntPtr native__this)
 			{
@@ -748,7 +754,8 @@ namespace Com.Here.Android.Mpa.Guidance
 #pragma warning restore 0169
 
 			/// <summary>
-			/// These delegate fields are declared but never assigned or read within this class.
+			/// The cached connector delegates of setDelegate, setStreamId, setVolume and stop, each
+			/// set by its Get...Handler below on first use.
 			/// </summary>
 			static Delegate cb_setDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_;
 
@@ -757,6 +764,60 @@ namespace Com.Here.Android.Mpa.Guidance
 			static Delegate cb_setVolume_F;
 
 			static Delegate cb_stop;
+#pragma warning disable 0169
+			static Delegate GetSetDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_Handler ()
+			{
+				if (cb_setDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_ == null)
+					cb_setDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_);
+				return cb_setDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_;
+			}
+
+			static void n_SetDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_audioPlayerDelegate)
+			{
+				global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var audioPlayerDelegate = global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Guidance.IAudioPlayerDelegate> (native_audioPlayerDelegate, JniHandleOwnership.DoNotTransfer);
+				__this.SetDelegate (audioPlayerDelegate);
+			}
+
+			static Delegate GetSetStreamId_IHandler ()
+			{
+				if (cb_setStreamId_I == null)
+					cb_setStreamId_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetStreamId_I);
+				return cb_setStreamId_I;
+			}
+
+			static void n_SetStreamId_I (IntPtr jnienv, IntPtr native__this, int streamId)
+			{
+				global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.StreamId = streamId;
+			}
+
+			static Delegate GetSetVolume_FHandler ()
+			{
+				if (cb_setVolume_F == null)
+					cb_setVolume_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetVolume_F);
+				return cb_setVolume_F;
+			}
+
+			static void n_SetVolume_F (IntPtr jnienv, IntPtr native__this, float volume)
+			{
+				global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.Volume = volume;
+			}
+
+			static Delegate GetStopHandler ()
+			{
+				if (cb_stop == null)
+					cb_stop = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Stop);
+				return cb_stop;
+			}
+
+			static void n_Stop (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Here.Android.Mpa.Guidance.NavigationManager.AudioPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.Stop ();
+			}
+#pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.guidance']/class[@name='NavigationManager.AudioPlayer']/method[@name='getVolume' and count(parameter)=0]"
 			public virtual unsafe float Volume {
@@ -767,6 +828,30 @@ namespace Com.Here.Android.Mpa.Guidance
 					// clamping.
 					return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 				}
+				[Register ("setVolume", "(F)V", "GetSetVolume_FHandler")] set {
+					const string __id = "setVolume.(F)V";
+					var __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.guidance']/class[@name='NavigationManager.AudioPlayer']/method[@name='setDelegate' and count(parameter)=1 and parameter[1][@type='com.here.android.mpa.guidance.AudioPlayerDelegate']]"
+			[Register ("setDelegate", "(Lcom/here/android/mpa/guidance/AudioPlayerDelegate;)V", "GetSetDelegate_Lcom_here_android_mpa_guidance_AudioPlayerDelegate_Handler")]
+			public virtual unsafe void SetDelegate (global::Com.Here.Android.Mpa.Guidance.IAudioPlayerDelegate audioPlayerDelegate)
+			{
+				const string __id = "setDelegate.(Lcom/here/android/mpa/guidance/AudioPlayerDelegate;)V";
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((audioPlayerDelegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) audioPlayerDelegate).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.here.android.mpa.guidance']/class[@name='NavigationManager.AudioPlayer']/method[@name='stop' and count(parameter)=0]"
+			[Register ("stop", "()V", "GetStopHandler")]
+			public virtual unsafe void Stop ()
+			{
+				const string __id = "stop.()V";
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			}
 		}
 	}
