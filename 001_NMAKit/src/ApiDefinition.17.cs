@@ -685,12 +685,94 @@ namespace NMAKit
 	}
 
 	/// <summary>
-	/// This interface carries no BaseType, so it only serves as a type name inside these
-	/// signatures, together with a zoomLevel binding as a C# float.
+	/// The map view holds what an app puts on the map; its delegates are weak, so the app keeps
+	/// them alive. zoomLevel binds as a C# float.
 	/// </summary>
+	[BaseTypeAttribute (typeof(NSObject))]
 	interface NMAMapView {
 		[Export ("zoomLevel")]
 		float ZoomLevel { get; set; }
+
+		//
+		// Name: delegate
+		//
+		// Generated from property:
+		//   @property (nonatomic, weak) id<NMAMapViewDelegate> _Nullable delegate;
+		[NullAllowed, Export ("delegate", ArgumentSemantic.Weak)]
+		NSObject WeakDelegate { get; set; }
+
+		[Wrap ("WeakDelegate")]
+		[NullAllowed]
+		INMAMapViewDelegate Delegate { get; set; }
+
+		//
+		// Name: gestureDelegate
+		//
+		// Generated from property:
+		//   @property (nonatomic, weak) id<NMAMapGestureDelegate> _Nullable gestureDelegate;
+		[NullAllowed, Export ("gestureDelegate", ArgumentSemantic.Weak)]
+		NSObject WeakGestureDelegate { get; set; }
+
+		[Wrap ("WeakGestureDelegate")]
+		[NullAllowed]
+		INMAMapGestureDelegate GestureDelegate { get; set; }
+
+		//
+		// Name: addMapObject:
+		//
+		// Generated from method: -[NMAMapView addMapObject:(NMAMapObject *) ]
+		[Export ("addMapObject:")]
+		bool AddMapObject (NMAMapObject aMapObject);
+
+		//
+		// Name: removeMapObject:
+		//
+		// Generated from method: -[NMAMapView removeMapObject:(NMAMapObject *) ]
+		[Export ("removeMapObject:")]
+		bool RemoveMapObject (NMAMapObject aMapObject);
+
+		//
+		// Name: addMapOverlay:
+		//
+		// Generated from method: -[NMAMapView addMapOverlay:(NMAMapOverlay *) ]
+		[Export ("addMapOverlay:")]
+		bool AddMapOverlay (NMAMapOverlay aMapOverlay);
+
+		//
+		// Name: removeMapOverlay:
+		//
+		// Generated from method: -[NMAMapView removeMapOverlay:(NMAMapOverlay *) ]
+		[Export ("removeMapOverlay:")]
+		bool RemoveMapOverlay (NMAMapOverlay aMapOverlay);
+
+		//
+		// Name: addMapTileLayer:
+		//
+		// Generated from method: -[NMAMapView addMapTileLayer:(NMAMapTileLayer *) ]
+		[Export ("addMapTileLayer:")]
+		bool AddMapTileLayer (NMAMapTileLayer aMapTileLayer);
+
+		//
+		// Name: removeMapTileLayer:
+		//
+		// Generated from method: -[NMAMapView removeMapTileLayer:(NMAMapTileLayer *) ]
+		[Export ("removeMapTileLayer:")]
+		bool RemoveMapTileLayer (NMAMapTileLayer aMapTileLayer);
+
+		//
+		// Name: transitLayer
+		//
+		// Generated from property:
+		//   @property (readonly, nonatomic) NMAMapTransitLayer *transitLayer;
+		[Export ("transitLayer")]
+		NMAMapTransitLayer TransitLayer { get; }
+
+		//
+		// Name: createCustomizableSchemeWithName:basedOnScheme:
+		//
+		// Generated from method: -[NMAMapView createCustomizableSchemeWithName:(NSString *) basedOnScheme:(NSString *) ]
+		[Export ("createCustomizableSchemeWithName:basedOnScheme:")]
+		NMACustomizableScheme CreateCustomizableScheme (string name, string baseScheme);
 	}
 
 	/// <summary>

@@ -21,7 +21,7 @@ public class MapJobsTests : NMAKitTests
 	[Fact]
 	public void I4_MapViewAndObjects ()
 	{
-		// A marker with an icon made from bytes, and a circle, put in a container on a map view.
+		// A marker with an icon made from bytes, a container with a circle, and an overlay, put on a map view.
 		var png = Made<NSData> ("NSData");
 		StandInRuntime.Answer ("NMAImage", "imageWithData:", s => s.IntArgs [0] == png.Handle ? StandInRuntime.NewObject ("NMAImage") : IntPtr.Zero);
 		var icon = NMAImage.ImageWithData (png);
@@ -29,16 +29,26 @@ public class MapJobsTests : NMAKitTests
 		var marker = new NMAMapMarker (berlin, icon) { Draggable = true };
 		var circle = new NMAMapCircle (berlin, 250.0);
 		var container = new NMAMapContainer ();
+		var overlay = new NMAMapOverlay ();
 		StandInRuntime.Answer ("NMAMapContainer", "addMapObject:", _ => true);
-		StandInRuntime.Answer ("NMAMapContainer", "mapObjects", _ => NSArray.FromNSObjects<NMAMapObject> (marker, circle));
-		Assert.True (container.AddMapObject (marker));
+		StandInRuntime.Answer ("NMAMapContainer", "mapObjects", _ => NSArray.FromNSObjects<NMAMapObject> (circle));
+		StandInRuntime.Answer ("NMAMapView", "addMapObject:", _ => true);
+		StandInRuntime.Answer ("NMAMapView", "addMapOverlay:", s => s.IntArgs [0] == overlay.Handle);
 		Assert.True (container.AddMapObject (circle));
-		var mapView = new NMAMapView { ZoomLevel = 14.5f };
+		var listener = new MapDelegate ();
+		var mapView = new NMAMapView { ZoomLevel = 14.5f, Delegate = listener };
+		Assert.True (mapView.AddMapObject (marker));
+		Assert.True (mapView.AddMapObject (container));
+		Assert.True (mapView.AddMapOverlay (overlay));
+		// The map view's transit layer, as the SDK hands it.
+		var transit = StandInRuntime.NewObject ("NMAMapTransitLayer");
+		StandInRuntime.Answer ("NMAMapView", "transitLayer", _ => transit);
+		mapView.TransitLayer.ClearTransitHighlights ();
 
 		// The SDK calls the map view delegate that the app wrote.
-		var listener = new MapDelegate ();
-		StandInRuntime.SendToManaged (listener.Handle, "mapViewDidEndMovement:", mapView);
-		StandInRuntime.SendToManaged (listener.Handle, "mapView:didRenderBitmap:withWidth:height:bytesPerPixel:", mapView, (IntPtr) 0x1000, 100, 50, 4);
+		var sdkDelegate = (IntPtr) Sent ("setDelegate:").IntArgs [0];
+		StandInRuntime.SendToManaged (sdkDelegate, "mapViewDidEndMovement:", mapView);
+		StandInRuntime.SendToManaged (sdkDelegate, "mapView:didRenderBitmap:withWidth:height:bytesPerPixel:", mapView, (IntPtr) 0x1000, 100, 50, 4);
 		// The app hands a pinch on to the SDK's own gesture handler.
 		var gestures = Runtime.GetINativeObject<INMAMapGestureDelegate> (StandInRuntime.NewObject ("NMAMapGestureHandler"), false);
 		gestures.MapViewDidReceivePinchAtLocation (mapView, 1.5f, new CoreGraphics.CGPoint { X = 160, Y = 240 });
@@ -50,9 +60,14 @@ public class MapJobsTests : NMAKitTests
 		Assert.Equal (new [] { (long) berlin.Handle, icon.Handle }, init.IntArgs [..2]);
 		Assert.True (marker.Draggable);
 		Assert.Equal ((berlin.Handle, 250.0), ((IntPtr) Sent ("initWithGeoCoordinates:radius:").IntArgs [0], Sent ("initWithGeoCoordinates:radius:").FloatArgs [0]));
-		Assert.Equal (new [] { (long) marker.Handle, circle.Handle }, StandInRuntime.Sends.Where (s => s.Selector == "addMapObject:").Select (s => s.IntArgs [0]));
-		Assert.Equal (new NMAMapObject [] { marker, circle }, container.MapObjects);
+		Assert.Equal (new [] { (container.Handle, circle.Handle), (mapView.Handle, marker.Handle), (mapView.Handle, container.Handle) },
+			StandInRuntime.Sends.Where (s => s.Selector == "addMapObject:").Select (s => (s.Receiver, (IntPtr) s.IntArgs [0])));
+		Assert.Equal (overlay.Handle, (IntPtr) Sent ("addMapOverlay:").IntArgs [0]);
+		Assert.Equal (new NMAMapObject [] { circle }, container.MapObjects);
+		Assert.Equal (transit, Sent ("clearTransitHighlights").Receiver);
 		Assert.Equal (14.5f, mapView.ZoomLevel);
+		Assert.Equal (listener.Handle, sdkDelegate);
+		Assert.Same (listener, mapView.Delegate);
 		Assert.Same (mapView, listener.Moved);
 		Assert.Equal (((IntPtr) 0x1000, (nuint) 100, (nuint) 50, (nuint) 4), listener.Bitmap);
 		var pinch = Sent ("mapView:didReceivePinch:atLocation:");
@@ -72,6 +87,13 @@ public class MapJobsTests : NMAKitTests
 		}
 	}
 
+	sealed class LoaderDelegate : NMAMapLoaderDelegate
+	{
+		public (NMAMapLoader, NMAMapLoaderResult) Installed;
+
+		public override void MapLoaderDidInstallPackagesWithResult (NMAMapLoader mapLoader, NMAMapLoaderResult mapLoaderResult) => Installed = (mapLoader, mapLoaderResult);
+	}
+
 	sealed class PrefetchListener : NMAMapDataPrefetcherListener
 	{
 		public readonly List<(float, nint)> Progress = new ();
@@ -84,12 +106,24 @@ public class MapJobsTests : NMAKitTests
 	[Fact]
 	public void I5_MapTilesAndMapData ()
 	{
-		// A tile source written in C#: the SDK asks it for a URL and has it answer a tile request.
-		var layer = Made<NMAMapTileLayer> ("NMAMapTileLayer");
+		// A tile layer on the map view with a tile source written in C#: the SDK asks it for a URL and
+		// has it answer a tile request.
 		var source = new TileSource { Tile = Made<NSData> ("NSData") };
+		var layer = new NMAMapTileLayer { DataSource = source };
+		var mapView = new NMAMapView ();
+		StandInRuntime.Answer ("NMAMapView", "addMapTileLayer:", s => s.IntArgs [0] == layer.Handle);
+		Assert.True (mapView.AddMapTileLayer (layer));
+		var sdkSource = (IntPtr) Sent ("setDataSource:").IntArgs [0];
 		var request = Made<NMAMapTileRequest> ("NMAMapTileRequest");
-		var url = StandInRuntime.SendToManaged (source.Handle, "mapTileLayer:urlForTileAtX:y:zoomLevel:", layer, 4, 5, 6);
-		StandInRuntime.SendToManaged (source.Handle, "mapTileLayer:requestDataForTileAtX:y:zoomLevel:tileRequest:", layer, 4, 5, 6, request);
+		var url = StandInRuntime.SendToManaged (sdkSource, "mapTileLayer:urlForTileAtX:y:zoomLevel:", layer, 4, 5, 6);
+		StandInRuntime.SendToManaged (sdkSource, "mapTileLayer:requestDataForTileAtX:y:zoomLevel:tileRequest:", layer, 4, 5, 6, request);
+		// The shared map loader tells the app's delegate that packages were installed.
+		var sharedLoader = StandInRuntime.NewObject ("NMAMapLoader");
+		StandInRuntime.Answer ("NMAMapLoader", "sharedMapLoader", _ => sharedLoader);
+		var loader = NMAMapLoader.SharedMapLoader;
+		var loaderListener = new LoaderDelegate ();
+		loader.Delegate = loaderListener;
+		StandInRuntime.SendToManaged ((IntPtr) Sent ("setDelegate:").IntArgs [0], "mapLoader:didInstallPackagesWithResult:", sharedLoader, 3);
 		// Historical traffic tiles: the SDK's own data source, for Tuesday 8:30.
 		var historical = new NMAHistoricalTrafficTileLayer ();
 		historical.InitForWeekDayHourMinute (2, 8, 30);
@@ -119,6 +153,7 @@ public class MapJobsTests : NMAKitTests
 		StandInRuntime.SendToManaged (sdkListener, "prefetcher:didUpdateProgress:forRequestId:", shared, 1f, 7);
 		StandInRuntime.SendToManaged (sdkListener, "prefetcher:didUpdateStatus:forRequestId:", shared, 2, 7);
 
+		Assert.Equal ((source.Handle, layer.Handle, mapView.Handle), (sdkSource, Sent ("setDataSource:").Receiver, Sent ("addMapTileLayer:").Receiver));
 		Assert.Equal ("https://tiles.example/6/4/5.png", url);
 		Assert.Equal ((source.Tile.Handle, request.Handle), ((IntPtr) Sent ("getBytesFromData:").IntArgs [0], Sent ("setStatus:").Receiver));
 		Assert.Equal (new long [] { 2, 8, 30 }, Sent ("initForWeekDay:hour:minute:").IntArgs [..3]);
@@ -130,6 +165,8 @@ public class MapJobsTests : NMAKitTests
 		Assert.Equal ((-1, (NMAPrefetchRequestError) 3), (noId, refused));
 		Assert.Equal (new [] { (0.5f, (nint) 7), (1f, (nint) 7) }, listener.Progress);
 		Assert.Equal (((NMAPrefetchStatus) 2, (nint) 7), listener.Status);
+		Assert.Equal ((sharedLoader, loaderListener.Handle), (loader.Handle, (IntPtr) Sent ("setDelegate:").IntArgs [0]));
+		Assert.Equal ((loader, (NMAMapLoaderResult) 3), loaderListener.Installed);
 	}
 
 	sealed class ARDelegate : NMAARControllerDelegate
