@@ -37,13 +37,19 @@ namespace NMAKit {
 		public NMACustomizableColor (NMASchemeColorProperty property, float zoomLevel, NMAZoomRange zoomRange)
 			: base (NSObjectFlag.Empty)
 		{
-			if (property == null)
-				throw new ArgumentNullException ("property");
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 			if (IsDirectBinding) {
-				InitializeHandle (Messaging.IntPtr_objc_msgSend_IntPtr_float_IntPtr (this.Handle, Selector.GetHandle ("initWithColorProperty:andZoomLevel:andZoomRange:"), property.Handle, zoomLevel, zoomRange == null ? IntPtr.Zero : zoomRange.Handle), "initWithColorProperty:andZoomLevel:andZoomRange:");
+				if (IntPtr.Size == 8) {
+					InitializeHandle (Messaging.IntPtr_objc_msgSend_UInt64_float_IntPtr (this.Handle, Selector.GetHandle ("initWithColorProperty:andZoomLevel:andZoomRange:"), (ulong) property, zoomLevel, zoomRange == null ? IntPtr.Zero : zoomRange.Handle), "initWithColorProperty:andZoomLevel:andZoomRange:");
+				} else {
+					InitializeHandle (Messaging.IntPtr_objc_msgSend_UInt32_float_IntPtr (this.Handle, Selector.GetHandle ("initWithColorProperty:andZoomLevel:andZoomRange:"), (uint) (ulong) property, zoomLevel, zoomRange == null ? IntPtr.Zero : zoomRange.Handle), "initWithColorProperty:andZoomLevel:andZoomRange:");
+				}
 			} else {
-				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr_float_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithColorProperty:andZoomLevel:andZoomRange:"), property.Handle, zoomLevel, zoomRange == null ? IntPtr.Zero : zoomRange.Handle), "initWithColorProperty:andZoomLevel:andZoomRange:");
+				if (IntPtr.Size == 8) {
+					InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_UInt64_float_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithColorProperty:andZoomLevel:andZoomRange:"), (ulong) property, zoomLevel, zoomRange == null ? IntPtr.Zero : zoomRange.Handle), "initWithColorProperty:andZoomLevel:andZoomRange:");
+				} else {
+					InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_UInt32_float_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithColorProperty:andZoomLevel:andZoomRange:"), (uint) (ulong) property, zoomLevel, zoomRange == null ? IntPtr.Zero : zoomRange.Handle), "initWithColorProperty:andZoomLevel:andZoomRange:");
+				}
 			}
 		}
 

@@ -36,13 +36,19 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool BooleanForPropertyForZoomLevel (NMASchemeBooleanProperty booleanProperty, float zoomLevel)
 		{
-			if (booleanProperty == null)
-				throw new ArgumentNullException ("booleanProperty");
 			bool __ret;
 			if (IsDirectBinding) {
-				__ret = Messaging.bool_objc_msgSend_IntPtr_float (this.Handle, Selector.GetHandle ("booleanForProperty:forZoomLevel:"), booleanProperty.Handle, zoomLevel);
+				if (IntPtr.Size == 8) {
+					__ret = Messaging.bool_objc_msgSend_UInt64_float (this.Handle, Selector.GetHandle ("booleanForProperty:forZoomLevel:"), (ulong) booleanProperty, zoomLevel);
+				} else {
+					__ret = Messaging.bool_objc_msgSend_UInt32_float (this.Handle, Selector.GetHandle ("booleanForProperty:forZoomLevel:"), (uint) (ulong) booleanProperty, zoomLevel);
+				}
 			} else {
-				__ret = Messaging.bool_objc_msgSendSuper_IntPtr_float (this.SuperHandle, Selector.GetHandle ("booleanForProperty:forZoomLevel:"), booleanProperty.Handle, zoomLevel);
+				if (IntPtr.Size == 8) {
+					__ret = Messaging.bool_objc_msgSendSuper_UInt64_float (this.SuperHandle, Selector.GetHandle ("booleanForProperty:forZoomLevel:"), (ulong) booleanProperty, zoomLevel);
+				} else {
+					__ret = Messaging.bool_objc_msgSendSuper_UInt32_float (this.SuperHandle, Selector.GetHandle ("booleanForProperty:forZoomLevel:"), (uint) (ulong) booleanProperty, zoomLevel);
+				}
 			}
 			return __ret;
 		}
@@ -51,13 +57,19 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual NMACustomizableColor ColorForPropertyForZoomLevel (NMASchemeColorProperty colorProperty, float zoomLevel)
 		{
-			if (colorProperty == null)
-				throw new ArgumentNullException ("colorProperty");
 			NMACustomizableColor __ret;
 			if (IsDirectBinding) {
-				__ret = Runtime.GetNSObject<NMACustomizableColor> (Messaging.IntPtr_objc_msgSend_IntPtr_float (this.Handle, Selector.GetHandle ("colorForProperty:forZoomLevel:"), colorProperty.Handle, zoomLevel));
+				if (IntPtr.Size == 8) {
+					__ret = Runtime.GetNSObject<NMACustomizableColor> (Messaging.IntPtr_objc_msgSend_UInt64_float (this.Handle, Selector.GetHandle ("colorForProperty:forZoomLevel:"), (ulong) colorProperty, zoomLevel));
+				} else {
+					__ret = Runtime.GetNSObject<NMACustomizableColor> (Messaging.IntPtr_objc_msgSend_UInt32_float (this.Handle, Selector.GetHandle ("colorForProperty:forZoomLevel:"), (uint) (ulong) colorProperty, zoomLevel));
+				}
 			} else {
-				__ret = Runtime.GetNSObject<NMACustomizableColor> (Messaging.IntPtr_objc_msgSendSuper_IntPtr_float (this.SuperHandle, Selector.GetHandle ("colorForProperty:forZoomLevel:"), colorProperty.Handle, zoomLevel));
+				if (IntPtr.Size == 8) {
+					__ret = Runtime.GetNSObject<NMACustomizableColor> (Messaging.IntPtr_objc_msgSendSuper_UInt64_float (this.SuperHandle, Selector.GetHandle ("colorForProperty:forZoomLevel:"), (ulong) colorProperty, zoomLevel));
+				} else {
+					__ret = Runtime.GetNSObject<NMACustomizableColor> (Messaging.IntPtr_objc_msgSendSuper_UInt32_float (this.SuperHandle, Selector.GetHandle ("colorForProperty:forZoomLevel:"), (uint) (ulong) colorProperty, zoomLevel));
+				}
 			}
 			return __ret;
 		}
@@ -66,13 +78,19 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual float FloatForPropertyForZoomLevel (NMASchemeFloatProperty floatProperty, float zoomLevel)
 		{
-			if (floatProperty == null)
-				throw new ArgumentNullException ("floatProperty");
 			float __ret;
 			if (IsDirectBinding) {
-				__ret = Messaging.float_objc_msgSend_IntPtr_float (this.Handle, Selector.GetHandle ("floatForProperty:forZoomLevel:"), floatProperty.Handle, zoomLevel);
+				if (IntPtr.Size == 8) {
+					__ret = Messaging.float_objc_msgSend_UInt64_float (this.Handle, Selector.GetHandle ("floatForProperty:forZoomLevel:"), (ulong) floatProperty, zoomLevel);
+				} else {
+					__ret = Messaging.float_objc_msgSend_UInt32_float (this.Handle, Selector.GetHandle ("floatForProperty:forZoomLevel:"), (uint) (ulong) floatProperty, zoomLevel);
+				}
 			} else {
-				__ret = Messaging.float_objc_msgSendSuper_IntPtr_float (this.SuperHandle, Selector.GetHandle ("floatForProperty:forZoomLevel:"), floatProperty.Handle, zoomLevel);
+				if (IntPtr.Size == 8) {
+					__ret = Messaging.float_objc_msgSendSuper_UInt64_float (this.SuperHandle, Selector.GetHandle ("floatForProperty:forZoomLevel:"), (ulong) floatProperty, zoomLevel);
+				} else {
+					__ret = Messaging.float_objc_msgSendSuper_UInt32_float (this.SuperHandle, Selector.GetHandle ("floatForProperty:forZoomLevel:"), (uint) (ulong) floatProperty, zoomLevel);
+				}
 			}
 			return __ret;
 		}
@@ -81,13 +99,19 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual int IntegerForPropertyForZoomLevel (NMASchemeIntegerProperty integerProperty, float zoomLevel)
 		{
-			if (integerProperty == null)
-				throw new ArgumentNullException ("integerProperty");
 			int __ret;
 			if (IsDirectBinding) {
-				__ret = Messaging.int_objc_msgSend_IntPtr_float (this.Handle, Selector.GetHandle ("integerForProperty:forZoomLevel:"), integerProperty.Handle, zoomLevel);
+				if (IntPtr.Size == 8) {
+					__ret = Messaging.int_objc_msgSend_UInt64_float (this.Handle, Selector.GetHandle ("integerForProperty:forZoomLevel:"), (ulong) integerProperty, zoomLevel);
+				} else {
+					__ret = Messaging.int_objc_msgSend_UInt32_float (this.Handle, Selector.GetHandle ("integerForProperty:forZoomLevel:"), (uint) (ulong) integerProperty, zoomLevel);
+				}
 			} else {
-				__ret = Messaging.int_objc_msgSendSuper_IntPtr_float (this.SuperHandle, Selector.GetHandle ("integerForProperty:forZoomLevel:"), integerProperty.Handle, zoomLevel);
+				if (IntPtr.Size == 8) {
+					__ret = Messaging.int_objc_msgSendSuper_UInt64_float (this.SuperHandle, Selector.GetHandle ("integerForProperty:forZoomLevel:"), (ulong) integerProperty, zoomLevel);
+				} else {
+					__ret = Messaging.int_objc_msgSendSuper_UInt32_float (this.SuperHandle, Selector.GetHandle ("integerForProperty:forZoomLevel:"), (uint) (ulong) integerProperty, zoomLevel);
+				}
 			}
 			return __ret;
 		}
@@ -96,14 +120,20 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void SetBooleanPropertyWithValueForZoomRange (NMASchemeBooleanProperty booleanProperty, bool value, NMAZoomRange zoomRange)
 		{
-			if (booleanProperty == null)
-				throw new ArgumentNullException ("booleanProperty");
 			if (zoomRange == null)
 				throw new ArgumentNullException ("zoomRange");
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_bool_IntPtr (this.Handle, Selector.GetHandle ("setBooleanProperty:withValue:forZoomRange:"), booleanProperty.Handle, value, zoomRange.Handle);
+				if (IntPtr.Size == 8) {
+					Messaging.void_objc_msgSend_UInt64_bool_IntPtr (this.Handle, Selector.GetHandle ("setBooleanProperty:withValue:forZoomRange:"), (ulong) booleanProperty, value, zoomRange.Handle);
+				} else {
+					Messaging.void_objc_msgSend_UInt32_bool_IntPtr (this.Handle, Selector.GetHandle ("setBooleanProperty:withValue:forZoomRange:"), (uint) (ulong) booleanProperty, value, zoomRange.Handle);
+				}
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_bool_IntPtr (this.SuperHandle, Selector.GetHandle ("setBooleanProperty:withValue:forZoomRange:"), booleanProperty.Handle, value, zoomRange.Handle);
+				if (IntPtr.Size == 8) {
+					Messaging.void_objc_msgSendSuper_UInt64_bool_IntPtr (this.SuperHandle, Selector.GetHandle ("setBooleanProperty:withValue:forZoomRange:"), (ulong) booleanProperty, value, zoomRange.Handle);
+				} else {
+					Messaging.void_objc_msgSendSuper_UInt32_bool_IntPtr (this.SuperHandle, Selector.GetHandle ("setBooleanProperty:withValue:forZoomRange:"), (uint) (ulong) booleanProperty, value, zoomRange.Handle);
+				}
 			}
 		}
 
@@ -126,14 +156,20 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void SetFloatPropertyWithValueForZoomRange (NMASchemeFloatProperty floatProperty, float value, NMAZoomRange zoomRange)
 		{
-			if (floatProperty == null)
-				throw new ArgumentNullException ("floatProperty");
 			if (zoomRange == null)
 				throw new ArgumentNullException ("zoomRange");
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_float_IntPtr (this.Handle, Selector.GetHandle ("setFloatProperty:withValue:forZoomRange:"), floatProperty.Handle, value, zoomRange.Handle);
+				if (IntPtr.Size == 8) {
+					Messaging.void_objc_msgSend_UInt64_float_IntPtr (this.Handle, Selector.GetHandle ("setFloatProperty:withValue:forZoomRange:"), (ulong) floatProperty, value, zoomRange.Handle);
+				} else {
+					Messaging.void_objc_msgSend_UInt32_float_IntPtr (this.Handle, Selector.GetHandle ("setFloatProperty:withValue:forZoomRange:"), (uint) (ulong) floatProperty, value, zoomRange.Handle);
+				}
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_float_IntPtr (this.SuperHandle, Selector.GetHandle ("setFloatProperty:withValue:forZoomRange:"), floatProperty.Handle, value, zoomRange.Handle);
+				if (IntPtr.Size == 8) {
+					Messaging.void_objc_msgSendSuper_UInt64_float_IntPtr (this.SuperHandle, Selector.GetHandle ("setFloatProperty:withValue:forZoomRange:"), (ulong) floatProperty, value, zoomRange.Handle);
+				} else {
+					Messaging.void_objc_msgSendSuper_UInt32_float_IntPtr (this.SuperHandle, Selector.GetHandle ("setFloatProperty:withValue:forZoomRange:"), (uint) (ulong) floatProperty, value, zoomRange.Handle);
+				}
 			}
 		}
 
@@ -141,14 +177,20 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void SetIntegerPropertyWithValueForZoomRange (NMASchemeIntegerProperty integerProperty, int value, NMAZoomRange zoomRange)
 		{
-			if (integerProperty == null)
-				throw new ArgumentNullException ("integerProperty");
 			if (zoomRange == null)
 				throw new ArgumentNullException ("zoomRange");
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_int_IntPtr (this.Handle, Selector.GetHandle ("setIntegerProperty:withValue:forZoomRange:"), integerProperty.Handle, value, zoomRange.Handle);
+				if (IntPtr.Size == 8) {
+					Messaging.void_objc_msgSend_UInt64_int_IntPtr (this.Handle, Selector.GetHandle ("setIntegerProperty:withValue:forZoomRange:"), (ulong) integerProperty, value, zoomRange.Handle);
+				} else {
+					Messaging.void_objc_msgSend_UInt32_int_IntPtr (this.Handle, Selector.GetHandle ("setIntegerProperty:withValue:forZoomRange:"), (uint) (ulong) integerProperty, value, zoomRange.Handle);
+				}
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_int_IntPtr (this.SuperHandle, Selector.GetHandle ("setIntegerProperty:withValue:forZoomRange:"), integerProperty.Handle, value, zoomRange.Handle);
+				if (IntPtr.Size == 8) {
+					Messaging.void_objc_msgSendSuper_UInt64_int_IntPtr (this.SuperHandle, Selector.GetHandle ("setIntegerProperty:withValue:forZoomRange:"), (ulong) integerProperty, value, zoomRange.Handle);
+				} else {
+					Messaging.void_objc_msgSendSuper_UInt32_int_IntPtr (this.SuperHandle, Selector.GetHandle ("setIntegerProperty:withValue:forZoomRange:"), (uint) (ulong) integerProperty, value, zoomRange.Handle);
+				}
 			}
 		}
 

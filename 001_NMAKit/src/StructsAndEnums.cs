@@ -120,6 +120,22 @@ namespace NMAKit {
 	{}
 
 	[Native]
+	public enum NMASchemeBooleanProperty : ulong
+	{}
+
+	[Native]
+	public enum NMASchemeColorProperty : ulong
+	{}
+
+	[Native]
+	public enum NMASchemeFloatProperty : ulong
+	{}
+
+	[Native]
+	public enum NMASchemeIntegerProperty : ulong
+	{}
+
+	[Native]
 	public enum NMASpeedProfile : ulong
 	{}
 

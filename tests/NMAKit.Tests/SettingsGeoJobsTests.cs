@@ -151,25 +151,31 @@ public class SettingsGeoJobsTests : NMAKitTests
 	[Fact]
 	public void I6_MapCustomization ()
 	{
-		var scheme = Made<NMACustomizableScheme> ("NMACustomizableScheme");
+		// The map view makes the scheme; scheme properties cross as their values.
+		StandInRuntime.Answer ("NMAMapView", "createCustomizableSchemeWithName:basedOnScheme:", _ => StandInRuntime.NewObject ("NMACustomizableScheme"));
+		var mapView = new NMAMapView ();
+		var scheme = mapView.CreateCustomizableScheme ("blue.water", "normal.day");
 		var range = new NMAZoomRange (10f, 16f) { Max = 18f };
-		var width = Made<NMASchemeFloatProperty> ("NMASchemeFloatProperty");
-		var water = Made<NMASchemeColorProperty> ("NMASchemeColorProperty");
+		var width = (NMASchemeFloatProperty) 5;
+		var water = (NMASchemeColorProperty) 3;
 		scheme.SetFloatPropertyWithValueForZoomRange (width, 4.5f, range);
 		var blue = new NMACustomizableColor (water, 12f, range) { Red = 30, Green = 144, Blue = 255, VariableName = "water.color" };
 		scheme.SetColorPropertyForZoomRange (blue, range);
-		StandInRuntime.Answer ("NMACustomizableScheme", "floatForProperty:forZoomLevel:", s => F (s.FloatArgs [0]) >= 10f ? 4.5f : 1f);
-		StandInRuntime.Answer ("NMACustomizableScheme", "colorForProperty:forZoomLevel:", s => (IntPtr) s.IntArgs [0] == water.Handle ? blue : null);
+		StandInRuntime.Answer ("NMACustomizableScheme", "floatForProperty:forZoomLevel:", s => s.IntArgs [0] == (long) width && F (s.FloatArgs [0]) >= 10f ? 4.5f : 1f);
+		StandInRuntime.Answer ("NMACustomizableScheme", "colorForProperty:forZoomLevel:", s => s.IntArgs [0] == (long) water ? blue : null);
 		StandInRuntime.Answer ("NMACustomizableVariable", "allAvailableProperties", _ => NSDictionary<NSString, NMACustomizableVariable>.FromObjectsAndKeys (
 			new NMACustomizableVariable [] { blue }, new [] { new NSString ("water.color") }));
 
+		var create = Sent ("createCustomizableSchemeWithName:basedOnScheme:");
+		Assert.Equal ((mapView.Handle, "blue.water", "normal.day"), (create.Receiver, NSString.FromHandle ((IntPtr) create.IntArgs [0]), NSString.FromHandle ((IntPtr) create.IntArgs [1])));
+		Assert.IsType<NMACustomizableScheme> (scheme);
 		var zoom = Sent ("initWithMinZoomLevel:maxZoomLevel:").FloatArgs;
 		Assert.Equal ((10f, 16f, 18f), (F (zoom [0]), F (zoom [1]), range.Max));
 		var set = Sent ("setFloatProperty:withValue:forZoomRange:");
-		Assert.Equal (new [] { (long) width.Handle, range.Handle }, set.IntArgs [..2]);
+		Assert.Equal (new [] { 5, (long) range.Handle }, set.IntArgs [..2]);
 		Assert.Equal (4.5f, F (set.FloatArgs [0]));
 		var made = Sent ("initWithColorProperty:andZoomLevel:andZoomRange:");
-		Assert.Equal ((water.Handle, 12f, range.Handle), ((IntPtr) made.IntArgs [0], F (made.FloatArgs [0]), (IntPtr) made.IntArgs [1]));
+		Assert.Equal ((3L, 12f, range.Handle), (made.IntArgs [0], F (made.FloatArgs [0]), (IntPtr) made.IntArgs [1]));
 		Assert.Equal (new [] { (long) blue.Handle, range.Handle }, Sent ("setColorProperty:forZoomRange:").IntArgs [..2]);
 		Assert.Equal (4.5f, scheme.FloatForPropertyForZoomLevel (width, 14f));
 		Assert.Equal (1f, scheme.FloatForPropertyForZoomLevel (width, 8f));
@@ -212,7 +218,7 @@ public class SettingsGeoJobsTests : NMAKitTests
 
 		var manager = Made<NMAPositioningManager> ("NMAPositioningManager");
 		manager.DataSource = null;
-		new NMACustomizableColor (Made<NMASchemeColorProperty> ("NMASchemeColorProperty"), 12f, null);
+		new NMACustomizableColor ((NMASchemeColorProperty) 3, 12f, null);
 		Assert.Equal (0, Sent ("setDataSource:").IntArgs [0]);
 		Assert.Null (manager.DataSource);
 		Assert.Equal (0, Sent ("initWithColorProperty:andZoomLevel:andZoomRange:").IntArgs [1]);

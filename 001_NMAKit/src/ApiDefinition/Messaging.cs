@@ -1982,35 +1982,77 @@ namespace ApiDefinition
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
         public extern static IntPtr IntPtr_objc_msgSendSuper_float_float(IntPtr receiver, IntPtr selector, Single arg1, Single arg2);
 
-        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static IntPtr IntPtr_objc_msgSendSuper_IntPtr_float_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2, IntPtr arg3);
-
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static IntPtr IntPtr_objc_msgSend_IntPtr_float_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2, IntPtr arg3);
+        public extern static bool bool_objc_msgSend_UInt32_float(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static bool bool_objc_msgSendSuper_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
+        public extern static bool bool_objc_msgSendSuper_UInt32_float(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static bool bool_objc_msgSend_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
+        public extern static bool bool_objc_msgSend_UInt64_float(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static Single float_objc_msgSendSuper_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
+        public extern static bool bool_objc_msgSendSuper_UInt64_float(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static Single float_objc_msgSend_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
+        public extern static Single float_objc_msgSend_UInt32_float(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static Int32 int_objc_msgSendSuper_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
+        public extern static Single float_objc_msgSendSuper_UInt32_float(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static Int32 int_objc_msgSend_IntPtr_float(IntPtr receiver, IntPtr selector, IntPtr arg1, Single arg2);
+        public extern static Single float_objc_msgSend_UInt64_float(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-        public extern static void void_objc_msgSendSuper_IntPtr_int_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1, Int32 arg2, IntPtr arg3);
+        public extern static Single float_objc_msgSendSuper_UInt64_float(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-        public extern static void void_objc_msgSend_IntPtr_int_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1, Int32 arg2, IntPtr arg3);
+        public extern static Int32 int_objc_msgSend_UInt32_float(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static Int32 int_objc_msgSendSuper_UInt32_float(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static Int32 int_objc_msgSend_UInt64_float(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static Int32 int_objc_msgSendSuper_UInt64_float(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_UInt32_bool_IntPtr(IntPtr receiver, IntPtr selector, UInt32 arg1, bool arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_UInt32_bool_IntPtr(IntPtr receiver, IntPtr selector, UInt32 arg1, bool arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_UInt64_bool_IntPtr(IntPtr receiver, IntPtr selector, UInt64 arg1, bool arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_UInt64_bool_IntPtr(IntPtr receiver, IntPtr selector, UInt64 arg1, bool arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_UInt32_float_IntPtr(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_UInt32_float_IntPtr(IntPtr receiver, IntPtr selector, UInt32 arg1, Single arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_UInt64_float_IntPtr(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_UInt64_float_IntPtr(IntPtr receiver, IntPtr selector, UInt64 arg1, Single arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_UInt32_int_IntPtr(IntPtr receiver, IntPtr selector, UInt32 arg1, Int32 arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_UInt32_int_IntPtr(IntPtr receiver, IntPtr selector, UInt32 arg1, Int32 arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_UInt64_int_IntPtr(IntPtr receiver, IntPtr selector, UInt64 arg1, Int32 arg2, IntPtr arg3);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_UInt64_int_IntPtr(IntPtr receiver, IntPtr selector, UInt64 arg1, Int32 arg2, IntPtr arg3);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public extern static bool bool_objc_msgSend_IntPtr_CLLocationCoordinate2D(IntPtr receiver, IntPtr selector, IntPtr arg1, CLLocationCoordinate2D arg2);
