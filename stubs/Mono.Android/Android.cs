@@ -57,6 +57,10 @@ namespace Android.Graphics {
 	[Register ("android/graphics/PointF", DoNotGenerateAcw = true)]
 	public class PointF : Java.Lang.Object {
 		protected PointF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		// What an app makes to place a screen marker or an anchor: a new Java point of its coordinates.
+		public PointF (float x, float y) : base (StandInVM.NewObject ("android/graphics/PointF"), JniHandleOwnership.TransferLocalRef)
+			=> StandInVM.Log (Handle, "android/graphics/PointF", "<init>.(FF)V", new object [] { x, y });
 	}
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]

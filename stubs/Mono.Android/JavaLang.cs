@@ -1,6 +1,7 @@
 // Stand-in for the Android platform assembly (Mono.Android): the java.lang, java.util and java.nio
 // types that the binding derives from or names. A peer's handle is its object in the stand-in VM.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -39,6 +40,9 @@ namespace Java.Lang {
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) StandInVM.GetObject (handle, typeof (T));
+
+		// An app's string where a Java object is taken: a java.lang.String with its text.
+		public static implicit operator Object (string value) => value == null ? null : new Object (StandInVM.NewString (value), JniHandleOwnership.TransferLocalRef);
 
 		public void Dispose ()
 		{
@@ -155,14 +159,33 @@ namespace Java.Util {
 	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
 	public class Hashtable : Java.Lang.Object {
 		public Hashtable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		// What an app fills and hands to the SDK: a Java map whose entries are in the VM.
+		public Hashtable () : base (StandInVM.New ("java/util/Hashtable", new List<KeyValuePair<IntPtr, IntPtr>> ()), JniHandleOwnership.TransferLocalRef) { }
+
+		// The key's entry takes the value; the value it had before (or null) comes back.
+		public virtual Java.Lang.Object Put (Java.Lang.Object key, Java.Lang.Object value)
+		{
+			var entries = StandInVM.MapOf (Handle);
+			var old = entries.Find (e => e.Key == key.Handle).Value;
+			entries.RemoveAll (e => e.Key == key.Handle);
+			entries.Add (new KeyValuePair<IntPtr, IntPtr> (key.Handle, value.Handle));
+			return GetObject<Java.Lang.Object> (old, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
-	public interface IIterator : IJavaObject, IJavaPeerable { }
+	public interface IIterator : IJavaObject, IJavaPeerable {
+		bool HasNext { get; }
+		Java.Lang.Object Next ();
+	}
 
+	// Walks the elements of its collection that the VM holds for it.
 	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
 	internal sealed class IIteratorInvoker : Java.Lang.Object, IIterator {
 		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public bool HasNext => StandInVM.IteratorOf (Handle).Count > 0;
+		public Java.Lang.Object Next () => GetObject<Java.Lang.Object> (StandInVM.IteratorOf (Handle).Dequeue (), JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -170,11 +193,16 @@ namespace Java.Nio {
 	[Register ("java/nio/FloatBuffer", DoNotGenerateAcw = true)]
 	public class FloatBuffer : Java.Lang.Object {
 		public FloatBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		// What an app hands to a mesh: a Java buffer holding its values, as a Java float array does.
+		public static FloatBuffer Wrap (float [] array) => new FloatBuffer (StandInVM.New ("java/nio/FloatBuffer", array.Clone ()), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/nio/IntBuffer", DoNotGenerateAcw = true)]
 	public class IntBuffer : Java.Lang.Object {
 		public IntBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IntBuffer Wrap (int [] array) => new IntBuffer (StandInVM.New ("java/nio/IntBuffer", array.Clone ()), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/nio/DoubleBuffer", DoNotGenerateAcw = true)]

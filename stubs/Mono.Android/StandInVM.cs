@@ -65,7 +65,7 @@ namespace Android.Runtime {
 		public static IntPtr NewObject (string className) => New (className, null);
 		public static string ClassOf (IntPtr handle) => objects.TryGetValue (handle, out var o) ? o.Class : null;
 
-		static IntPtr New (string className, object value)
+		internal static IntPtr New (string className, object value)
 		{
 			var h = (IntPtr) next++;
 			objects [h] = new JObject { Class = className, Value = value };
@@ -219,6 +219,7 @@ namespace Android.Runtime {
 			case string s: return NewString (s);
 			case IJavaObject o: return o.Handle;
 			case IDictionary d: return NewMap (d);
+			case IEnumerator e: return NewIterator (e);
 			case IEnumerable e: return NewList ("java/util/ArrayList", e);
 			default: return New ("java/lang/" + (value is int ? "Integer" : value is char ? "Character" : value is bool ? "Boolean" : value.GetType ().Name.Replace ("Single", "Float").Replace ("Int64", "Long").Replace ("Int16", "Short")), value);
 			}
@@ -262,6 +263,17 @@ namespace Android.Runtime {
 
 		internal static List<KeyValuePair<IntPtr, IntPtr>> MapOf (IntPtr handle) => (List<KeyValuePair<IntPtr, IntPtr>>) objects [handle].Value;
 
+		// A java.util.Iterator holds the elements of its collection that are still to come, in order.
+		static IntPtr NewIterator (IEnumerator items)
+		{
+			var left = new Queue<IntPtr> ();
+			while (items.MoveNext ())
+				left.Enqueue (ToJava (items.Current));
+			return New ("java/util/Iterator", left);
+		}
+
+		internal static Queue<IntPtr> IteratorOf (IntPtr handle) => (Queue<IntPtr>) objects [handle].Value;
+
 		// A primitive array keeps its values; an object array keeps handles.
 		internal static IntPtr NewArray (Array array, Type elementType)
 		{
@@ -294,7 +306,9 @@ namespace Android.Runtime {
 			=> t == typeof (bool) ? "Z" : t == typeof (byte) || t == typeof (sbyte) ? "B" : t == typeof (char) ? "C" : t == typeof (short) ? "S"
 				: t == typeof (int) ? "I" : t == typeof (long) ? "J" : t == typeof (float) ? "F" : "D";
 
-		// The managed peer of a handle, else the binding type registered for its Java class, else T or its Invoker.
+		// The managed peer of a handle, else the binding type registered for its Java class (by the package
+		// lookups of __TypeRegistrations, then by [Register]), else T; an abstract class or interface in its
+		// Invoker. The binding's own refusal (an InvalidCastException from Validate) reaches the caller as is.
 		internal static object GetObject (IntPtr handle, Type type)
 		{
 			if (handle == IntPtr.Zero)
@@ -304,10 +318,16 @@ namespace Android.Runtime {
 			string cls = ClassOf (handle);
 			var target = cls == null ? null : TypeManager.GetJavaToManagedType (cls);
 			if (target == null || !type.IsAssignableFrom (target))
-				target = !type.IsInterface && !type.IsAbstract ? type
-					: type.Assembly.GetType (type.FullName + "Invoker") ?? throw new InvalidCastException ("No invoker for " + type);
-			return Activator.CreateInstance (target, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-				new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+				target = (cls != null && registered.TryGetValue (cls, out var ts) ? ts.FirstOrDefault (type.IsAssignableFrom) : null) ?? type;
+			if (target.IsInterface || target.IsAbstract)
+				target = target.Assembly.GetType (target.FullName + "Invoker") ?? throw new InvalidCastException ("No invoker for " + target);
+			try {
+				return Activator.CreateInstance (target, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		// True when the object's class is the class named, or a binding type of its class (or its peer's

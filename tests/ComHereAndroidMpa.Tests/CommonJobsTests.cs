@@ -2,6 +2,7 @@ using Android.Runtime;
 using Com.Here.Android.Mpa.Common;
 using Com.Here.Android.Mpa.Service;
 using Com.Here.Android.Positioning;
+using Java.Interop;
 
 namespace ComHereAndroidMpa.Tests;
 
@@ -43,6 +44,9 @@ public class CommonJobsTests : AndroidTests
 
         MapEngine.Instance.Init(context, listener);
         MapSettings.SetIsolatedDiskCacheRootPath("/data/here-cache");
+        var files = new Java.Util.Hashtable();
+        files.Put(CustomConfigurations.Config.Map, "/data/here/map.cfg");
+        CustomConfigurations.Set(files);
 
         var init = Last("init.(L" + Common + "ApplicationContext;L" + Common + "OnEngineInitListener;)V");
         Assert.Equal(new object[] { context.Handle, listener.Handle }, init.Args);
@@ -52,6 +56,11 @@ public class CommonJobsTests : AndroidTests
         var path = Last("setIsolatedDiskCacheRootPath.(Ljava/lang/String;)Z");
         Assert.Equal("/data/here-cache", JNIEnv.GetString((IntPtr)path.Args[0], JniHandleOwnership.DoNotTransfer));
         Assert.Equal("3.18.0", Com.Here.Android.Mpa.Common.Version.SdkVersion);
+        // The SDK reads the table it was given as a Java map.
+        var configured = (IntPtr)Last("set.(Ljava/util/Hashtable;)V").Args[0];
+        Assert.Equal(files.Handle, configured);
+        var entry = JavaDictionary<CustomConfigurations.Config, string>.FromJniHandle(configured, JniHandleOwnership.DoNotTransfer).Single();
+        Assert.Equal((CustomConfigurations.Config.Map, "/data/here/map.cfg"), (entry.Key, entry.Value));
     }
 
     [Fact]
@@ -92,14 +101,16 @@ public class CommonJobsTests : AndroidTests
         Assert.Equal(PositioningManager.LocationMethod.GpsNetwork.Handle, Last("start.(L" + Common + "PositioningManager$LocationMethod;)Z").Args[0]);
         // The SDK holds the listener through the WeakReference that crossed, and feeds it one position.
         var held = Held((IntPtr)Last("addListener.(Ljava/lang/ref/WeakReference;)V").Args[0]);
-        var position = StandInVM.NewObject(Common + "GeoPosition");
+        var position = StandInVM.NewObject(Common + "MatchedGeoPosition");
         StandInVM.CallJava(held, "onPositionUpdated.(L" + Common + "PositioningManager$LocationMethod;L" + Common + "GeoPosition;Z)V",
             PositioningManager.LocationMethod.GpsNetwork.Handle, position, true);
 
         Assert.Same(PositioningManager.LocationMethod.GpsNetwork, listener.Method);
-        Assert.IsType<GeoPosition>(listener.Position);
+        Assert.IsType<MatchedGeoPosition>(listener.Position);
         Assert.Equal(position, listener.Position.Handle);
         Assert.True(listener.MapMatched);
+        // The device source can't be shifted: the binding refuses the cast.
+        Assert.Throws<InvalidCastException>(() => device.JavaCast<PositioningManager.IGeoShiftable>());
     }
 
     [Fact]
@@ -154,6 +165,8 @@ public class CommonJobsTests : AndroidTests
         Assert.IsType<StatusListenerServiceError>(Sdk<Java.Lang.Object>("com/here/android/positioning/StatusListener$ServiceError"));
         Assert.IsType<DiagnosticsListenerEventCategory>(Sdk<Java.Lang.Object>("com/here/android/positioning/DiagnosticsListener$Event$Category"));
         Assert.IsType<Com.Here.Android.Mpa.Prefetcher.MapDataPrefetcher.ListenerPrefetchStatus>(Sdk<Java.Lang.Object>("com/here/android/mpa/prefetcher/MapDataPrefetcher$Listener$PrefetchStatus"));
-        Assert.IsType<Java.Lang.Object>(Sdk<Java.Lang.Object>(Common + "GeoCoordinate"));
+        Assert.IsAssignableFrom<Com.Here.Android.Mpa.Mapping.MapGestureOnGestureListenerOnGestureListenerAdapter>(Sdk<Java.Lang.Object>("com/here/android/mpa/mapping/MapGesture$OnGestureListener$OnGestureListenerAdapter"));
+        Assert.IsAssignableFrom<Com.Here.Android.Mpa.Mapping.OnMapRenderListenerOnMapRenderListenerAdapter>(Sdk<Java.Lang.Object>("com/here/android/mpa/mapping/OnMapRenderListener$OnMapRenderListenerAdapter"));
+        Assert.IsType<GeoCoordinate>(Sdk<Java.Lang.Object>(Common + "GeoCoordinate"));
     }
 }

@@ -258,6 +258,7 @@ public class GuidanceJobsTests : AndroidTests
         var route = Sdk<Route>(Routing + "Route");
         var path = StandInVM.NewObject(EH + "PathTree");
         var link = StandInVM.NewObject(EH + "Link");
+        var links = new[] { link, StandInVM.NewObject(EH + "Link"), StandInVM.NewObject(EH + "Link") };
         int[] lookAhead = null;
         StandInVM.Answer(EH + "ElectronicHorizon", "setLookAheadDistancesInCentimeters.([I)V", c => {
             lookAhead = (int[])JNIEnv.GetArray((IntPtr)c.Args[0], JniHandleOwnership.DoNotTransfer, typeof(int));
@@ -269,7 +270,8 @@ public class GuidanceJobsTests : AndroidTests
             "onLinkAdded.(L" + EH + "PathTree;L" + EH + "Link;)V", path, link));
         StandInVM.Answer(EH + "Link", "getId.()J", _ => 987654321L);
         StandInVM.Answer(EH + "PathTree", "getLinks.()L" + EH + "LinkRange;", _ => StandInVM.NewObject(EH + "LinkRange"));
-        StandInVM.Answer(EH + "LinkRange", "getSize.()I", _ => 3);
+        StandInVM.Answer(EH + "LinkRange", "getSize.()I", _ => links.Length);
+        StandInVM.Answer(EH + "LinkRange", "iterator.()Ljava/util/Iterator;", _ => links.GetEnumerator());
         StandInVM.Answer(EH + "ElectronicHorizon", "getMapAccessor.()L" + EH + "MapAccessor;", _ => StandInVM.NewObject(EH + "MapAccessor"));
         StandInVM.Answer(EH + "MapAccessor", Information, c => (IntPtr)c.Args[0] == link ? StandInVM.NewObject(EH + "LinkInformation") : IntPtr.Zero);
         StandInVM.Answer(Config, "createAllEnabled.()L" + Config + ";", _ => StandInVM.NewObject(Config));
@@ -295,6 +297,11 @@ public class GuidanceJobsTests : AndroidTests
         Assert.Equal(path, horizon.Path.Handle);
         Assert.Equal(987654321L, horizon.Link.Id);
         Assert.Equal(3, horizon.Path.Links.Size);
+        var walked = new List<Link>();
+        for (var it = horizon.Path.Links.Iterator(); it.HasNext;)
+            walked.Add((Link)it.Next());
+        Assert.Same(horizon.Link, walked[0]);
+        Assert.Equal(links, walked.Select(l => l.Handle));
         Assert.IsType<LinkInformation>(electronicHorizon.MapAccessor.GetLinkInformation(horizon.Link));
         Assert.False(config.SlopeEnabled);
         Assert.Equal(config.Handle, Last("<init>.(L" + Config + ";)V").Args[0]);

@@ -84,6 +84,19 @@ public class MappingJobsTests : AndroidTests
         var circle = new MapCircle(250.0, at);
         Assert.Equal(new object[] { 250.0, at.Handle }, Last("<init>.(DL" + Mpa + "common/GeoCoordinate;)V").Args);
 
+        // A screen point and a mesh's buffers that the app makes cross with their values.
+        var point = new PointF(120f, 340f);
+        new MapScreenMarker(point, icon);
+        Assert.Equal(new object[] { 120f, 340f }, Last("<init>.(FF)V").Args);
+        Assert.Equal(new object[] { point.Handle, icon.Handle }, Last("<init>.(Landroid/graphics/PointF;L" + Mpa + "common/Image;)V").Args);
+        var mesh = new LocalMesh();
+        mesh.SetVertices(Java.Nio.FloatBuffer.Wrap(new[] { 0f, 0f, 0f, 1f, 0f, 0f, 0f, 1f, 0f }));
+        mesh.SetVertexIndices(Java.Nio.IntBuffer.Wrap(new[] { 0, 1, 2 }));
+        var vertices = (IntPtr)Last("setVertices.(Ljava/nio/FloatBuffer;)L" + Mpa + "mapping/LocalMesh;").Args[0];
+        var triangles = (IntPtr)Last("setVertexIndices.(Ljava/nio/IntBuffer;)L" + Mpa + "mapping/Mesh;").Args[0];
+        Assert.Equal(new[] { 0f, 0f, 0f, 1f, 0f, 0f, 0f, 1f, 0f }, (float[])JNIEnv.GetArray(vertices, JniHandleOwnership.DoNotTransfer, typeof(float)));
+        Assert.Equal(new[] { 0, 1, 2 }, (int[])JNIEnv.GetArray(triangles, JniHandleOwnership.DoNotTransfer, typeof(int)));
+
         var container = new MapContainer();
         StandInVM.Answer(Mpa + "mapping/MapContainer", "addMapObject.(L" + Mpa + "mapping/MapObject;)Z", c => true);
         Assert.True(container.AddMapObject(marker));
