@@ -145,6 +145,8 @@ namespace ObjCRuntime
 				return (0, 0);
 			if (send.Selector == "alloc" && obj.IsClass)
 				return ((long) NewHandle (obj.Class, false, null), 0);
+			if (send.Selector == "new" && obj.IsClass)
+				return ((long) SendFromPlatform (SendFromPlatform (send.Receiver, "alloc"), "init"), 0);
 			if (send.Selector.StartsWith ("init"))
 				return ((long) send.Receiver, 0);
 			lock (gate) {
@@ -165,8 +167,8 @@ namespace ObjCRuntime
 
 		static string PropertyName (string name) => char.ToLowerInvariant (name [0]) + name.Substring (1);
 
-		// A send from the platform assembly itself (alloc and init of a managed object), logged like
-		// the binding's.
+		// A send from the platform assembly or the runtime itself (alloc and init of a managed object,
+		// of `new`), logged like the binding's.
 		internal static IntPtr SendFromPlatform (IntPtr receiver, string selector)
 		{
 			SelectorHandle (selector);

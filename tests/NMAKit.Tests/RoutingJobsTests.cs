@@ -20,7 +20,8 @@ public class RoutingJobsTests : NMAKitTests
 	[Fact]
 	public void I8_RouteCalculation ()
 	{
-		var router = new NMACoreRouter { DynamicPenalty = new NMADynamicPenalty { TrafficPenaltyMode = (NMATrafficPenaltyMode) 2 } };
+		var router = NMACoreRouter.New ();
+		router.DynamicPenalty = new NMADynamicPenalty { TrafficPenaltyMode = (NMATrafficPenaltyMode) 2 };
 		var mode = CarFastest ();
 		mode.ResultLimit = 3;
 
@@ -54,6 +55,7 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.Equal (router.DynamicPenalty.Handle, (IntPtr) Sent ("setDynamicPenalty:").IntArgs [0]);
 		var calculate = Sent ("calculateRouteWithPoints:routingMode:completionBlock:");
 		Assert.Equal ("NMACoreRouter", calculate.ClassName);
+		Assert.Equal (("NMACoreRouter", router.Handle), (Sent ("new").ClassName, calculate.Receiver));
 		Assert.Equal (new [] { Berlin, Potsdam }, NSArray.ArrayFromHandle<NMAGeoCoordinates> ((IntPtr) calculate.IntArgs [0]));
 		Assert.Equal (mode.Handle, (IntPtr) calculate.IntArgs [1]);
 		Assert.Equal (progress, asked.Handle);
