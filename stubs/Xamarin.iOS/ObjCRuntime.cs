@@ -82,6 +82,19 @@ namespace ObjCRuntime
 			local_handle = trampoline_handle = invoke = IntPtr.Zero;
 		}
 
+		// _Block_copy of a block on the stack: a copy on the heap with its own handles of the target and
+		// the trampoline (what the block's copy helper makes), valid after the send that handed it over.
+		// Like the objects of the stand-in's table, it lives as long as the process.
+		internal static unsafe IntPtr Copy (IntPtr block)
+		{
+			var copy = (BlockLiteral*) Marshal.AllocHGlobal (sizeof (BlockLiteral));
+			*copy = *(BlockLiteral*) block;
+			copy->isa = Class.GetHandle ("__NSMallocBlock__");
+			copy->local_handle = GCHandle.ToIntPtr (GCHandle.Alloc (GCHandle.FromIntPtr (copy->local_handle).Target));
+			copy->trampoline_handle = GCHandle.ToIntPtr (GCHandle.Alloc (GCHandle.FromIntPtr (copy->trampoline_handle).Target));
+			return (IntPtr) copy;
+		}
+
 		// The managed delegate of a block, read by the trampolines.
 		public static unsafe T GetTarget<T> (IntPtr block) where T : class
 		{

@@ -99,7 +99,8 @@ namespace ObjCRuntime
 		}
 
 		// The handler that native/objc.c calls: kind bit 0 = super, bit 1 = _stret; ints = self, _cmd
-		// and the six integer-register arguments; floats = the four floating-register arguments.
+		// and the six integer-register arguments; floats = the four floating-register arguments;
+		// floatResult = the four floating result registers, or the _stret form's struct.
 		[UnmanagedCallersOnly]
 		static void Handler (int kind, long* ints, double* floats, long* intResult, double* floatResult)
 		{
@@ -114,7 +115,9 @@ namespace ObjCRuntime
 				var send = new ObjCSend (receiver, ClassOf (receiver), selector,
 					new [] { ints [2], ints [3], ints [4], ints [5], ints [6], ints [7] },
 					new [] { floats [0], floats [1], floats [2], floats [3] }, super);
-				(*intResult, *floatResult) = Dispatch (send);
+				var (intAnswer, floatAnswer) = Dispatch (send);
+				*intResult = intAnswer;
+				floatAnswer?.CopyTo (new Span<double> (floatResult, floatAnswer.Length));
 			} catch (Exception e) {
 				// An exception can't cross the native frame: it is reported and the send answers 0.
 				Console.Error.WriteLine ($"[stand-in] {selector}: {e}");
@@ -123,7 +126,7 @@ namespace ObjCRuntime
 			}
 		}
 
-		static (long, double) Dispatch (ObjCSend send)
+		static (long, double []) Dispatch (ObjCSend send)
 		{
 			ObjCObject obj;
 			Func<ObjCSend, object> answer;
@@ -134,42 +137,46 @@ namespace ObjCRuntime
 			}
 			// The native SDK's credential check: never passed, whatever a test answers.
 			if (send.ClassName == "NMAApplicationContext" && send.Selector.StartsWith ("setAppId:"))
-				return (string.IsNullOrEmpty (NSString.FromHandle ((IntPtr) send.IntArgs [2])) ? LicenseKeyEmpty : IncorrectLicenseKey, 0);
+				return (string.IsNullOrEmpty (NSString.FromHandle ((IntPtr) send.IntArgs [2])) ? LicenseKeyEmpty : IncorrectLicenseKey, null);
 			if (send.ClassName == "NMAApplicationContext" && send.Selector == "isInitialized")
-				return (0, 0);
+				return default;
 			if (!send.Super && obj?.Peer != null && FindExport (obj.Peer.GetType (), send.Selector) is MethodInfo method && IsManagedImplementation (method))
 				return ToRegisters (CallManaged (obj.Peer, method, send));
 			if (answer != null)
 				return ToRegisters (answer (send));
 			if (obj == null)
-				return (0, 0);
+				return default;
 			if (send.Selector == "alloc" && obj.IsClass)
-				return ((long) NewHandle (obj.Class, false, null), 0);
+				return ((long) NewHandle (obj.Class, false, null), null);
 			if (send.Selector == "new" && obj.IsClass)
-				return ((long) SendFromPlatform (SendFromPlatform (send.Receiver, "alloc"), "init"), 0);
+				return ((long) SendFromPlatform (SendFromPlatform (send.Receiver, "alloc"), "init"), null);
 			if (send.Selector.StartsWith ("init"))
-				return ((long) send.Receiver, 0);
+				return ((long) send.Receiver, null);
 			lock (gate) {
 				if (send.Selector.Length > 4 && send.Selector.StartsWith ("set") && char.IsUpper (send.Selector [3]) && send.Selector.IndexOf (':') == send.Selector.Length - 1) {
-					obj.Properties [PropertyName (send.Selector.Substring (3, send.Selector.Length - 4))] = (send.IntArgs [0], send.FloatArgs [0]);
-					return (0, 0);
+					// A block is kept as a copy on the heap (_Block_copy): the one sent lives on the sender's stack.
+					var value = send.IntArgs [0];
+					if (value != 0 && obj.Peer != null && FindExport (obj.Peer.GetType (), send.Selector)?.GetParameters () [0].ParameterType.IsSubclassOf (typeof (Delegate)) == true)
+						value = (long) BlockLiteral.Copy ((IntPtr) value);
+					obj.Properties [PropertyName (send.Selector.Substring (3, send.Selector.Length - 4))] = (value, send.FloatArgs [0]);
+					return default;
 				}
 				if (send.Selector.IndexOf (':') < 0) {
 					if (obj.Properties.TryGetValue (send.Selector, out var stored))
-						return stored;
+						return (stored.Item1, new [] { stored.Item2 });
 					if (send.Selector.Length > 2 && send.Selector.StartsWith ("is") && char.IsUpper (send.Selector [2])
 						&& obj.Properties.TryGetValue (PropertyName (send.Selector.Substring (2)), out stored))
-						return stored;
+						return (stored.Item1, new [] { stored.Item2 });
 				}
 			}
-			return (0, 0);
+			return default;
 		}
 
 		static string PropertyName (string name) => char.ToLowerInvariant (name [0]) + name.Substring (1);
 
-		// A send from the platform assembly or the runtime itself (alloc and init of a managed object,
-		// of `new`), logged like the binding's.
-		internal static IntPtr SendFromPlatform (IntPtr receiver, string selector)
+		// A send from the platform assembly, the runtime or the SDK's part itself (alloc and init of a
+		// managed object, of `new`, the SDK reading what it keeps), logged like the binding's.
+		public static IntPtr SendFromPlatform (IntPtr receiver, string selector)
 		{
 			SelectorHandle (selector);
 			var send = new ObjCSend (receiver, ClassOf (receiver), selector, new long [6], new double [4], false);
@@ -204,8 +211,8 @@ namespace ObjCRuntime
 		static object CallManaged (NSObject peer, MethodInfo method, ObjCSend send)
 		{
 			int nextInt = 0, nextFloat = 0;
-			var values = method.GetParameters ().Select (p => IsFloating (p.ParameterType)
-				? FromFloatRegister (send.FloatArgs [nextFloat++], p.ParameterType)
+			var values = method.GetParameters ().Select (p => IsFloating (p.ParameterType) || IsFloatingStruct (p.ParameterType)
+				? FromFloatRegisters (send.FloatArgs, ref nextFloat, p.ParameterType)
 				: ToManaged ((IntPtr) send.IntArgs [nextInt++], p.ParameterType)).ToArray ();
 			return Invoke (() => method.Invoke (peer, values));
 		}
@@ -222,14 +229,36 @@ namespace ObjCRuntime
 
 		static bool IsFloating (Type t) => t == typeof (double) || t == typeof (float) || t == typeof (NFloat);
 
-		static object FromFloatRegister (double d, Type t)
+		// A struct of floating fields only (CGPoint, CGSize, CGRect, NMAVector3d, CLLocationCoordinate2D):
+		// it goes in consecutive floating registers.
+		static bool IsFloatingStruct (Type t)
+			=> t.IsValueType && !t.IsPrimitive && !t.IsEnum && !IsFloating (t) && Fields (t).All (f => IsFloating (f.FieldType) || IsFloatingStruct (f.FieldType));
+
+		static FieldInfo [] Fields (Type t) => t.GetFields (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+
+		// A floating value, or a floating struct field by field, from the next floating registers.
+		static object FromFloatRegisters (double [] floats, ref int next, Type t)
 		{
 			if (t == typeof (float))
-				return BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (d));
-			return t == typeof (NFloat) ? new NFloat (d) : d;
+				return BitConverter.Int32BitsToSingle ((int) BitConverter.DoubleToInt64Bits (floats [next++]));
+			if (IsFloating (t))
+				return t == typeof (NFloat) ? new NFloat (floats [next++]) : (object) floats [next++];
+			var value = Activator.CreateInstance (t);
+			foreach (var f in Fields (t))
+				f.SetValue (value, FromFloatRegisters (floats, ref next, f.FieldType));
+			return value;
 		}
 
-		// A value of a test or a register (handle, number, bool, string, NSObject) as `t`.
+		// A floating value (a float in the low 32 bits), or a floating struct field by field, as
+		// floating registers.
+		static IEnumerable<double> ToFloatRegisters (object value) => value switch {
+			double d => new [] { d },
+			float f => new [] { BitConverter.Int64BitsToDouble ((uint) BitConverter.SingleToInt32Bits (f)) },
+			NFloat n => new [] { (double) n },
+			_ => Fields (value.GetType ()).SelectMany (f => ToFloatRegisters (f.GetValue (value))),
+		};
+
+		// A value of a test or a register (handle, number, bool, string, NSObject, NSArray) as `t`.
 		static object ToManaged (object value, Type t)
 		{
 			if (value is NSObject nso && !typeof (INativeObject).IsAssignableFrom (t))
@@ -245,6 +274,8 @@ namespace ObjCRuntime
 					return NSString.FromHandle (h);
 				if (typeof (NSObject).IsAssignableFrom (t))
 					return GetNSObject (h, t);
+				if (t.IsArray)
+					return typeof (NSArray).GetMethod ("ArrayFromHandle").MakeGenericMethod (t.GetElementType ()).Invoke (null, new object [] { h });
 				if (t.IsInterface)
 					return GetNSObject (h, typeof (NSObject)) is NSObject peer && t.IsInstanceOfType (peer) ? peer
 						: typeof (INativeObject).IsAssignableFrom (t) ? GetINativeObject (h, t, false) : null;
@@ -263,22 +294,20 @@ namespace ObjCRuntime
 			return Convert.ChangeType (unchecked (Convert.ToInt64 (value)), t);
 		}
 
-		// An answer as the integer and floating result registers.
-		static (long, double) ToRegisters (object answer)
+		// An answer as the integer and floating result registers (up to four for a floating struct).
+		static (long, double []) ToRegisters (object answer)
 		{
 			switch (answer) {
-			case null: return (0, 0);
-			case bool b: return (b ? 1 : 0, 0);
-			case IntPtr p: return ((long) p, 0);
-			case UIntPtr u: return (unchecked ((long) (ulong) u), 0);
-			case INativeObject o: return ((long) o.Handle, 0);
-			case string s: return ((long) NSString.CreateNative (s), 0);
-			case double d: return (0, d);
-			case float f: return (0, BitConverter.Int64BitsToDouble ((uint) BitConverter.SingleToInt32Bits (f)));
-			case NFloat n: return (0, (double) n);
-			case ulong ul: return (unchecked ((long) ul), 0);
-			case Enum e: return (Enum.GetUnderlyingType (e.GetType ()) == typeof (ulong) ? unchecked ((long) Convert.ToUInt64 (e)) : Convert.ToInt64 (e), 0);
-			default: return (Convert.ToInt64 (answer), 0);
+			case null: return default;
+			case bool b: return (b ? 1 : 0, null);
+			case IntPtr p: return ((long) p, null);
+			case UIntPtr u: return (unchecked ((long) (ulong) u), null);
+			case INativeObject o: return ((long) o.Handle, null);
+			case string s: return ((long) NSString.CreateNative (s), null);
+			case ValueType when IsFloating (answer.GetType ()) || IsFloatingStruct (answer.GetType ()): return (0, ToFloatRegisters (answer).ToArray ());
+			case ulong ul: return (unchecked ((long) ul), null);
+			case Enum e: return (Enum.GetUnderlyingType (e.GetType ()) == typeof (ulong) ? unchecked ((long) Convert.ToUInt64 (e)) : Convert.ToInt64 (e), null);
+			default: return (Convert.ToInt64 (answer), null);
 			}
 		}
 

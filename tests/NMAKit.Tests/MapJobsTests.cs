@@ -146,6 +146,17 @@ public class MapJobsTests : NMAKitTests
 		public override void ArControllerErrorOccurred (NMAARController arController, NSError error) => Heard.Add ($"error {error.Code}");
 	}
 
+	sealed class ARGestures : NMAARControllerGestureDelegate
+	{
+		public (NMAARObject [], CoreGraphics.CGPoint) TouchUp;
+
+		public override bool ArControllerShouldProcessTouchUpOnObjectsAtPoint (NMAARController arController, NMAARObject [] objects, CoreGraphics.CGPoint point)
+		{
+			TouchUp = (objects, point);
+			return true;
+		}
+	}
+
 	[Fact]
 	public void I7_AugmentedReality ()
 	{
@@ -162,12 +173,22 @@ public class MapJobsTests : NMAKitTests
 		Assert.Null (controller.Start);
 		StandInRuntime.Answer ("NMAARController", "objectAtPoint:withPress:", s => s.FloatArgs [0] == 120 && s.FloatArgs [1] == 240 && s.IntArgs [0] == 1 ? icon : null);
 		var hit = controller.ObjectAtPointWithPress (new CoreGraphics.CGPoint { X = 120, Y = 240 }, true);
+		var gestures = new ARGestures ();
+		controller.GestureDelegate = gestures;
+		var camera = StandInRuntime.NewObject ("NMAARCameraParameters");
+		StandInRuntime.Answer ("NMAARController", "cameraParameters", _ => camera);
+		StandInRuntime.Answer ("NMAARCameraParameters", "size", _ => new CoreGraphics.CGSize { Width = 1280, Height = 720 });
+		var cameraSize = controller.CameraParameters.Size;
 
 		// The SDK calls the delegate: camera view entered, the object selected, then an error.
 		var sdkDelegate = (IntPtr) Sent ("setDelegate:").IntArgs [0];
 		StandInRuntime.SendToManaged (sdkDelegate, "arControllerDidEnterCameraView:", controller);
 		StandInRuntime.SendToManaged (sdkDelegate, "arController:objectSelected:automatically:", controller, icon, true);
 		StandInRuntime.SendToManaged (sdkDelegate, "arController:errorOccurred:", controller, new NSError (new NSString ("NMAARErrorDomain"), 4));
+		// The SDK asks the app's gesture delegate about a touch on the icon, by objc_msgSend as the
+		// protocol's extension sends it.
+		var sdkGestures = Runtime.GetINativeObject<INMAARControllerGestureDelegate> ((IntPtr) Sent ("setGestureDelegate:").IntArgs [0], false);
+		var process = sdkGestures.ArControllerShouldProcessTouchUpOnObjectsAtPoint (controller, new [] { icon }, new CoreGraphics.CGPoint { X = 64, Y = 32 });
 
 		Assert.Same (listener, controller.Delegate);
 		Assert.Equal (listener.Handle, sdkDelegate);
@@ -179,6 +200,10 @@ public class MapJobsTests : NMAKitTests
 		Assert.Equal (billboard.Handle, (IntPtr) Sent ("addModelObject:").IntArgs [0]);
 		Assert.Equal ("NMAARController", Sent ("start").ClassName);
 		Assert.Same (icon, hit);
+		Assert.Equal (new CoreGraphics.CGSize { Width = 1280, Height = 720 }, cameraSize);
+		Assert.True (process);
+		Assert.Same (icon, Assert.Single (gestures.TouchUp.Item1));
+		Assert.Equal (new CoreGraphics.CGPoint { X = 64, Y = 32 }, gestures.TouchUp.Item2);
 		Assert.Equal (new [] { "camera", "selected True", "error 4" }, listener.Heard);
 		Assert.Same (icon, listener.Selected);
 	}

@@ -117,6 +117,14 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 			return null;
 		});
 		var center = new NMAGeoCoordinates (52.53, 13.38);
+
+		// A request with a completion block: the SDK keeps it and calls it after the start returned.
+		var parking = new NMACLE2ProximityRequest ("PARKING", center, 300);
+		(NMACLE2Request, NMACLE2Result, NSError) completed = default;
+		parking.CompletionBlock = (rq, r, e) => completed = (rq, r, e);
+		parking.Start ();
+		StandInRuntime.InvokeBlock (StandInRuntime.SendFromPlatform (parking.Handle, "completionBlock"), parking, result, IntPtr.Zero);
+
 		var request = new NMACLE2ProximityRequest ("FUEL_STATIONS", center, 500) { MaxResults = 10, Query = "brand == 'X'" };
 		var listener = new CleListener ();
 		var started = request.StartWithListener (listener);
@@ -140,5 +148,7 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		Assert.Equal (new [] { "FUEL_STATIONS", "PARKING" }, NSArray.StringArrayFromHandle ((IntPtr) layers.IntArgs [0]));
 		Assert.Equal (1000, layers.IntArgs [2]);
 		Assert.Equal (NMACLE2Error.OperationNotAllowed, (NMACLE2Error) (ulong) refused.Code);
+		Assert.Equal ((parking, result, null), (completed.Item1, completed.Item2.Handle, completed.Item3));
+		Assert.Equal (parking.Handle, Sent ("start").Receiver);
 	}
 }

@@ -133,11 +133,14 @@ public class RoutingJobsTests : NMAKitTests
 		public NMAManeuver Current, Next;
 		public (bool, float, float) Speeding;
 		public string Prompt;
+		public NMALaneInformation [] Lanes;
 
 		public override void NavigationManagerHasCurrentManeuverNextManeuver (NMANavigationManager navigationManager, NMAManeuver currentManeuver, NMAManeuver nextManeuver)
 			=> (Manager, Current, Next) = (navigationManager, currentManeuver, nextManeuver);
 		public override void NavigationManagerDidUpdateSpeedingStatusForCurrentSpeedSpeedLimit (NMANavigationManager navigationManager, bool isSpeeding, float speed, float speedLimit)
 			=> Speeding = (isSpeeding, speed, speedLimit);
+		public override void NavigationManagerDidUpdateLaneInformationRoadElement (NMANavigationManager navigationManager, NMALaneInformation [] laneInformations, NMARoadElement roadElement)
+			=> Lanes = laneInformations;
 		public override bool NavigationManagerShouldPlayVoiceFeedbackWithText (NMANavigationManager navigationManager, string text)
 		{
 			Prompt = text;
@@ -165,6 +168,8 @@ public class RoutingJobsTests : NMAKitTests
 		StandInRuntime.SendToManaged (guidance.Handle, "navigationManager:hasCurrentManeuver:nextManeuver:", manager, turn, IntPtr.Zero);
 		StandInRuntime.SendToManaged (guidance.Handle, "navigationManager:didUpdateSpeedingStatus:forCurrentSpeed:speedLimit:", manager, true, 58.5f, 50f);
 		var play = StandInRuntime.SendToManaged (guidance.Handle, "navigationManager:shouldPlayVoiceFeedbackWithText:", manager, "In 200 metres turn left");
+		var lanes = new [] { StandInRuntime.NewObject ("NMALaneInformation"), StandInRuntime.NewObject ("NMALaneInformation") };
+		StandInRuntime.SendToManaged (guidance.Handle, "navigationManager:didUpdateLaneInformation:roadElement:", manager, Array (lanes), IntPtr.Zero);
 
 		// Voice packages: the catalog lists one, the app installs it and hears the progress.
 		var catalogHandle = StandInRuntime.NewObject ("NMAVoiceCatalog");
@@ -190,6 +195,7 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.Null (guidance.Next);
 		Assert.Equal ((true, 58.5f, 50f), guidance.Speeding);
 		Assert.Equal ((true, "In 200 metres turn left"), (play, guidance.Prompt));
+		Assert.Equal (lanes, guidance.Lanes.Select (l => l.Handle));
 		Assert.Equal (catalogHandle, catalog.Handle);
 		Assert.Same (voices, catalog.Delegate);
 		Assert.Equal ("Deutsch (TTS)", german.Name);
