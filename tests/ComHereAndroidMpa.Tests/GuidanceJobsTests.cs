@@ -110,7 +110,7 @@ public class GuidanceJobsTests : AndroidTests
     public void A13_TurnByTurnGuidance()
     {
         AnswerInstance(NM);
-        var map = Sdk<Map>("com/here/android/mpa/mapping/Map");
+        var map = ViewMap();
         var route = Sdk<Route>(Routing + "Route");
         var maneuver = StandInVM.NewObject(Routing + "Maneuver");
         var position = StandInVM.NewObject("com/here/android/mpa/common/GeoPosition");

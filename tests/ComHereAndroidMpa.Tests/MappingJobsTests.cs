@@ -25,15 +25,6 @@ public class MappingJobsTests : AndroidTests
         public override bool OnMapObjectsSelected(IList<ViewObject> objects) { Heard.AddRange(objects); return true; }
     }
 
-    // The Map an app gets from its MapView: the SDK's own, which takes what is added to it.
-    static Map ViewMap(string add = null, Func<JavaCall, object> answer = null)
-    {
-        StandInVM.Answer(Mpa + "mapping/MapView", "getMap.()L" + Mpa + "mapping/Map;", _ => StandInVM.NewObject(Mpa + "mapping/Map"));
-        if (add != null)
-            StandInVM.Answer(Mpa + "mapping/Map", add, answer ?? (_ => true));
-        return new MapView(Sdk<Android.Content.Context>("android/content/Context")).Map;
-    }
-
     [Fact]
     public void A5_MapView()
     {
