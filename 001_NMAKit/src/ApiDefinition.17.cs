@@ -515,7 +515,7 @@ namespace NMAKit
 	}
 
 	/// <summary>
-	/// The overlay derives from CALayer, so it lives in Core Animation's layer tree. Changing
+	/// The overlay derives from UIView (ApiDefinition.9.cs), so it lives in UIKit's view tree. Changing
 	/// visibility or position must therefore happen on the main thread.
 	/// </summary>
 	partial interface NMAMapOverlay {
@@ -809,17 +809,6 @@ namespace NMAKit
 		string Currency { get; }
 	}
 
-	delegate void NMAAudioOutputEventBlock (NMAAudioOutputEvent audioEvent);
-
-	delegate void NMACalculateResultBlock (NMARouteResult routeResult, NMARoutingError error);
-
-	delegate void NMACountryInfoCompletionBlock (INMACountryInfo countryInfo, NSError error);
-
-	/// <summary>
-	/// The bool return lets the handler say whether it consumed the map event.
-	/// </summary>
-	delegate bool NMAMapEventBlock (NMAMapEvent mapEvent, NMAMapView mapView, NSObject eventData);
-
 	delegate void NMAPlacesCategoriesCompletionBlock (NMACategory[] categories, NSError error);
 
 	delegate void NMAPlatformDataRequestCompletionBlock (NMAPlatformDataRequest request, NMAPlatformDataResult data,
@@ -830,9 +819,7 @@ namespace NMAKit
 
 	delegate void NMATrafficCompletionBlock (NMATrafficEvent[] events, NMATrafficRequestError error);
 
-	delegate void NMATrafficEventCompletionBlock ();
-
-	delegate void NMAFTCRRouterResultBlock (INMAFTCRRoute[] routes, NSError error);
+	delegate void NMATrafficEventCompletionBlock (NSObject streets, nint code);
 
 	delegate void NMAUrbanMobilityCalculateResultBlock (NMAUrbanMobilityRouteResult result,
 			NMAUrbanMobilityError error);
@@ -854,6 +841,4 @@ namespace NMAKit
 
 	delegate void NMAUrbanMobilityNearbyCoverageRequestCompletionBlock (NMAUrbanMobilityNearbyCoverageResult result,
 			NSError error);
-
-	delegate void NMACLE2RequestCompletionBlock (NMACLE2Request request, NMACLE2Result result, NSError error);
 }

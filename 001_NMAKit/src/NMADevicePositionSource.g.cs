@@ -10,7 +10,7 @@ using ApiDefinition;
 
 namespace NMAKit {
 	[Register ("NMADevicePositionSource", true)]
-	public unsafe partial class NMADevicePositionSource : NSObject, INMAPositionDataSource {
+	public unsafe partial class NMADevicePositionSource : NSObject, INMAPositionDataSource, ICLLocationManagerDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMADevicePositionSource");
 

@@ -2,11 +2,6 @@ using ObjCRuntime;
 using Foundation;
 
 namespace NMAKit {
-	/// <summary>
-	/// Isolines is nullable; check it and error before reading results.
-	/// </summary>
-	delegate void NMAIsolineCalculateResultBlock (NMAIsolineRouter isolineRouter, NMARoutingMode routingMode, uint rangeType, [NullAllowed] NMAIsoline[] isolines, NMAError error);
-
 	[BaseType (typeof (NSObject))]
 	interface NMAIsolineRouter
 	{

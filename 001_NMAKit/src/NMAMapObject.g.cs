@@ -33,6 +33,28 @@ namespace NMAKit {
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual bool IsVisible {
+			[Export ("isVisible")]
+			get {
+				bool __ret;
+				if (IsDirectBinding) {
+					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isVisible"));
+				} else {
+					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isVisible"));
+				}
+				return __ret;
+			}
+			[Export ("setIsVisible:")]
+			set {
+				if (IsDirectBinding) {
+					Messaging.void_objc_msgSend_bool (this.Handle, Selector.GetHandle ("setIsVisible:"), value);
+				} else {
+					Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, Selector.GetHandle ("setIsVisible:"), value);
+				}
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual float Transparency {
 			[Export ("transparency")]
 			get {

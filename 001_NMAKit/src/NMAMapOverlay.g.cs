@@ -10,7 +10,7 @@ using ApiDefinition;
 
 namespace NMAKit {
 	[Register ("NMAMapOverlay", true)]
-	public unsafe partial class NMAMapOverlay : UIView {
+	public unsafe partial class NMAMapOverlay : UIView, INMAMapViewDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMAMapOverlay");
 

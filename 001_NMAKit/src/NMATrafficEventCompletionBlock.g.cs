@@ -3,5 +3,5 @@ using Foundation;
 using ObjCRuntime;
 
 namespace NMAKit {
-	public delegate void NMATrafficEventCompletionBlock ();
+	public delegate void NMATrafficEventCompletionBlock (NSObject streets, nint code);
 }

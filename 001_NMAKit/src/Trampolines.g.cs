@@ -759,7 +759,7 @@ namespace ObjCRuntime {
 		} /* class NIDNMACalculateResultBlock */
 
 		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
-		internal delegate void DNMAIsolineCalculateResultBlock (IntPtr block, IntPtr arg1, IntPtr arg2, uint arg3, IntPtr arg4, IntPtr arg5);
+		internal delegate void DNMAIsolineCalculateResultBlock (IntPtr block, IntPtr arg1, nuint arg2);
 
 		//
 		// This class bridges native block invocations that call into C#
@@ -768,10 +768,10 @@ namespace ObjCRuntime {
 			static internal readonly DNMAIsolineCalculateResultBlock Handler = Invoke;
 
 			[MonoPInvokeCallback (typeof (DNMAIsolineCalculateResultBlock))]
-			static unsafe void Invoke (IntPtr block, IntPtr arg1, IntPtr arg2, uint arg3, IntPtr arg4, IntPtr arg5) {
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, nuint arg2) {
 				var del = BlockLiteral.GetTarget<global::NMAKit.NMAIsolineCalculateResultBlock> (block);
 				if (del != null)
-					del (Runtime.GetNSObject<NMAIsolineRouter> (arg1), Runtime.GetNSObject<NMARoutingMode> (arg2), arg3, NSArray.ArrayFromHandle<NMAIsoline> (arg4), Runtime.GetNSObject<NMAError> (arg5));
+					del (NSArray.ArrayFromHandle<NMAIsoline> (arg1), (NMAIsolineError) (ulong) arg2);
 			}
 		} /* class SDNMAIsolineCalculateResultBlock */
 
@@ -798,17 +798,17 @@ namespace ObjCRuntime {
 
 			[Preserve (Conditional=true)]
 			[BindingImpl (BindingImplOptions.Optimizable)]
-			unsafe void Invoke (NMAIsolineRouter arg1, NMARoutingMode arg2, uint arg3, NMAIsoline[] arg4, NMAError arg5)
+			unsafe void Invoke (NMAIsoline[] arg1, NMAIsolineError arg2)
 			{
-				var nsa_arg4 = arg4 == null ? null : NSArray.FromNSObjects (arg4);
-				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2 == null ? IntPtr.Zero : arg2.Handle, arg3, nsa_arg4 == null ? IntPtr.Zero : nsa_arg4.Handle, arg5 == null ? IntPtr.Zero : arg5.Handle);
-				if (nsa_arg4 != null)
-					nsa_arg4.Dispose ();
+				var nsa_arg1 = arg1 == null ? null : NSArray.FromNSObjects (arg1);
+				invoker (blockPtr, nsa_arg1 == null ? IntPtr.Zero : nsa_arg1.Handle, (nuint) (ulong) arg2);
+				if (nsa_arg1 != null)
+					nsa_arg1.Dispose ();
 			}
 		} /* class NIDNMAIsolineCalculateResultBlock */
 
 		[UnmanagedFunctionPointerAttribute (CallingConvention.Cdecl)]
-		internal delegate void DNMATrafficEventCompletionBlock (IntPtr block);
+		internal delegate void DNMATrafficEventCompletionBlock (IntPtr block, IntPtr arg1, nint arg2);
 
 		//
 		// This class bridges native block invocations that call into C#
@@ -817,10 +817,10 @@ namespace ObjCRuntime {
 			static internal readonly DNMATrafficEventCompletionBlock Handler = Invoke;
 
 			[MonoPInvokeCallback (typeof (DNMATrafficEventCompletionBlock))]
-			static unsafe void Invoke (IntPtr block) {
+			static unsafe void Invoke (IntPtr block, IntPtr arg1, nint arg2) {
 				var del = BlockLiteral.GetTarget<global::NMAKit.NMATrafficEventCompletionBlock> (block);
 				if (del != null)
-					del ();
+					del (Runtime.GetNSObject (arg1), arg2);
 			}
 		} /* class SDNMATrafficEventCompletionBlock */
 
@@ -847,9 +847,9 @@ namespace ObjCRuntime {
 
 			[Preserve (Conditional=true)]
 			[BindingImpl (BindingImplOptions.Optimizable)]
-			unsafe void Invoke ()
+			unsafe void Invoke (NSObject arg1, nint arg2)
 			{
-				invoker (blockPtr);
+				invoker (blockPtr, arg1 == null ? IntPtr.Zero : arg1.Handle, arg2);
 			}
 		} /* class NIDNMATrafficEventCompletionBlock */
 

@@ -215,18 +215,18 @@ public class RoutingJobsTests : NMAKitTests
 		StandInRuntime.Answer ("NMAIsoline", "componentConnections", _ => Array (connection));
 		StandInRuntime.Answer ("NMAIsolineComponentConnection", "to", _ => 1UL);
 		StandInRuntime.Answer ("NMAIsolineRouter", "calculateFrom:routingMode:isolineOptions:rangeType:ranges:completionBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [5], s.Receiver, (IntPtr) s.IntArgs [1], (uint) s.IntArgs [3], Array (isoline), IntPtr.Zero);
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [5], Array (isoline), 0UL);
 			return true;
 		});
-		(NMAIsolineRouter router, NMARoutingMode mode, uint type, NMAIsoline [] isolines, NMAError error) done = default;
-		var started = router.CalculateFromRoutingModeIsolineOptionsRangeTypeRangesCompletionBlock (Berlin, mode, options, NMAIsolineRangeType.Time, ranges, (r, m, t, i, e) => done = (r, m, t, i, e));
+		(NMAIsoline [] isolines, NMAIsolineError error) done = (null, (NMAIsolineError) 99);
+		var started = router.CalculateFromRoutingModeIsolineOptionsRangeTypeRangesCompletionBlock (Berlin, mode, options, NMAIsolineRangeType.Time, ranges, (i, e) => done = (i, e));
 
 		var calculate = Sent ("calculateFrom:routingMode:isolineOptions:rangeType:ranges:completionBlock:");
 		Assert.Equal (new [] { (long) Berlin.Handle, mode.Handle, options.Handle, 2 }, calculate.IntArgs [..4]);
 		Assert.Equal (new long [] { 600, 1200 }, NSArray.ArrayFromHandle<NSNumber> ((IntPtr) calculate.IntArgs [4]).Select (n => n.Int64Value));
 		Assert.Equal ((2L, 8L), (Sent ("setQuality:").IntArgs [0], Sent ("setViewResolution:").IntArgs [0]));
 		Assert.True (started);
-		Assert.Equal ((router, mode, 2u, null), (done.router, done.mode, done.type, done.error));
+		Assert.Equal ((NMAIsolineError) 0, done.error);
 		var got = Assert.Single (done.isolines);
 		Assert.Equal ((nint) 600, got.Time);
 		Assert.Equal (polygon, Assert.IsType<NMAGeoPolygon> (Assert.Single (got.Components)).Handle);
@@ -294,9 +294,14 @@ public class RoutingJobsTests : NMAKitTests
 		StandInRuntime.Answer ("NMATrafficEvent", "isIncident", _ => true);
 		StandInRuntime.Answer ("NMATrafficEvent", "isOnRoute:", s => (IntPtr) s.IntArgs [0] == route.Handle);
 		StandInRuntime.Answer ("NMATrafficEvent", "distanceToGeoCoordinates:", _ => 1500UL);
-		RunsBlock ("NMATrafficEvent", "getAffectedStreetsWithCompletion:", 0, null);
-		var streetsDone = 0;
-		traffic.GetAffectedStreetsWithCompletion (() => streetsDone++);
+		// The streets come as an array, the first one as a string, each with the SDK's result code.
+		RunsBlock ("NMATrafficEvent", "getAffectedStreetsWithCompletion:", 0, null, NSArray.FromStrings ("B1", "B96a"), 0);
+		RunsBlock ("NMATrafficEvent", "getFirstAffectedStreetWithCompletion:", 0, null, new NSString ("B1"), 0);
+		RunsBlock ("NMATrafficEvent", "getEndingStreetsWithCompletion:", 0, null, IntPtr.Zero, 4);
+		var streets = new List<(NSObject, nint)> ();
+		traffic.GetAffectedStreetsWithCompletion ((s, code) => streets.Add ((s, code)));
+		traffic.GetFirstAffectedStreetWithCompletion ((s, code) => streets.Add ((s, code)));
+		traffic.GetEndingStreetsWithCompletion ((s, code) => streets.Add ((s, code)));
 		var observer = new TrafficObserver ();
 		StandInRuntime.SendToManaged (observer.Handle, "trafficDataDidFinish");
 
@@ -305,7 +310,10 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.False (traffic.IsOnRoute (Made<NMARoute> ("NMARoute")));
 		Assert.Equal ((nuint) 1500, traffic.DistanceToGeoCoordinates (Berlin));
 		Assert.Equal (Berlin.Handle, (IntPtr) Sent ("distanceToGeoCoordinates:").IntArgs [0]);
-		Assert.Equal ((1, 1), (streetsDone, observer.Finished));
+		Assert.Equal (new [] { "B1", "B96a" }, NSArray.StringArrayFromHandle (Assert.IsType<NSArray> (streets [0].Item1).Handle));
+		Assert.Equal (("B1", (nint) 0), (Assert.IsType<NSString> (streets [1].Item1).ToString (), streets [1].Item2));
+		Assert.Equal ((null, (nint) 4), streets [2]);
+		Assert.Equal (1, observer.Finished);
 	}
 
 	// A failed calculation hands the block no result and the SDK's NMARoutingError; a failed
