@@ -347,10 +347,28 @@ namespace NMAKit {
 			IsDirectBinding = (this.GetType().Assembly == ApiDefinition.Messaging.this_assembly);
 		}
 		
+		[Foundation.ExportAttribute("initWithCity:")]
+		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]
+		public NMAUrbanMobilityCitySearchRequest(string cityName) : 
+				base(Foundation.NSObjectFlag.Empty) {
+			if ((cityName == null)) {
+				throw new System.ArgumentNullException("cityName");
+			}
+			nint nscityName = Foundation.NSString.CreateNative(cityName);
+			IsDirectBinding = (this.GetType().Assembly == ApiDefinition.Messaging.this_assembly);
+			if ((IsDirectBinding)) {
+				InitializeHandle(ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("initWithCity:"), nscityName), "initWithCity:");
+			}
+			else {
+				InitializeHandle(ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(this.SuperHandle, ObjCRuntime.Selector.GetHandle("initWithCity:"), nscityName), "initWithCity:");
+			}
+			Foundation.NSString.ReleaseNative(nscityName);
+		}
+		
 		/// <summary>
 		/// This is an initializer bound as an ordinary method. It sends initWithCity: to an object
 		/// that already has a handle and returns the raw native result without wrapping it or
-		/// replacing this.Handle.
+		/// replacing this.Handle; an app makes a request with the constructor above.
 		/// </summary>
 		[Foundation.ExportAttribute("initWithCity:")]
 		[ObjCRuntime.BindingImplAttribute(ObjCRuntime.BindingImplOptions.Optimizable | ObjCRuntime.BindingImplOptions.GeneratedCode)]

@@ -41,8 +41,64 @@ namespace NMAKit {
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 		}
 		
+		[Export ("initWithGeoCoordinates:mesh:texture:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAARMeshObject (NMAGeoCoordinates geoCoordinates, NMAFloatMesh mesh, NMAImage texture)
+			: base (NSObjectFlag.Empty)
+		{
+			if (geoCoordinates == null)
+				throw new ArgumentNullException ("geoCoordinates");
+			if (mesh == null)
+				throw new ArgumentNullException ("mesh");
+			if (texture == null)
+				throw new ArgumentNullException ("texture");
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithGeoCoordinates:mesh:texture:"), geoCoordinates.Handle, mesh.Handle, texture.Handle), "initWithGeoCoordinates:mesh:texture:");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithGeoCoordinates:mesh:texture:"), geoCoordinates.Handle, mesh.Handle, texture.Handle), "initWithGeoCoordinates:mesh:texture:");
+			}
+		}
+
+		[Export ("initWithLocalPosition:geoDirection:mesh:texture:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAARMeshObject (NMAVector3d localPosition, NMAGeoCoordinates geoDirection, NMAFloatMesh mesh, NMAImage texture)
+			: base (NSObjectFlag.Empty)
+		{
+			if (geoDirection == null)
+				throw new ArgumentNullException ("geoDirection");
+			if (mesh == null)
+				throw new ArgumentNullException ("mesh");
+			if (texture == null)
+				throw new ArgumentNullException ("texture");
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend_NMAVector3d_IntPtr_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithLocalPosition:geoDirection:mesh:texture:"), localPosition, geoDirection.Handle, mesh.Handle, texture.Handle), "initWithLocalPosition:geoDirection:mesh:texture:");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_NMAVector3d_IntPtr_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithLocalPosition:geoDirection:mesh:texture:"), localPosition, geoDirection.Handle, mesh.Handle, texture.Handle), "initWithLocalPosition:geoDirection:mesh:texture:");
+			}
+		}
+
+		[Export ("initWithLocalPosition:mesh:texture:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAARMeshObject (NMAVector3d localPosition, NMAFloatMesh mesh, NMAImage texture)
+			: base (NSObjectFlag.Empty)
+		{
+			if (mesh == null)
+				throw new ArgumentNullException ("mesh");
+			if (texture == null)
+				throw new ArgumentNullException ("texture");
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend_NMAVector3d_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithLocalPosition:mesh:texture:"), localPosition, mesh.Handle, texture.Handle), "initWithLocalPosition:mesh:texture:");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_NMAVector3d_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithLocalPosition:mesh:texture:"), localPosition, mesh.Handle, texture.Handle), "initWithLocalPosition:mesh:texture:");
+			}
+		}
+
 		/// <summary>
-		/// Returns the raw pointer from the native initialiser instead of a managed object.
+		/// Returns the raw pointer from the native initialiser instead of a managed object; an app
+		/// makes a mesh object with the constructors above.
 		/// </summary>
 		[Export ("initWithGeoCoordinates:mesh:texture:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

@@ -6,7 +6,7 @@ using ApiDefinition;
 
 namespace NMAKit {
 	/// <summary>
-	/// The native NMAARPolylineObject class, which the bound files use and no definition declares: the handle and the two constructors that they use.
+	/// The native NMAARPolylineObject class, which the bound files use and no definition declares: the handle, the two constructors that they use, and the default constructor of a class that an app passes in.
 	/// </summary>
 	[Register("NMAARPolylineObject", true)]
 	public class NMAARPolylineObject : NSObject {
@@ -15,6 +15,19 @@ namespace NMAKit {
 
 		public override IntPtr ClassHandle {
 			get { return class_ptr; }
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public NMAARPolylineObject () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

@@ -13,7 +13,7 @@ namespace NMAKit {
 	/// Marker interface for the native navigation manager protocol. All callable operations are in
 	/// the extension class below.
 	/// </summary>
-	public interface INMAFTCRNavigationManager {
+	public interface INMAFTCRNavigationManager : INativeObject, IDisposable {
 		
 	}
 
@@ -218,6 +218,9 @@ namespace NMAKit {
 	[Model]
 	public class NMAFTCRNavigationManager : NSObject, INMAFTCRNavigationManager {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly IntPtr class_ptr = Class.GetHandle ("NMAFTCRNavigationManager");
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[Export ("init")]
 		public NMAFTCRNavigationManager ()
@@ -267,14 +270,14 @@ namespace NMAKit {
 		}
 
 		/// <summary>
-		/// Static and therefore not reachable through the instance extensions. In this class it
-		/// only throws, so the shared manager cannot be obtained from this member.
+		/// Static and therefore not reachable through the instance extensions: it is sent to the
+		/// class and returns the shared manager.
 		/// </summary>
 		[Export ("sharedNavigationManager")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static INMAFTCRNavigationManager SharedNavigationManager ()
 		{
-			throw new You_Should_Not_Call_base_In_This_Method ();
+			return Runtime.GetINativeObject<INMAFTCRNavigationManager> (ApiDefinition.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("sharedNavigationManager")), false);
 		}
 
 		[Export ("startWithRoute:")]

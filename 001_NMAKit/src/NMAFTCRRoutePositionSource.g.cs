@@ -8,6 +8,28 @@ using MapKit;
 using UIKit;
 
 namespace NMAKit {
+	public static class NMAFTCRRoutePositionSource_Extensions {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static nint InitWithRouteMovementSpeed (this INMAFTCRRoutePositionSource This, INMAFTCRRoute route, double speed)
+		{
+			if (route == null)
+				throw new ArgumentNullException ("route");
+			return ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_Double (This.Handle, Selector.GetHandle ("initWithRoute:movementSpeed:"), route.Handle, speed);
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static double GetUpdatesInterval (this INMAFTCRRoutePositionSource This)
+		{
+			return ApiDefinition.Messaging.Double_objc_msgSend (This.Handle, Selector.GetHandle ("updatesInterval"));
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public static void SetUpdatesInterval (this INMAFTCRRoutePositionSource This, double value)
+		{
+			ApiDefinition.Messaging.void_objc_msgSend_Double (This.Handle, Selector.GetHandle ("setUpdatesInterval:"), value);
+		}
+	}
+
 	internal sealed class NMAFTCRRoutePositionSourceWrapper : BaseWrapper, INMAFTCRRoutePositionSource, INativeObject, IDisposable, INMAPositionDataSource {
 		[Preserve (Conditional = true)]
 		public NMAFTCRRoutePositionSourceWrapper (IntPtr handle, bool owns)

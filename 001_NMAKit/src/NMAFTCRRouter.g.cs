@@ -50,6 +50,9 @@ namespace NMAKit {
 	[Model]
 	public class NMAFTCRRouter : NSObject, INMAFTCRRouter, INativeObject, IDisposable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly IntPtr class_ptr = Class.GetHandle ("NMAFTCRRouter");
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[Export ("init")]
 		public NMAFTCRRouter ()
@@ -96,7 +99,7 @@ namespace NMAKit {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static INMAFTCRRouter New ()
 		{
-			throw new You_Should_Not_Call_base_In_This_Method ();
+			return Runtime.GetINativeObject<INMAFTCRRouter> (ApiDefinition.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("new")), false);
 		}
 	}
 }

@@ -43,9 +43,60 @@ namespace NMAKit
 	    [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 	    private static readonly IntPtr class_ptr = Class.GetHandle ("NMAPlatformDataRequest");
 
+	    [Export ("initWithLayers:geoBoundingBox:")]
+	    [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+	    public NMAPlatformDataRequest (NSSet<NSString> layers, NMAGeoBoundingBox geoBoundingBox)
+	        : base (NSObjectFlag.Empty)
+	    {
+            if (layers == null)
+                throw new System.ArgumentNullException ("layers");
+            if (geoBoundingBox == null)
+                throw new System.ArgumentNullException ("geoBoundingBox");
+            IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("initWithLayers:geoBoundingBox:"), layers.Handle, geoBoundingBox.Handle), "initWithLayers:geoBoundingBox:");
+            } else {
+                InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("initWithLayers:geoBoundingBox:"), layers.Handle, geoBoundingBox.Handle), "initWithLayers:geoBoundingBox:");
+            }
+	    }
+
+	    [Export ("initWithLayers:linkIds:")]
+	    [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+	    public NMAPlatformDataRequest (NSSet<NSString> layers, NSSet<NSNumber> linkIds)
+	        : base (NSObjectFlag.Empty)
+	    {
+            if (layers == null)
+                throw new System.ArgumentNullException ("layers");
+            if (linkIds == null)
+                throw new System.ArgumentNullException ("linkIds");
+            IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("initWithLayers:linkIds:"), layers.Handle, linkIds.Handle), "initWithLayers:linkIds:");
+            } else {
+                InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("initWithLayers:linkIds:"), layers.Handle, linkIds.Handle), "initWithLayers:linkIds:");
+            }
+	    }
+
+	    [Export ("initWithStaticLayer:")]
+	    [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+	    public NMAPlatformDataRequest (string layer)
+	        : base (NSObjectFlag.Empty)
+	    {
+	        if (layer == null)
+	            throw new ArgumentNullException ("layer");
+	        var nsarg_layer = NSString.CreateNative (layer);
+	        IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+	        if (IsDirectBinding) {
+	            InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("initWithStaticLayer:"), nsarg_layer), "initWithStaticLayer:");
+	        } else {
+	            InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("initWithStaticLayer:"), nsarg_layer), "initWithStaticLayer:");
+	        }
+	        NSString.ReleaseNative (nsarg_layer);
+	    }
+
 	    /// <summary>
 	    /// These init methods return the raw pointer from the native initializer and do not replace
-	    /// this wrapper's handle, so the caller must take over the returned object.
+	    /// this wrapper's handle; an app makes a request with the constructors above.
 	    /// </summary>
 	    [Export ("initWithLayers:geoBoundingBox:")]
 	    [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

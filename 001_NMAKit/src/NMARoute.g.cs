@@ -11,6 +11,19 @@ using ApiDefinition;
 namespace NMAKit {
 	public unsafe partial class NMARoute {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public NMARoute () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual string Source {
 			[Export ("source")]
 			get {

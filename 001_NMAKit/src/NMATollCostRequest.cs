@@ -11,7 +11,6 @@ using NMAKit;
 namespace NMAKit {
 	/// <summary>
 	 /// A class representing a Toll Cost calculation request.
-	 /// <para>Objects of this class are created and managed by the NMAKit framework.</para>
 	 /// <para>Use this class to start and cancel Toll Cost calculation requests.</para>
 	 /// </summary>
 	[Register ("NMATollCostRequest", true)]
@@ -28,9 +27,39 @@ namespace NMAKit {
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		protected NMATollCostRequest (NSObjectFlag t) : base (t)
 		{
-			// Requests are created by the framework, so only the handle and flag constructors are
-			// exposed.
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[Export ("initWithRoute:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMATollCostRequest (NMARoute route)
+			: base (NSObjectFlag.Empty)
+		{
+			if (route == null)
+				throw new ArgumentNullException ("route");
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("initWithRoute:"), route.Handle), "initWithRoute:");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithRoute:"), route.Handle), "initWithRoute:");
+			}
+		}
+
+		[Export ("initWithRoute:andOptions:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMATollCostRequest (NMARoute route, NMATollCostOptions options)
+			: base (NSObjectFlag.Empty)
+		{
+			if (route == null)
+				throw new ArgumentNullException ("route");
+			if (options == null)
+				throw new ArgumentNullException ("options");
+			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithRoute:andOptions:"), route.Handle, options.Handle), "initWithRoute:andOptions:");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithRoute:andOptions:"), route.Handle, options.Handle), "initWithRoute:andOptions:");
+			}
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -46,7 +75,7 @@ namespace NMAKit {
 		public virtual IntPtr InitWithRoute (NMARoute route)
 		{
 			// Like the options initializer, this returns the raw result of init and does not
-			// rebind this instance's handle.
+			// rebind this instance's handle: an app makes a request with the constructor above.
 			if (route == null)
 				throw new ArgumentNullException ("route");
 			if (IsDirectBinding)

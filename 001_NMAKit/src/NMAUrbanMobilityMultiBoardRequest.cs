@@ -36,9 +36,41 @@ namespace NMAKit {
 			IsDirectBinding = GetType().Assembly  == ApiDefinition.Messaging.this_assembly;
 		}
 		
+		[Export ("initWithLocation:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAUrbanMobilityMultiBoardRequest (NMAGeoCoordinates location)
+			: base (NSObjectFlag.Empty)
+		{
+			if (location == null)
+				throw new ArgumentNullException ("location");
+			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("initWithLocation:"), location.Handle), "initWithLocation:");
+			} else {
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithLocation:"), location.Handle), "initWithLocation:");
+			}
+		}
+
+		[Export ("initWithStationIds:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAUrbanMobilityMultiBoardRequest (string[] stationIds)
+			: base (NSObjectFlag.Empty)
+		{
+			if (stationIds == null)
+				throw new ArgumentNullException ("stationIds");
+			var nsarray_stationIds = NSArray.FromStrings (stationIds);
+			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("initWithStationIds:"), nsarray_stationIds.Handle), "initWithStationIds:");
+			} else {
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithStationIds:"), nsarray_stationIds.Handle), "initWithStationIds:");
+			}
+			nsarray_stationIds.Dispose ();
+		}
+
 		/// <summary>
 		/// Returns the raw handle produced by the native initializer rather than a wrapped object;
-		/// the caller has to adopt that handle.
+		/// an app makes a request with the constructors above.
 		/// </summary>
 		[Export ("initWithLocation:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

@@ -25,9 +25,24 @@ namespace NMAKit {
 			IsDirectBinding = GetType().Assembly  == ApiDefinition.Messaging.this_assembly;
 		}
 		
+		[Export ("initWithLocation:")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public NMAUrbanMobilityNearbyCoverageRequest (NMAGeoCoordinates location)
+			: base (NSObjectFlag.Empty)
+		{
+			if (location == null)
+				throw new ArgumentNullException ("location");
+			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("initWithLocation:"), location.Handle), "initWithLocation:");
+			} else {
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithLocation:"), location.Handle), "initWithLocation:");
+			}
+		}
+
 		/// <summary>
-		/// Same contract as the multi-board initializer: the caller receives the raw handle from
-		/// the native init.
+		/// Same contract as the multi-board initializer: it returns the raw handle from the native
+		/// init, and an app makes a request with the constructor above.
 		/// </summary>
 		[Export ("initWithLocation:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

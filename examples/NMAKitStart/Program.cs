@@ -5,7 +5,14 @@ using ObjCRuntime;
 // The host's part: the platform's Objective-C runtime, here the stand-in (libobjc stand-in + handler).
 StandInRuntime.Start ();
 
-// The native SDK's part, played here: the toll cost request completes through its block.
+// The native SDK's part, played here: the router finds one route and hands it to the
+// calculation's block; the toll cost request completes through its block.
+var sdkRouteResult = StandInRuntime.NewObject ("NMARouteResult");
+StandInRuntime.Answer ("NMARouteResult", "routes", _ => NSArray.FromNSObjects (Runtime.GetNSObject<NMARoute> (StandInRuntime.NewObject ("NMARoute"))));
+StandInRuntime.Answer ("NMACoreRouter", "calculateRouteWithPoints:routingMode:completionBlock:", s => {
+	StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [2], sdkRouteResult, 0UL);
+	return null;
+});
 var sdkResult = StandInRuntime.NewObject ("NMATollCostResult");
 StandInRuntime.Answer ("NMATollCostResult", "tollCost", _ => new NSDecimalNumber ("17.80"));
 StandInRuntime.Answer ("NMATollCostRequest", "startWithBlock:", s => {
@@ -23,12 +30,20 @@ Step ("two NMAGeoCoordinates, Berlin and Munich", () => {
 	return $"{berlin.GetType ().Name} 0x{berlin.Handle:x}, {munich.GetType ().Name} 0x{munich.Handle:x}";
 });
 Step ("NMAApplicationContext.SetMapCenter (Berlin)", () => { NMAApplicationContext.SetMapCenter (berlin); return "done"; });
-// The route between them comes from the SDK's router (played: an NMARoute object of the SDK).
-var route = Runtime.GetNSObject<NMARoute> (StandInRuntime.NewObject ("NMARoute"));
+NMARoute route = null;
+Step ("NMACoreRouter.New (), a car route from Berlin to Munich, with a completion block", () => {
+	var router = NMACoreRouter.New ();
+	var mode = new NMARoutingMode ((NMARoutingType) 1, (NMATransportMode) 0, (NMARoutingOption) 0);
+	string completion = "the block never ran";
+	router.CalculateRouteWithPointsRoutingModeCompletionBlock (new [] { berlin, munich }, mode, (result, error) => {
+		route = result.Routes [0];
+		completion = $"completion: {result.GetType ().Name}, its first route {route.GetType ().Name}, error {error}";
+	});
+	return completion;
+});
 Step ("toll cost request for the route, in EUR, with a completion block", () => {
 	var options = new NMATollCostOptions { Currency = "EUR" };
-	var request = Runtime.GetNSObject<NMATollCostRequest> (StandInRuntime.NewObject ("NMATollCostRequest"));
-	request.InitWithRouteAndOptions (route, options);
+	var request = new NMATollCostRequest (route, options);
 	string completion = "the block never ran";
 	request.StartWithBlock ((rq, result, error) => completion = $"completion: {result.GetType ().Name}, toll cost {result.TollCost} {options.Currency}, error {error?.ToString () ?? "none"}");
 	return completion;

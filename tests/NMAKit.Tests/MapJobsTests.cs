@@ -149,7 +149,7 @@ public class MapJobsTests : NMAKitTests
 	[Fact]
 	public void I7_AugmentedReality ()
 	{
-		var image = Made<NMAImage> ("NMAImage");
+		var image = new NMAImage ();
 		var berlin = new NMAGeoCoordinates (52.52, 13.40);
 		StandInRuntime.Answer ("NMAARIconObject", "iconObjectWithIcon:coordinates:", _ => StandInRuntime.NewObject ("NMAARIconObject"));
 		var controller = new NMAARController ();
@@ -157,8 +157,10 @@ public class MapJobsTests : NMAKitTests
 		controller.Delegate = listener;
 		var icon = NMAARIconObject.IconObjectWithIconCoordinates (image, berlin);
 		var billboard = new NMAARBillboardObject (berlin, image);
+		var mesh = new NMAARMeshObject (berlin, new NMAFloatMesh (), image);
 		controller.AddObject (icon);
 		controller.AddModelObject (billboard);
+		controller.AddModelObject (mesh);
 		Assert.Null (controller.Start);
 		StandInRuntime.Answer ("NMAARController", "objectAtPoint:withPress:", s => s.FloatArgs [0] == 120 && s.FloatArgs [1] == 240 && s.IntArgs [0] == 1 ? icon : null);
 		var hit = controller.ObjectAtPointWithPress (new CoreGraphics.CGPoint { X = 120, Y = 240 }, true);
@@ -176,7 +178,9 @@ public class MapJobsTests : NMAKitTests
 		Assert.IsType<NMAARIconObject> (icon);
 		Assert.Equal (new [] { (long) berlin.Handle, image.Handle }, Sent ("initWithGeoCoordinates:texture:").IntArgs [..2]);
 		Assert.Equal (icon.Handle, (IntPtr) Sent ("addObject:").IntArgs [0]);
-		Assert.Equal (billboard.Handle, (IntPtr) Sent ("addModelObject:").IntArgs [0]);
+		Assert.Equal (new [] { (long) billboard.Handle, mesh.Handle }, StandInRuntime.Sends.Where (s => s.Selector == "addModelObject:").Select (s => s.IntArgs [0]));
+		var meshInit = Sent ("initWithGeoCoordinates:mesh:texture:");
+		Assert.Equal (("NMAARMeshObject", mesh.Handle, berlin.Handle, image.Handle), (meshInit.ClassName, meshInit.Receiver, (IntPtr) meshInit.IntArgs [0], (IntPtr) meshInit.IntArgs [2]));
 		Assert.Equal ("NMAARController", Sent ("start").ClassName);
 		Assert.Same (icon, hit);
 		Assert.Equal (new [] { "camera", "selected True", "error 4" }, listener.Heard);

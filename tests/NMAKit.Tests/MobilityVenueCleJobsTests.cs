@@ -33,6 +33,12 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		RunsBlock ("NMAUrbanMobilityDepartureBoardRequest", "startWithCompletionBlock:", 0, false, IntPtr.Zero, new NSError (new NSString ("NMAUrbanMobilityErrorDomain"), 3));
 		(NMAUrbanMobilityDeparture [], NSError) refused = (board, null);
 		Assert.False (request.StartWithCompletionBlock ((r, e) => refused = (r, e)));
+		// The boards of the stations around a place, in one request.
+		var around = Made<NMAUrbanMobilityStationWithDepartureBoard> ("NMAUrbanMobilityStationWithDepartureBoard");
+		RunsBlock ("NMAUrbanMobilityMultiBoardRequest", "startWithCompletionBlock:", 0, true, NSArray.FromNSObjects (around), IntPtr.Zero, IntPtr.Zero);
+		var multi = new NMAUrbanMobilityMultiBoardRequest (alex);
+		NMAUrbanMobilityStationWithDepartureBoard [] boards = null;
+		Assert.True (multi.StartWithCompletionBlock ((b, t, e) => boards = b));
 
 		Assert.Equal (new [] { "S-900100003" }, NSArray.StringArrayFromHandle ((IntPtr) Sent ("initWithStationIds:").IntArgs [0]));
 		Assert.Same (station, Assert.Single (stations));
@@ -46,6 +52,9 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		Assert.IsType<NMAUrbanMobilityTransport> (board [0].Transport);
 		Assert.Null (refused.Item1);
 		Assert.Equal (("NMAUrbanMobilityErrorDomain", (nint) 3), (refused.Item2.Domain, refused.Item2.Code));
+		var nearby = Sent ("initWithLocation:");
+		Assert.Equal ((multi.Handle, alex.Handle), (nearby.Receiver, (IntPtr) nearby.IntArgs [0]));
+		Assert.Same (around, Assert.Single (boards));
 	}
 
 	sealed class VenueListener : NMAVenue3dServiceListener
@@ -56,6 +65,13 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		public override void VenueServiceDidInitializeWithResult (NMAVenue3dService venueService, NMAVenue3dServiceInitializationStatus result) => Initialized = result;
 		public override void VenueServiceDidGetVenueWithVenueInfoWithStatus (NMAVenue3dService venueService, NMAVenue3dVenue venue, NMAVenue3dVenueInfo venueInfo, NMAVenue3dServiceVenueLoadStatus status)
 			=> Got = (venueService, venue, venueInfo, status);
+	}
+
+	sealed class VenueRoutes : NMAVenue3dRoutingControllerObserver
+	{
+		public NMAVenue3dCombinedRoute Route;
+
+		public override void DidCalculateRoute (NMAVenue3dCombinedRoute combinedRoute) => Route = combinedRoute;
 	}
 
 	[Fact]
@@ -80,6 +96,17 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		var venue = StandInRuntime.NewObject ("NMAVenue3dVenue");
 		StandInRuntime.SendToManaged (sdkListener, "venueService:didGetVenue:withVenueInfo:withStatus:", service, venue, venueInfo, 1);
 
+		// A route from the street into the venue with the app's options: the SDK's routing controller tells the observer.
+		var combined = StandInRuntime.NewObject ("NMAVenue3dCombinedRoute");
+		StandInRuntime.Answer ("NMAVenue3dMapLayer", "venueRoutingController", _ => StandInRuntime.NewObject ("NMAVenue3dRoutingController"));
+		StandInRuntime.Answer ("NMAVenue3dRoutingController", "calculateRouteFrom:to:withParams:", s
+			=> StandInRuntime.SendToManaged ((IntPtr) Sent ("addObserver:").IntArgs [0], "didCalculateRoute:", combined));
+		var routing = new NMAVenue3dMapLayer ().VenueRoutingController;
+		var routes = new VenueRoutes ();
+		routing.AddObserver (routes);
+		var (from, to, options) = (new NMAVenue3dOutdoorLocation (new NMAGeoCoordinates (52.5, 13.4)), new NMAVenue3dOutdoorLocation (new NMAGeoCoordinates (52.51, 13.41)), new NMAVenue3dRouteOptions ());
+		routing.CalculateRouteFromToWithParams (from, to, options);
+
 		Assert.Equal (shared, service.Handle);
 		Assert.Equal ("NMAVenue3dService", Sent ("start").ClassName);
 		Assert.Equal (listener.Handle, sdkListener);
@@ -92,6 +119,9 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		Assert.Equal (venue, listener.Got.Item2.Handle);
 		Assert.Same (venueInfo, listener.Got.Item3);
 		Assert.Equal ((NMAVenue3dServiceVenueLoadStatus) 1, listener.Got.Item4);
+		var calculate = Sent ("calculateRouteFrom:to:withParams:");
+		Assert.Equal ((routing.Handle, from.Handle, to.Handle, options.Handle), (calculate.Receiver, (IntPtr) calculate.IntArgs [0], (IntPtr) calculate.IntArgs [1], (IntPtr) calculate.IntArgs [2]));
+		Assert.Equal (combined, Assert.IsType<NMAVenue3dCombinedRoute> (routes.Route).Handle);
 	}
 
 	sealed class CleListener : NMACLE2ResultListener

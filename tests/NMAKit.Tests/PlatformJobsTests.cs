@@ -40,8 +40,7 @@ public class PlatformJobsTests : NMAKitTests
 		var options = new NMATollCostOptions { Currency = "EUR" };
 		options.InitWithVehicleProfile (profile);
 		var route = Made<NMARoute> ("NMARoute");
-		var request = Made<NMATollCostRequest> ("NMATollCostRequest");
-		request.InitWithRouteAndOptions (route, options);
+		var request = new NMATollCostRequest (route, options);
 
 		var result = StandInRuntime.NewObject ("NMATollCostResult");
 		StandInRuntime.Answer ("NMATollCostResult", "tollCost", _ => new NSDecimalNumber ("12.40"));
@@ -57,7 +56,9 @@ public class PlatformJobsTests : NMAKitTests
 		Assert.Equal (7.5, Sent ("setVehicleWeight:").FloatArgs [0]);
 		Assert.Equal (6, Sent ("setTiresCount:").IntArgs [0]);
 		Assert.Equal ("EUR", NSString.FromHandle ((IntPtr) Sent ("setCurrency:").IntArgs [0]));
-		Assert.Equal (new [] { (long) route.Handle, options.Handle }, Sent ("initWithRoute:andOptions:").IntArgs [..2]);
+		var init = Sent ("initWithRoute:andOptions:");
+		Assert.Equal (("NMATollCostRequest", request.Handle), (init.ClassName, init.Receiver));
+		Assert.Equal (new [] { (long) route.Handle, options.Handle }, init.IntArgs [..2]);
 		Assert.Same (request, doneRequest);
 		Assert.Null (error);
 		Assert.IsType<NMATollCostResult> (done);
@@ -68,10 +69,9 @@ public class PlatformJobsTests : NMAKitTests
 	[Fact]
 	public void I20_PlatformData ()
 	{
-		var request = Made<NMAPlatformDataRequest> ("NMAPlatformDataRequest");
 		var layers = new NSSet<NSString> (new NSString ("SPEED_LIMITS_FC1"));
-		var box = Made<NMAGeoBoundingBox> ("NMAGeoBoundingBox");
-		request.InitWithLayersGeoBoundingBox (layers, box);
+		var box = new NMAGeoBoundingBox (new NMAGeoCoordinates (52.6, 13.2), new NMAGeoCoordinates (52.4, 13.6));
+		var request = new NMAPlatformDataRequest (layers, box);
 
 		// The result: one item collection per layer asked for, and its first item, as the SDK hands them over.
 		var data = StandInRuntime.NewObject ("NMAPlatformDataResult");
@@ -92,7 +92,7 @@ public class PlatformJobsTests : NMAKitTests
 
 		var init = Sent ("initWithLayers:geoBoundingBox:");
 		Assert.Equal (new [] { (long) layers.Handle, box.Handle }, init.IntArgs [..2]);
-		Assert.Equal ("NMAPlatformDataRequest", init.ClassName);
+		Assert.Equal (("NMAPlatformDataRequest", request.Handle), (init.ClassName, init.Receiver));
 		Assert.Equal (data, got.Handle);
 		Assert.Equal (new [] { "SPEED_LIMITS_FC1" }, got.AllKeys);
 		Assert.Equal ((nuint) 1, got.Count);

@@ -84,8 +84,8 @@ public class RoutingJobsTests : NMAKitTests
 	[Fact]
 	public void I9_FtcrRoutingAndNavigation ()
 	{
-		var router = Runtime.GetINativeObject<INMAFTCRRouter> (StandInRuntime.NewObject ("NMAFTCRRouter"), false);
-		var stops = new [] { Made<NMAWaypoint> ("NMAWaypoint"), Made<NMAWaypoint> ("NMAWaypoint") };
+		var router = NMAFTCRRouter.New ();
+		var stops = new [] { new NMAWaypoint (), new NMAWaypoint () };
 		var parameters = new NMAFTCRRequestParameters (stops, CarFastest (), "OVERLAY_TRUCKS");
 
 		// The SDK: one route of 12 km over one link, 700 s to travel.
@@ -99,11 +99,16 @@ public class RoutingJobsTests : NMAKitTests
 		INMAFTCRRoute [] routes = null;
 		var task = router.CalculateRouteWithParametersCompletionBlock (parameters, (r, e) => routes = r);
 
-		// Guidance along it: the app's listener hears the maneuvers and a reroute.
-		var manager = new NMAFTCRNavigationManager ();
+		// Guidance along it by the SDK's shared manager: the app's listener hears the maneuvers and a reroute.
+		StandInRuntime.Answer ("NMAFTCRNavigationManager", "sharedNavigationManager", _ => StandInRuntime.NewObject ("NMAFTCRNavigationManager"));
+		var manager = NMAFTCRNavigationManager.SharedNavigationManager ();
 		var listener = new FtcrListener ();
-		((INMAFTCRNavigationManager) manager).AddListener (listener);
-		((INMAFTCRNavigationManager) manager).StartWithRoute (routes [0]);
+		manager.AddListener (listener);
+		manager.StartWithRoute (routes [0]);
+		// A simulated position source that follows the route.
+		INMAFTCRRoutePositionSource source = new NMAFTCRRoutePositionSource ();
+		source.InitWithRouteMovementSpeed (routes [0], 13.9);
+		source.SetUpdatesInterval (0.5);
 		var current = StandInRuntime.NewObject ("NMAFTCRManeuver");
 		StandInRuntime.Answer ("NMAFTCRManeuver", "instruction", _ => "Turn right onto B1");
 		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:hasCurrentManeuver:nextManeuver:", manager, current, StandInRuntime.NewObject ("NMAFTCRManeuver"));
@@ -113,14 +118,18 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.Equal (stops, NSArray.ArrayFromHandle<NMAWaypoint> ((IntPtr) init.IntArgs [0]));
 		Assert.Equal ("OVERLAY_TRUCKS", NSString.FromHandle ((IntPtr) init.IntArgs [2]));
 		var calculate = Sent ("calculateRouteWithParameters:completionBlock:");
-		Assert.Equal ("NMAFTCRRouter", calculate.ClassName);
+		Assert.Equal (("NMAFTCRRouter", router.Handle), (Sent ("new").ClassName, calculate.Receiver));
 		Assert.Equal (parameters.Handle, (IntPtr) calculate.IntArgs [0]);
 		Assert.Equal (17, task);
 		Assert.Equal (route, Assert.Single (routes).Handle);
 		Assert.Equal (((nuint) 12000, (nuint) 700), (routes [0].GetLength (), routes [0].GetTravelTime ()));
 		Assert.Equal (4500, Assert.Single (routes [0].GetRouteLinks ()).GetRemainDistance ());
-		Assert.Equal (listener.Handle, (IntPtr) Sent ("addListener:").IntArgs [0]);
+		Assert.Equal ("NMAFTCRNavigationManager", Sent ("sharedNavigationManager").ClassName);
+		Assert.Equal ((manager.Handle, listener.Handle), (Sent ("addListener:").Receiver, (IntPtr) Sent ("addListener:").IntArgs [0]));
 		Assert.Equal (route, (IntPtr) Sent ("startWithRoute:").IntArgs [0]);
+		var follow = Sent ("initWithRoute:movementSpeed:");
+		Assert.Equal ((source.Handle, route, 13.9), (follow.Receiver, (IntPtr) follow.IntArgs [0], follow.FloatArgs [0]));
+		Assert.Equal (0.5, source.GetUpdatesInterval ());
 		Assert.Same (manager, listener.Manager);
 		Assert.Equal ("Turn right onto B1", ((INMAFTCRManeuver) listener.Current).GetInstruction ());
 		Assert.NotNull (listener.Next);
