@@ -84,8 +84,8 @@ public class RoutingJobsTests : NMAKitTests
 	[Fact]
 	public void I9_FtcrRoutingAndNavigation ()
 	{
-		var router = Runtime.GetINativeObject<INMAFTCRRouter> (StandInRuntime.NewObject ("NMAFTCRRouter"), false);
-		var stops = new [] { Made<NMAWaypoint> ("NMAWaypoint"), Made<NMAWaypoint> ("NMAWaypoint") };
+		var router = NMAFTCRRouter.New ();
+		var stops = new [] { new NMAWaypoint (), new NMAWaypoint () };
 		var parameters = new NMAFTCRRequestParameters (stops, CarFastest (), "OVERLAY_TRUCKS");
 
 		// The SDK: one route of 12 km over one link, 700 s to travel.
@@ -99,11 +99,16 @@ public class RoutingJobsTests : NMAKitTests
 		INMAFTCRRoute [] routes = null;
 		var task = router.CalculateRouteWithParametersCompletionBlock (parameters, (r, e) => routes = r);
 
-		// Guidance along it: the app's listener hears the maneuvers and a reroute.
-		var manager = new NMAFTCRNavigationManager ();
+		// Guidance along it by the SDK's shared manager: the app's listener hears the maneuvers and a reroute.
+		StandInRuntime.Answer ("NMAFTCRNavigationManager", "sharedNavigationManager", _ => StandInRuntime.NewObject ("NMAFTCRNavigationManager"));
+		var manager = NMAFTCRNavigationManager.SharedNavigationManager ();
 		var listener = new FtcrListener ();
-		((INMAFTCRNavigationManager) manager).AddListener (listener);
-		((INMAFTCRNavigationManager) manager).StartWithRoute (routes [0]);
+		manager.AddListener (listener);
+		manager.StartWithRoute (routes [0]);
+		// A simulated position source that follows the route.
+		INMAFTCRRoutePositionSource source = new NMAFTCRRoutePositionSource ();
+		source.InitWithRouteMovementSpeed (routes [0], 13.9);
+		source.SetUpdatesInterval (0.5);
 		var current = StandInRuntime.NewObject ("NMAFTCRManeuver");
 		StandInRuntime.Answer ("NMAFTCRManeuver", "instruction", _ => "Turn right onto B1");
 		StandInRuntime.SendToManaged (listener.Handle, "navigationManager:hasCurrentManeuver:nextManeuver:", manager, current, StandInRuntime.NewObject ("NMAFTCRManeuver"));
@@ -113,14 +118,18 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.Equal (stops, NSArray.ArrayFromHandle<NMAWaypoint> ((IntPtr) init.IntArgs [0]));
 		Assert.Equal ("OVERLAY_TRUCKS", NSString.FromHandle ((IntPtr) init.IntArgs [2]));
 		var calculate = Sent ("calculateRouteWithParameters:completionBlock:");
-		Assert.Equal ("NMAFTCRRouter", calculate.ClassName);
+		Assert.Equal (("NMAFTCRRouter", router.Handle), (Sent ("new").ClassName, calculate.Receiver));
 		Assert.Equal (parameters.Handle, (IntPtr) calculate.IntArgs [0]);
 		Assert.Equal (17, task);
 		Assert.Equal (route, Assert.Single (routes).Handle);
 		Assert.Equal (((nuint) 12000, (nuint) 700), (routes [0].GetLength (), routes [0].GetTravelTime ()));
 		Assert.Equal (4500, Assert.Single (routes [0].GetRouteLinks ()).GetRemainDistance ());
-		Assert.Equal (listener.Handle, (IntPtr) Sent ("addListener:").IntArgs [0]);
+		Assert.Equal ("NMAFTCRNavigationManager", Sent ("sharedNavigationManager").ClassName);
+		Assert.Equal ((manager.Handle, listener.Handle), (Sent ("addListener:").Receiver, (IntPtr) Sent ("addListener:").IntArgs [0]));
 		Assert.Equal (route, (IntPtr) Sent ("startWithRoute:").IntArgs [0]);
+		var follow = Sent ("initWithRoute:movementSpeed:");
+		Assert.Equal ((source.Handle, route, 13.9), (follow.Receiver, (IntPtr) follow.IntArgs [0], follow.FloatArgs [0]));
+		Assert.Equal (0.5, source.GetUpdatesInterval ());
 		Assert.Same (manager, listener.Manager);
 		Assert.Equal ("Turn right onto B1", ((INMAFTCRManeuver) listener.Current).GetInstruction ());
 		Assert.NotNull (listener.Next);
@@ -221,18 +230,18 @@ public class RoutingJobsTests : NMAKitTests
 		StandInRuntime.Answer ("NMAIsoline", "componentConnections", _ => Array (connection));
 		StandInRuntime.Answer ("NMAIsolineComponentConnection", "to", _ => 1UL);
 		StandInRuntime.Answer ("NMAIsolineRouter", "calculateFrom:routingMode:isolineOptions:rangeType:ranges:completionBlock:", s => {
-			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [5], s.Receiver, (IntPtr) s.IntArgs [1], (uint) s.IntArgs [3], Array (isoline), IntPtr.Zero);
+			StandInRuntime.InvokeBlock ((IntPtr) s.IntArgs [5], Array (isoline), 0UL);
 			return true;
 		});
-		(NMAIsolineRouter router, NMARoutingMode mode, uint type, NMAIsoline [] isolines, NMAError error) done = default;
-		var started = router.CalculateFromRoutingModeIsolineOptionsRangeTypeRangesCompletionBlock (Berlin, mode, options, NMAIsolineRangeType.Time, ranges, (r, m, t, i, e) => done = (r, m, t, i, e));
+		(NMAIsoline [] isolines, NMAIsolineError error) done = (null, (NMAIsolineError) 99);
+		var started = router.CalculateFromRoutingModeIsolineOptionsRangeTypeRangesCompletionBlock (Berlin, mode, options, NMAIsolineRangeType.Time, ranges, (i, e) => done = (i, e));
 
 		var calculate = Sent ("calculateFrom:routingMode:isolineOptions:rangeType:ranges:completionBlock:");
 		Assert.Equal (new [] { (long) Berlin.Handle, mode.Handle, options.Handle, 2 }, calculate.IntArgs [..4]);
 		Assert.Equal (new long [] { 600, 1200 }, NSArray.ArrayFromHandle<NSNumber> ((IntPtr) calculate.IntArgs [4]).Select (n => n.Int64Value));
 		Assert.Equal ((2L, 8L), (Sent ("setQuality:").IntArgs [0], Sent ("setViewResolution:").IntArgs [0]));
 		Assert.True (started);
-		Assert.Equal ((router, mode, 2u, null), (done.router, done.mode, done.type, done.error));
+		Assert.Equal ((NMAIsolineError) 0, done.error);
 		var got = Assert.Single (done.isolines);
 		Assert.Equal ((nint) 600, got.Time);
 		Assert.Equal (polygon, Assert.IsType<NMAGeoPolygon> (Assert.Single (got.Components)).Handle);
@@ -300,9 +309,14 @@ public class RoutingJobsTests : NMAKitTests
 		StandInRuntime.Answer ("NMATrafficEvent", "isIncident", _ => true);
 		StandInRuntime.Answer ("NMATrafficEvent", "isOnRoute:", s => (IntPtr) s.IntArgs [0] == route.Handle);
 		StandInRuntime.Answer ("NMATrafficEvent", "distanceToGeoCoordinates:", _ => 1500UL);
-		RunsBlock ("NMATrafficEvent", "getAffectedStreetsWithCompletion:", 0, null);
-		var streetsDone = 0;
-		traffic.GetAffectedStreetsWithCompletion (() => streetsDone++);
+		// The streets come as an array, the first one as a string, each with the SDK's result code.
+		RunsBlock ("NMATrafficEvent", "getAffectedStreetsWithCompletion:", 0, null, NSArray.FromStrings ("B1", "B96a"), 0);
+		RunsBlock ("NMATrafficEvent", "getFirstAffectedStreetWithCompletion:", 0, null, new NSString ("B1"), 0);
+		RunsBlock ("NMATrafficEvent", "getEndingStreetsWithCompletion:", 0, null, IntPtr.Zero, 4);
+		var streets = new List<(NSObject, nint)> ();
+		traffic.GetAffectedStreetsWithCompletion ((s, code) => streets.Add ((s, code)));
+		traffic.GetFirstAffectedStreetWithCompletion ((s, code) => streets.Add ((s, code)));
+		traffic.GetEndingStreetsWithCompletion ((s, code) => streets.Add ((s, code)));
 		var observer = new TrafficObserver ();
 		StandInRuntime.SendToManaged (observer.Handle, "trafficDataDidFinish");
 
@@ -311,7 +325,10 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.False (traffic.IsOnRoute (Made<NMARoute> ("NMARoute")));
 		Assert.Equal ((nuint) 1500, traffic.DistanceToGeoCoordinates (Berlin));
 		Assert.Equal (Berlin.Handle, (IntPtr) Sent ("distanceToGeoCoordinates:").IntArgs [0]);
-		Assert.Equal ((1, 1), (streetsDone, observer.Finished));
+		Assert.Equal (new [] { "B1", "B96a" }, NSArray.StringArrayFromHandle (Assert.IsType<NSArray> (streets [0].Item1).Handle));
+		Assert.Equal (("B1", (nint) 0), (Assert.IsType<NSString> (streets [1].Item1).ToString (), streets [1].Item2));
+		Assert.Equal ((null, (nint) 4), streets [2]);
+		Assert.Equal (1, observer.Finished);
 	}
 
 	// A failed calculation hands the block no result and the SDK's NMARoutingError; a failed
