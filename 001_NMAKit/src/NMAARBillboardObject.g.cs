@@ -88,13 +88,13 @@ namespace NMAKit {
 			get {
 				NMAVector3d __ret;
 				if (IsDirectBinding) {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSend (this.Handle, Selector.GetHandle ("localPosition"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSend_stret (out __ret, this.Handle, Selector.GetHandle ("localPosition"));
 					}
 				} else {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("localPosition"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSendSuper_stret (out __ret, this.SuperHandle, Selector.GetHandle ("localPosition"));
@@ -186,13 +186,13 @@ namespace NMAKit {
 			get {
 				NMAVector3d __ret;
 				if (IsDirectBinding) {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSend (this.Handle, Selector.GetHandle ("surfaceNormal"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSend_stret (out __ret, this.Handle, Selector.GetHandle ("surfaceNormal"));
 					}
 				} else {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("surfaceNormal"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSendSuper_stret (out __ret, this.SuperHandle, Selector.GetHandle ("surfaceNormal"));
@@ -216,13 +216,13 @@ namespace NMAKit {
 			get {
 				NMAVector3d __ret;
 				if (IsDirectBinding) {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSend (this.Handle, Selector.GetHandle ("upDirection"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSend_stret (out __ret, this.Handle, Selector.GetHandle ("upDirection"));
 					}
 				} else {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("upDirection"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSendSuper_stret (out __ret, this.SuperHandle, Selector.GetHandle ("upDirection"));

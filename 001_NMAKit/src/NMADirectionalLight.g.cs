@@ -72,13 +72,13 @@ namespace NMAKit {
 			get {
 				NMAVector3d __ret;
 				if (IsDirectBinding) {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSend (this.Handle, Selector.GetHandle ("direction"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSend_stret (out __ret, this.Handle, Selector.GetHandle ("direction"));
 					}
 				} else {
-					if (IntPtr.Size == 8) {
+					if (Runtime.Arch == Arch.DEVICE && IntPtr.Size == 8) {
 						__ret = Messaging.NMAVector3d_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("direction"));
 					} else {
 						Messaging.NMAVector3d_objc_msgSendSuper_stret (out __ret, this.SuperHandle, Selector.GetHandle ("direction"));

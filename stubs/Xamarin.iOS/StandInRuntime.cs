@@ -28,7 +28,7 @@ namespace ObjCRuntime
 			public bool IsClass;
 			public object Value;
 			public NSObject Peer;
-			public readonly Dictionary<string, (long, double)> Properties = new ();
+			public readonly Dictionary<string, (long, double [])> Properties = new ();
 		}
 
 		const string LibObjC = "/usr/lib/libobjc.dylib";
@@ -156,17 +156,21 @@ namespace ObjCRuntime
 				if (send.Selector.Length > 4 && send.Selector.StartsWith ("set") && char.IsUpper (send.Selector [3]) && send.Selector.IndexOf (':') == send.Selector.Length - 1) {
 					// A block is kept as a copy on the heap (_Block_copy): the one sent lives on the sender's stack.
 					var value = send.IntArgs [0];
-					if (value != 0 && obj.Peer != null && FindExport (obj.Peer.GetType (), send.Selector)?.GetParameters () [0].ParameterType.IsSubclassOf (typeof (Delegate)) == true)
+					var type = obj.Peer == null ? null : FindExport (obj.Peer.GetType (), send.Selector)?.GetParameters () [0].ParameterType;
+					if (value != 0 && type?.IsSubclassOf (typeof (Delegate)) == true)
 						value = (long) BlockLiteral.Copy ((IntPtr) value);
-					obj.Properties [PropertyName (send.Selector.Substring (3, send.Selector.Length - 4))] = (value, send.FloatArgs [0]);
+					// Every floating register the value fills (all four where its type is unknown): no more
+					// than a _stret getter's struct holds.
+					int floats = type == null ? 4 : IsFloating (type) || IsFloatingStruct (type) ? ToFloatRegisters (Activator.CreateInstance (type)).Count () : 0;
+					obj.Properties [PropertyName (send.Selector.Substring (3, send.Selector.Length - 4))] = (value, send.FloatArgs [..floats]);
 					return default;
 				}
 				if (send.Selector.IndexOf (':') < 0) {
 					if (obj.Properties.TryGetValue (send.Selector, out var stored))
-						return (stored.Item1, new [] { stored.Item2 });
+						return stored;
 					if (send.Selector.Length > 2 && send.Selector.StartsWith ("is") && char.IsUpper (send.Selector [2])
 						&& obj.Properties.TryGetValue (PropertyName (send.Selector.Substring (2)), out stored))
-						return (stored.Item1, new [] { stored.Item2 });
+						return stored;
 				}
 			}
 			return default;
@@ -183,21 +187,38 @@ namespace ObjCRuntime
 			return (IntPtr) Dispatch (send).Item1;
 		}
 
-		// The [Export] method of `type` (or of an interface it implements) for `selector`, the most
-		// derived implementation.
+		// The [Export] method of `type` (or of an interface it implements) for `selector`, or the
+		// accessor of an [Export] property (its getter, its setter for setFoo:), the most derived
+		// implementation.
 		static MethodInfo FindExport (Type type, string selector)
 		{
-			for (var t = type; t != null && t != typeof (object); t = t.BaseType)
+			for (var t = type; t != null && t != typeof (object); t = t.BaseType) {
 				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 					if (m.GetCustomAttribute<ExportAttribute> (true)?.Selector == selector)
 						return m;
+				foreach (var p in t.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (ExportedAccessor (p, selector) is MethodInfo accessor)
+						return accessor;
+			}
 			foreach (var iface in type.GetInterfaces ()) {
 				var map = type.GetInterfaceMap (iface);
-				for (int i = 0; i < map.InterfaceMethods.Length; i++)
-					if (map.InterfaceMethods [i].GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
+				var methods = map.InterfaceMethods.ToList ();
+				foreach (var p in iface.GetProperties ())
+					if (ExportedAccessor (p, selector) is MethodInfo accessor)
+						return map.TargetMethods [methods.IndexOf (accessor)];
+				for (int i = 0; i < methods.Count; i++)
+					if (methods [i].GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
 						return map.TargetMethods [i];
 			}
 			return null;
+		}
+
+		static MethodInfo ExportedAccessor (PropertyInfo property, string selector)
+		{
+			var name = property.GetCustomAttribute<ExportAttribute> (true)?.Selector;
+			if (name == selector)
+				return property.GetMethod;
+			return name != null && selector == $"set{char.ToUpperInvariant (name [0])}{name.Substring (1)}:" ? property.SetMethod : null;
 		}
 
 		// Written in C# by the app (a delegate, a model subclass), not a binding class or model that

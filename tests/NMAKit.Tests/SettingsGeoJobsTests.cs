@@ -86,13 +86,18 @@ public class SettingsGeoJobsTests : NMAKitTests
 		Assert.Equal (vertices, seen);
 	}
 
-	sealed class AppPositionSource : NMAPositionDataSource
+	// An app's automotive position source, written as an app writes a protocol's implementation.
+	sealed class AppPositionSource : NSObject, INMAPositionDataSourceAutomotive
 	{
 		public int Started;
 		public NMAGeoPosition Position;
 
-		public override void Start () => Started++;
-		public override NMAGeoPosition CurrentPosition => Position;
+		public void Start () => Started++;
+		public void Stop () { }
+		public NMAGeoPosition CurrentPosition => Position;
+		public void NavigationStartedWithTransportMode (NMATransportMode transportMode) { }
+		public void NavigationStopped () { }
+		public bool BackgroundUpdatesEnabled { get; set; }
 	}
 
 	sealed class GeoShift : NMAGeoShiftableDelegate
@@ -118,19 +123,15 @@ public class SettingsGeoJobsTests : NMAKitTests
 		manager.GeoShiftableDelegate = shift;
 		manager.MapMatchMode = (NMAMapMatchMode) 2;
 
-		// The SDK starts the app's source, reads its position when told of it and shifts it.
+		// The SDK starts the app's source with background updates, reads its position and shifts it.
 		StandInRuntime.Answer ("NMAPositioningManager", "startPositioning", _ => {
 			StandInRuntime.SendToManaged ((IntPtr) Sent ("setDataSource:").IntArgs [0], "start");
+			StandInRuntime.SendToManaged ((IntPtr) Sent ("setDataSource:").IntArgs [0], "setBackgroundUpdatesEnabled:", true);
 			return true;
 		});
-		NSObject raw = null;
-		StandInRuntime.Answer ("NMAPositioningManager", "dataSourceDidUpdatePosition:", s => {
-			raw = (NSObject) StandInRuntime.SendToManaged ((IntPtr) s.IntArgs [0], "currentPosition");
-			return null;
-		});
-		StandInRuntime.Answer ("NMAPositioningManager", "currentPosition", _ => StandInRuntime.SendToManaged ((IntPtr) Sent ("setGeoShiftableDelegate:").IntArgs [0], "shift:", raw));
+		StandInRuntime.Answer ("NMAPositioningManager", "currentPosition", _ => StandInRuntime.SendToManaged ((IntPtr) Sent ("setGeoShiftableDelegate:").IntArgs [0], "shift:",
+			StandInRuntime.SendToManaged ((IntPtr) Sent ("setDataSource:").IntArgs [0], "currentPosition")));
 		Assert.True (manager.StartPositioning ());
-		manager.DataSourceDidUpdatePosition (source);
 
 		var device = new NMADevicePositionSource ();
 		device.SetPositioningMethod (NMADevicePositioningMethod.SignificantChanges);
@@ -138,10 +139,10 @@ public class SettingsGeoJobsTests : NMAKitTests
 
 		Assert.Equal (shared, manager.Handle);
 		Assert.Equal (1, source.Started);
+		Assert.True (source.BackgroundUpdatesEnabled);
 		Assert.Same (source, manager.DataSource);
 		Assert.Same (shift, manager.GeoShiftableDelegate);
 		Assert.Equal ((NMAMapMatchMode) 2, manager.MapMatchMode);
-		Assert.Equal (source.Handle, (IntPtr) Sent ("dataSourceDidUpdatePosition:").IntArgs [0]);
 		Assert.Same (shift.Shifted, manager.CurrentPosition);
 		Assert.Same (source.Position, shift.Seen);
 		Assert.Equal (("NMADevicePositionSource", 1L), (Sent ("setPositioningMethod:").ClassName, Sent ("setPositioningMethod:").IntArgs [0]));
