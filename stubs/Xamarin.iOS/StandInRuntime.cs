@@ -202,13 +202,12 @@ namespace ObjCRuntime
 			}
 			foreach (var iface in type.GetInterfaces ()) {
 				var map = type.GetInterfaceMap (iface);
-				var methods = map.InterfaceMethods.ToList ();
+				for (int i = 0; i < map.InterfaceMethods.Length; i++)
+					if (map.InterfaceMethods [i].GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
+						return map.TargetMethods [i];
 				foreach (var p in iface.GetProperties ())
 					if (ExportedAccessor (p, selector) is MethodInfo accessor)
-						return map.TargetMethods [methods.IndexOf (accessor)];
-				for (int i = 0; i < methods.Count; i++)
-					if (methods [i].GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
-						return map.TargetMethods [i];
+						return map.TargetMethods [Array.IndexOf (map.InterfaceMethods, accessor)];
 			}
 			return null;
 		}
