@@ -32,7 +32,7 @@ namespace NMAKit {
 
 		// -(instancetype _Nonnull)initWithDiffuseColor:(UIColor * _Nonnull)diffuseColor ambientColor:(UIColor * _Nonnull)ambientColor;
 		[Export ("initWithDiffuseColor:ambientColor:")]
-		nint InitWithDiffuseColorAmbientColor (UIColor diffuseColor, UIColor ambientColor);
+		IntPtr Constructor (UIColor diffuseColor, UIColor ambientColor);
 	}
 
 	// @interface NMAPlace : NSObject
