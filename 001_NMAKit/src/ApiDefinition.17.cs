@@ -16,6 +16,7 @@ namespace NMAKit
 	delegate void NMARequestCompletionBlock(NMARequest request, NSObject result, NSError error);
 
 	// @protocol NMASignal <NSObject>
+	[Protocol, Model]
 	[BaseType(typeof(NSObject),Name="NMASignal")]
 	interface NMASignal {
 		// -(void)waitForSignal;
@@ -72,7 +73,7 @@ namespace NMAKit
 	[Static]
 	interface NMAKitDataInformation
 	{
-		[Export ("currentCountryCode")]
+		[Field ("currentCountryCode", "__Internal")]
 		string CurrentCountryCode { get; }
 	}
 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Runtime.InteropServices;
 using CoreAnimation;
 using CoreGraphics;
 using CoreLocation;
@@ -10,14 +11,17 @@ using ApiDefinition;
 
 namespace NMAKit {
 	public static partial class NMAKitDataInformation {
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		static readonly IntPtr class_ptr = Class.GetHandle ("NMAKitDataInformation");
+		static NMAKitDataInformation ()
+		{
+			// The field is looked up in the app's own symbols, so the handle must be set first.
+			Library.Initialize ();
+		}
 
+		[Field ("currentCountryCode", "__Internal")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static string CurrentCountryCode {
-			[Export ("currentCountryCode")]
 			get {
-				return NSString.FromHandle (Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("currentCountryCode")));
+				return NSString.FromHandle (Marshal.ReadIntPtr (Dlfcn.dlsym (Library.Handle, "currentCountryCode")));
 			}
 		}
 	}

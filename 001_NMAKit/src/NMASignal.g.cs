@@ -9,7 +9,9 @@ using UIKit;
 using ApiDefinition;
 
 namespace NMAKit {
-	[Register ("NMASignal", true)]
+	[Protocol]
+	[Register ("NMASignal", false)]
+	[Model]
 	public unsafe partial class NMASignal : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NMASignal");

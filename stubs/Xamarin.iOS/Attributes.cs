@@ -36,6 +36,14 @@ namespace Foundation
 		public string Name { get; set; }
 	}
 
+	[AttributeUsage (AttributeTargets.Property)]
+	public sealed class FieldAttribute : Attribute
+	{
+		public FieldAttribute (string symbolName, string libraryName) { SymbolName = symbolName; LibraryName = libraryName; }
+		public string SymbolName { get; set; }
+		public string LibraryName { get; set; }
+	}
+
 	[AttributeUsage (AttributeTargets.All)]
 	public sealed class PreserveAttribute : Attribute
 	{

@@ -66,6 +66,9 @@ namespace ObjCRuntime
 		public static void Answer (string className, string selector, Func<ObjCSend, object> answer) { lock (gate) answers [(className, selector)] = answer; }
 		public static void ClearAnswers () { lock (gate) answers.Clear (); }
 
+		// The native library exports a variable: a symbol whose address holds the value.
+		public static void Export (string symbol, IntPtr value) => Marshal.WriteIntPtr (Symbol (symbol), value);
+
 		public static IntPtr NewObject (string className) => NewHandle (className, false, null);
 
 		public static string ClassOf (IntPtr handle)

@@ -22,7 +22,7 @@ public class SettingsGeoJobsTests : NMAKitTests
 		NMAApplicationContext.SetMapCenter (center);
 		var styles = NSDictionary<NSString, NSUrl>.FromObjectsAndKeys (new [] { Made<NSUrl> ("NSURL") }, new [] { new NSString ("night") });
 		StandInRuntime.Answer ("NMACustomConfigurations", "setCustomConfiguration:", _ => (NMAMapStyleConfigurationError) 2);
-		StandInRuntime.Answer ("NMAKitDataInformation", "currentCountryCode", _ => "DEU");
+		StandInRuntime.Export ("currentCountryCode", new NSString ("DEU").Handle);
 
 		Assert.Equal (NMAApplicationContextError.LicenseKeyEmpty, refused);
 		Assert.NotEqual (NMAApplicationContextError.None, variantRefused);
