@@ -50,16 +50,16 @@ namespace NMAKit
 
         // -(instancetype _Nonnull)initWithGeoCoordinates:(NMAGeoCoordinates * _Nonnull)coordinates __attribute__((objc_designated_initializer));
         [Export ("initWithGeoCoordinates:")]
-        nint InitWithGeoCoordinates (NMAGeoCoordinates coordinates);
+        IntPtr Constructor (NMAGeoCoordinates coordinates);
 
         // -(instancetype _Nonnull)initWithGeoCoordinates:(NMAGeoCoordinates * _Nonnull)coordinates icon:(NMAImage * _Nonnull)icon __attribute__((objc_designated_initializer));
         [DesignatedInitializer]
         [Export ("initWithGeoCoordinates:icon:")]
-        nint InitWithGeoCoordinatesIcon (NMAGeoCoordinates coordinates, NMAImage icon);
+        IntPtr Constructor (NMAGeoCoordinates coordinates, NMAImage icon);
 
         // -(instancetype _Nonnull)initWithGeoCoordinates:(NMAGeoCoordinates * _Nonnull)coordinates image:(UIImage * _Nonnull)image;
         [Export ("initWithGeoCoordinates:image:")]
-        nint InitWithGeoCoordinatesImage (NMAGeoCoordinates coordinates, UIImage image);
+        IntPtr Constructor (NMAGeoCoordinates coordinates, UIImage image);
 
         // -(void)resetIconSize;
         [Export ("resetIconSize")]
@@ -71,7 +71,7 @@ namespace NMAKit
 
         // -(void)setSize:(CGSize)size forZoomLevel:(double)zoomLevel;
         [Export ("setSize:forZoomLevel:")]
-        void SetSizeForZoomLevel (CGSize size, nuint zoomLevel);
+        void SetSizeForZoomLevel (CGSize size, double zoomLevel);
 
         // -(void)setSize:(CGSize)size forZoomRange:(NSRange)zoomRange;
         [Export ("setSize:forZoomRange:")]

@@ -280,12 +280,12 @@ namespace NMAKit {
 
 		[Export ("setSize:forZoomLevel:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual void SetSizeForZoomLevel (CGSize size, nuint zoomLevel)
+		public virtual void SetSizeForZoomLevel (CGSize size, double zoomLevel)
 		{
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_CGSize_nuint (this.Handle, Selector.GetHandle ("setSize:forZoomLevel:"), size, zoomLevel);
+				Messaging.void_objc_msgSend_CGSize_Double (this.Handle, Selector.GetHandle ("setSize:forZoomLevel:"), size, zoomLevel);
 			} else {
-				Messaging.void_objc_msgSendSuper_CGSize_nuint (this.SuperHandle, Selector.GetHandle ("setSize:forZoomLevel:"), size, zoomLevel);
+				Messaging.void_objc_msgSendSuper_CGSize_Double (this.SuperHandle, Selector.GetHandle ("setSize:forZoomLevel:"), size, zoomLevel);
 			}
 		}
 

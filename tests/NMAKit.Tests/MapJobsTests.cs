@@ -27,6 +27,7 @@ public class MapJobsTests : NMAKitTests
 		var icon = NMAImage.ImageWithData (png);
 		var berlin = new NMAGeoCoordinates (52.52, 13.40);
 		var marker = new NMAMapMarker (berlin, icon) { Draggable = true, AnchorPoint = new CoreGraphics.CGPoint { X = 3, Y = 4 } };
+		marker.SetSizeForZoomLevel (new CoreGraphics.CGSize { Width = 32, Height = 48 }, 15.5);
 		var circle = new NMAMapCircle (berlin, 250.0);
 		var container = new NMAMapContainer ();
 		var overlay = new NMAMapOverlay ();
@@ -60,6 +61,7 @@ public class MapJobsTests : NMAKitTests
 		Assert.Equal (new [] { (long) berlin.Handle, icon.Handle }, init.IntArgs [..2]);
 		Assert.True (marker.Draggable);
 		Assert.Equal ((3.0, 4.0), ((double) marker.AnchorPoint.X, (double) marker.AnchorPoint.Y));
+		Assert.Equal (new [] { 32.0, 48.0, 15.5 }, Sent ("setSize:forZoomLevel:").FloatArgs [..3]);
 		Assert.Equal ((berlin.Handle, 250.0), ((IntPtr) Sent ("initWithGeoCoordinates:radius:").IntArgs [0], Sent ("initWithGeoCoordinates:radius:").FloatArgs [0]));
 		Assert.Equal (new [] { (container.Handle, circle.Handle), (mapView.Handle, marker.Handle), (mapView.Handle, container.Handle) },
 			StandInRuntime.Sends.Where (s => s.Selector == "addMapObject:").Select (s => (s.Receiver, (IntPtr) s.IntArgs [0])));

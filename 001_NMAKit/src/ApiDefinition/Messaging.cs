@@ -1297,6 +1297,12 @@ namespace ApiDefinition
         public extern static void void_objc_msgSendSuper_CGSize_nuint(IntPtr receiver, IntPtr selector, CGSize arg1, nuint arg2);
 
         [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public extern static void void_objc_msgSend_CGSize_Double(IntPtr receiver, IntPtr selector, CGSize arg1, Double arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public extern static void void_objc_msgSendSuper_CGSize_Double(IntPtr receiver, IntPtr selector, CGSize arg1, Double arg2);
+
+        [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public extern static void void_objc_msgSend_CGSize_NSRange(IntPtr receiver, IntPtr selector, CGSize arg1, NSRange arg2);
 
         /// <summary>
