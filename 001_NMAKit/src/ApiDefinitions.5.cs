@@ -152,7 +152,7 @@ namespace NMAKit
          * A flag indicating whether an update for voice pack is available.
          * @since 3.0
          */
-        [Export("isUpdateAvailable")]
+        [Export("updateAvailable")]
         bool UpdateAvailable { get; }
 
         // @property (readonly, nonatomic) BOOL removable;
@@ -160,7 +160,7 @@ namespace NMAKit
          * A flag indicating whether this object may be removed.
          * @since 3.0
          */
-        [Export("isRemovable")]
+        [Export("removable")]
         bool Removable { get; }
 
         // @property (readonly, nonatomic) NSString * _Nonnull marcCode;

@@ -266,13 +266,13 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool UpdateAvailable {
-			[Export ("isUpdateAvailable")]
+			[Export ("updateAvailable")]
 			get {
 				bool __ret;
 				if (IsDirectBinding) {
-					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isUpdateAvailable"));
+					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("updateAvailable"));
 				} else {
-					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isUpdateAvailable"));
+					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("updateAvailable"));
 				}
 				return __ret;
 			}
@@ -280,13 +280,13 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool Removable {
-			[Export ("isRemovable")]
+			[Export ("removable")]
 			get {
 				bool __ret;
 				if (IsDirectBinding) {
-					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isRemovable"));
+					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("removable"));
 				} else {
-					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isRemovable"));
+					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("removable"));
 				}
 				return __ret;
 			}

@@ -187,6 +187,8 @@ public class RoutingJobsTests : NMAKitTests
 		StandInRuntime.Answer ("NMAVoiceCatalog", "voicePackages", _ => NSArray.FromNSObjects (package));
 		StandInRuntime.Answer ("NMAVoicePackage", "packageId", _ => 206UL);
 		StandInRuntime.Answer ("NMAVoicePackage", "name", _ => "Deutsch (TTS)");
+		StandInRuntime.Answer ("NMAVoicePackage", "updateAvailable", _ => true);
+		StandInRuntime.Answer ("NMAVoicePackage", "removable", _ => true);
 		StandInRuntime.Answer ("NMAVoiceCatalog", "installVoicePackage:", s => {
 			var sdkDelegate = (IntPtr) Sent ("setDelegate:").IntArgs [0];
 			StandInRuntime.SendToManaged (sdkDelegate, "voiceCatalog:didUpdateProgress:forPackage:", s.Receiver, 0.75f, (IntPtr) s.IntArgs [0]);
@@ -208,6 +210,7 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.Equal (catalogHandle, catalog.Handle);
 		Assert.Same (voices, catalog.Delegate);
 		Assert.Equal ("Deutsch (TTS)", german.Name);
+		Assert.True (german.UpdateAvailable && german.Removable);
 		Assert.Equal (package.Handle, (IntPtr) Sent ("installVoicePackage:").IntArgs [0]);
 		Assert.Equal (0.75f, voices.Progress);
 		Assert.Same (german, voices.Installed);
