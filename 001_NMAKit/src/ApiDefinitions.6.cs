@@ -19,6 +19,6 @@ namespace NMAKit
 
 		// -(id)initWithMinZoomLevel:(float)min maxZoomLevel:(float)max;
 		[Export ("initWithMinZoomLevel:maxZoomLevel:")]
-		nint InitWithMinZoomLevelMaxZoomLevel (float minimum, float maximum);
+		IntPtr Constructor (float minimum, float maximum);
 	}
 }
