@@ -52,11 +52,11 @@ namespace NMAKit
     {
         // -(instancetype _Nonnull)initWithLayer:(NSString * _Nonnull)layerId center:(NMAGeoCoordinates * _Nonnull)coordinates radius:(NSInteger)radius;
         [Export("initWithLayer:center:radius:")]
-        nint InitWithLayerCenterRadius(string layerId, NMAGeoCoordinates coordinates, nint radius);
+        IntPtr Constructor(string layerId, NMAGeoCoordinates coordinates, nint radius);
 
         // -(instancetype _Nonnull)initWithLayers:(NSArray<NSString *> * _Nonnull)layerIds center:(NMAGeoCoordinates * _Nonnull)coordinates radius:(NSInteger)radius;
         [Export("initWithLayers:center:radius:")]
-        nint InitWithLayersCenterRadius(string[] layerIds, NMAGeoCoordinates coordinates, nint radius);
+        IntPtr Constructor(string[] layerIds, NMAGeoCoordinates coordinates, nint radius);
     }
 
     // @interface NMACLE2QuadkeyRequest : NMACLE2Request
@@ -65,10 +65,10 @@ namespace NMAKit
     {
         // -(instancetype _Nonnull)initWithLayer:(NSString * _Nonnull)layerId quadKey:(NSString * _Nonnull)quadKey;
         [Export("initWithLayer:quadKey:")]
-        nint InitWithLayerQuadKey(string layerId, string quadKey);
+        IntPtr Constructor(string layerId, string quadKey);
 
         // -(instancetype _Nonnull)initWithLayers:(NSArray<NSString *> * _Nonnull)layerIds quadKey:(NSString * _Nonnull)quadKey;
         [Export("initWithLayers:quadKey:")]
-        nint InitWithLayersQuadKey(string[] layerIds, string quadKey);
+        IntPtr Constructor(string[] layerIds, string quadKey);
     }
 }
