@@ -43,6 +43,6 @@ namespace NMAKit
 		[Abstract]
 		[Preserve(Conditional = true)]
 		[Export("backgroundUpdatesEnabled")]
-		bool BackgroundUpdatesEnabled { get; set; }
+		bool BackgroundUpdatesEnabled { [Bind("isBackgroundUpdatesEnabled")] get; set; }
 	}
 }

@@ -80,9 +80,9 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public bool BackgroundUpdatesEnabled {
-			[Export ("backgroundUpdatesEnabled")]
+			[Export ("isBackgroundUpdatesEnabled")]
 			get {
-				return ApiDefinition.Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("backgroundUpdatesEnabled"));
+				return ApiDefinition.Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("isBackgroundUpdatesEnabled"));
 			}
 			[Export ("setBackgroundUpdatesEnabled:")]
 			set {
@@ -159,7 +159,7 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool BackgroundUpdatesEnabled {
-			[Export ("backgroundUpdatesEnabled")]
+			[Export ("isBackgroundUpdatesEnabled")]
 			get {
 				throw new ModelNotImplementedException ();
 			}

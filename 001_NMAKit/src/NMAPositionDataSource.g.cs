@@ -58,9 +58,9 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public bool BackgroundUpdatesEnabled {
-			[Export ("backgroundUpdatesEnabled")]
+			[Export ("isBackgroundUpdatesEnabled")]
 			get {
-				return Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("backgroundUpdatesEnabled"));
+				return Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("isBackgroundUpdatesEnabled"));
 			}
 			[Export ("setBackgroundUpdatesEnabled:")]
 			set {
@@ -126,7 +126,7 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool BackgroundUpdatesEnabled {
-			[Export ("backgroundUpdatesEnabled")]
+			[Export ("isBackgroundUpdatesEnabled")]
 			get {
 				throw new ModelNotImplementedException ();
 			}

@@ -95,9 +95,9 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public bool BackgroundUpdatesEnabled {
-			[Export ("backgroundUpdatesEnabled")]
+			[Export ("isBackgroundUpdatesEnabled")]
 			get {
-				return Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("backgroundUpdatesEnabled"));
+				return Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("isBackgroundUpdatesEnabled"));
 			}
 			[Export ("setBackgroundUpdatesEnabled:")]
 			set {
