@@ -17,7 +17,7 @@ namespace NMAKit
 		// -(NMAGeocodeRequest *)createGeocodeRequestWithQuery:(NSString *)query searchRadius:(NSNumber *)searchRadius searchCenter:(NMAGeoCoordinates *)searchCenter;
 		[Export ("createGeocodeRequestWithQuery:searchRadius:searchCenter:")]
 		[return: NullAllowed]
-		NMAGeocodeRequest CreateGeocodeRequestWithQuerySearchRadiusSearchCenter ([NullAllowed] string query, nint searchRadius, [NullAllowed] NMAGeoCoordinates searchCenter);
+		NMAGeocodeRequest CreateGeocodeRequestWithQuerySearchRadiusSearchCenter ([NullAllowed] string query, [BindAs (typeof (nint))] NSNumber searchRadius, [NullAllowed] NMAGeoCoordinates searchCenter);
 
 		// -(NMAReverseGeocodeRequest *)createReverseGeocodeRequestWithGeoCoordinates:(NMAGeoCoordinates *)geoCoordinates;
 		[Export ("createReverseGeocodeRequestWithGeoCoordinates:")]

@@ -66,10 +66,11 @@ namespace NMAKit {
 		{
 			NMAGeocodeRequest __ret;
 			var nsquery = NSString.CreateNative (query);
+			var nsb_searchRadius = NSNumber.FromNInt (searchRadius);
 			if (IsDirectBinding) {
-				__ret = Runtime.GetNSObject<NMAGeocodeRequest> (Messaging.IntPtr_objc_msgSend_IntPtr_nint_IntPtr (this.Handle, Selector.GetHandle ("createGeocodeRequestWithQuery:searchRadius:searchCenter:"), nsquery, searchRadius, searchCenter == null ? IntPtr.Zero : searchCenter.Handle));
+				__ret = Runtime.GetNSObject<NMAGeocodeRequest> (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("createGeocodeRequestWithQuery:searchRadius:searchCenter:"), nsquery, nsb_searchRadius.Handle, searchCenter == null ? IntPtr.Zero : searchCenter.Handle));
 			} else {
-				__ret = Runtime.GetNSObject<NMAGeocodeRequest> (Messaging.IntPtr_objc_msgSendSuper_IntPtr_nint_IntPtr (this.SuperHandle, Selector.GetHandle ("createGeocodeRequestWithQuery:searchRadius:searchCenter:"), nsquery, searchRadius, searchCenter == null ? IntPtr.Zero : searchCenter.Handle));
+				__ret = Runtime.GetNSObject<NMAGeocodeRequest> (Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("createGeocodeRequestWithQuery:searchRadius:searchCenter:"), nsquery, nsb_searchRadius.Handle, searchCenter == null ? IntPtr.Zero : searchCenter.Handle));
 			}
 			NSString.ReleaseNative (nsquery);
 			return __ret;

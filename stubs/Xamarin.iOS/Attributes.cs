@@ -115,6 +115,13 @@ namespace ObjCRuntime
 		public string Selector { get; set; }
 	}
 
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property)]
+	public sealed class BindAsAttribute : Attribute
+	{
+		public BindAsAttribute (Type type) { Type = type; }
+		public Type Type { get; set; }
+	}
+
 	[AttributeUsage (AttributeTargets.All)]
 	public sealed class WrapAttribute : Attribute
 	{

@@ -87,6 +87,8 @@ namespace Foundation
 
 		public static NSNumber FromInt64 (long value) => new NSNumber (StandInRuntime.NewValue ("NSNumber", value));
 
+		public static NSNumber FromNInt (nint value) => FromInt64 (value);
+
 		public long Int64Value => Convert.ToInt64 (StandInRuntime.ValueOf (Handle));
 	}
 

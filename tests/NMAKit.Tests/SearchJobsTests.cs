@@ -42,7 +42,8 @@ public class SearchJobsTests : NMAKitTests
 		var create = Sent ("createGeocodeRequestWithQuery:searchRadius:searchCenter:");
 		Assert.Equal (geocoder, create.Receiver);
 		Assert.Equal ("Invalidenstraße 116", NSString.FromHandle ((IntPtr) create.IntArgs [0]));
-		Assert.Equal (new [] { 5000L, center.Handle }, create.IntArgs [1..3]);
+		Assert.Equal (5000L, Runtime.GetNSObject<NSNumber> ((IntPtr) create.IntArgs [1]).Int64Value);
+		Assert.Equal (center.Handle, (IntPtr) create.IntArgs [2]);
 		Assert.Equal (5, Sent ("setCollectionSize:").IntArgs [0]);
 		Assert.Equal (listener.Handle, (IntPtr) Sent ("startWithListener:").IntArgs [0]);
 		Assert.Same (geocode, listener.Request);
