@@ -35,12 +35,12 @@ namespace NMAKit
 
 		// -(instancetype _Nullable)initWithPolygon:(NMAGeoPolygon * _Nonnull)geoPolygon;
 		[Export ("initWithPolygon:")]
-		IntPtr InitWithPolygon (NMAGeoPolygon geoPolygon);
+		IntPtr Constructor (NMAGeoPolygon geoPolygon);
 
 		// -(instancetype _Nullable)initWithVertices:(NMAGeoCoordinates * _Nonnull * _Nonnull)vertices __attribute__((objc_designated_initializer));
 		[Export ("initWithVertices:")]
 		[DesignatedInitializer]
-		IntPtr InitWithVertices (NMAGeoCoordinates [] vertices);
+		IntPtr Constructor (NMAGeoCoordinates [] vertices);
 
 		// +(NMAMapPolygon * _Nonnull)mapPolygonWithVertices:(NMAGeoCoordinates * _Nonnull * _Nonnull)vertices;
 		[Static]
