@@ -35,7 +35,7 @@ namespace NMAKit {
 
 		// -(instancetype)initWithStationId:(NSString *)stationId location:(NMAGeoCoordinates *)location;
 		[Export ("initWithStationId:location:")]
-		nint InitWithStationIdLocation (string stationId, NMAGeoCoordinates location);
+		IntPtr Constructor (string stationId, NMAGeoCoordinates location);
 
 		// -(BOOL)startWithCompletionBlock:(NMAUrbanMobilityDepartureBoardCompletionBlock)completion;
 		[Export ("startWithCompletionBlock:")]
