@@ -12,9 +12,15 @@ namespace NMAKit {
 		[Export ("initWithStationIds:")]
 		IntPtr InitWithStationIds (string[] stationIds);
 
+		[Export ("initWithStationIds:")]
+		IntPtr Constructor (string[] stationIds);
+
 		// -(instancetype _Nonnull)initWithLocation:(NMAGeoCoordinates * _Nonnull)location;
 		[Export ("initWithLocation:")]
 		IntPtr InitWithLocation (NMAGeoCoordinates location);
+
+		[Export ("initWithLocation:")]
+		IntPtr Constructor (NMAGeoCoordinates location);
 
 		// -(BOOL)startWithCompletionBlock:(void (^ _Nonnull)(NMAUrbanMobilitySearchRequest * _Nonnull, NSArray<NMAUrbanMobilityStationWithDepartureBoard *> * _Nullable, NSError * _Nullable))completion;
 		[Export ("startWithCompletionBlock:")]
