@@ -142,6 +142,6 @@ namespace NMAKit {
 
 		// @property (assign, nonatomic, getter = isBackgroundUpdatesEnabled) BOOL backgroundUpdatesEnabled;
 		[Export ("backgroundUpdatesEnabled", ArgumentSemantic.Assign)]
-		bool BackgroundUpdatesEnabled { get; set; }
+		bool BackgroundUpdatesEnabled { [Bind ("isBackgroundUpdatesEnabled")] get; set; }
 	}
 }

@@ -214,13 +214,13 @@ namespace NMAKit {
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool BackgroundUpdatesEnabled {
-			[Export ("backgroundUpdatesEnabled", ArgumentSemantic.Assign)]
+			[Export ("isBackgroundUpdatesEnabled", ArgumentSemantic.Assign)]
 			get {
 				bool __ret;
 				if (IsDirectBinding) {
-					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("backgroundUpdatesEnabled"));
+					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isBackgroundUpdatesEnabled"));
 				} else {
-					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("backgroundUpdatesEnabled"));
+					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isBackgroundUpdatesEnabled"));
 				}
 				return __ret;
 			}
