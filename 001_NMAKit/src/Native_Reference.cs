@@ -13,7 +13,7 @@ namespace NMAKit
 
 		// -(id)initWithLogFile:(NSURL * _Nonnull)logFile;
 		[Export ("initWithLogFile:")]
-		nint InitWithLogFile (NSUrl logFile);
+		IntPtr Constructor (NSUrl logFile);
 
 		// -(void)navigationStartedWithTransportMode:(NMATransportMode)transportMode;
 		[Export ("navigationStartedWithTransportMode:")]
