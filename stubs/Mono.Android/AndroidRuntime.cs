@@ -122,14 +122,14 @@ namespace Android.Runtime {
 		public static object GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 			=> StandInVM.ArrayOf (array_ptr, element_type);
 		public static IntPtr NewArray<T> (T [] array) => StandInVM.NewArray (array, typeof (T));
-		public static void CopyArray<T> (IntPtr src, T [] dest) => Array.Copy ((Array) StandInVM.ArrayOf (src, typeof (T)), dest, dest.Length);
+		public static void CopyArray<T> (IntPtr src, T [] dest) => Array.Copy (StandInVM.ArrayOf (src, typeof (T)), dest, dest.Length);
 		public static void CopyArray<T> (T [] src, IntPtr dest) => StandInVM.CopyToArray (src, dest);
 	}
 
 	// java.util.List: the elements go across as handles both ways.
 	public class JavaList {
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-			=> handle == IntPtr.Zero ? null : new ArrayList ((ICollection) StandInVM.ListOf (handle, typeof (object)));
+			=> handle == IntPtr.Zero ? null : new ArrayList (StandInVM.ListOf (handle, typeof (object)));
 		public static IntPtr ToLocalJniHandle (IList items)
 			=> items == null ? IntPtr.Zero : StandInVM.NewList ("java/util/ArrayList", items);
 	}
@@ -138,14 +138,14 @@ namespace Android.Runtime {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : (IList<T>) StandInVM.ListOf (handle, typeof (T));
 		public static IntPtr ToLocalJniHandle (IList<T> items)
-			=> items == null ? IntPtr.Zero : StandInVM.NewList ("java/util/ArrayList", (IEnumerable) items);
+			=> items == null ? IntPtr.Zero : StandInVM.NewList ("java/util/ArrayList", items);
 	}
 
 	public class JavaCollection<T> {
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : (ICollection<T>) StandInVM.ListOf (handle, typeof (T));
 		public static IntPtr ToLocalJniHandle (ICollection<T> items)
-			=> items == null ? IntPtr.Zero : StandInVM.NewList ("java/util/ArrayList", (IEnumerable) items);
+			=> items == null ? IntPtr.Zero : StandInVM.NewList ("java/util/ArrayList", items);
 	}
 
 	public class JavaArray<T> {
@@ -167,6 +167,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary)
-			=> dictionary == null ? IntPtr.Zero : StandInVM.NewMap ((IDictionary) new Dictionary<K, V> (dictionary));
+			=> dictionary == null ? IntPtr.Zero : StandInVM.NewMap (new Dictionary<K, V> (dictionary));
 	}
 }
