@@ -48,5 +48,5 @@ name (__VA_ARGS__ int64_t self, int64_t sel, int64_t a0, int64_t a1, int64_t a2,
 
 SEND (objc_msgSend, 0, float_result, )
 SEND (objc_msgSendSuper, 1, float_result, )
-SEND (objc_msgSend_stret, 2, (double *) stret, void *stret,)
-SEND (objc_msgSendSuper_stret, 3, (double *) stret, void *stret,)
+SEND (objc_msgSend_stret, 2, stret, void *stret,)
+SEND (objc_msgSendSuper_stret, 3, stret, void *stret,)
