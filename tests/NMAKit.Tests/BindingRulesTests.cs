@@ -16,7 +16,7 @@ public class BindingRulesTests : NMAKitTests
 		var item = Made<NMAPlatformDataItem> ("NMAPlatformDataItem");
 		StandInRuntime.Answer ("NMAPlatformDataItem", "conditionType", _ => (1UL << 33) | 5);
 
-		Assert.Equal ((long) (ulong) emission, Sent ("setEmissionType:").IntArgs [0]);
+		Assert.Equal ((long) emission, Sent ("setEmissionType:").IntArgs [0]);
 		Assert.Equal (emission, profile.EmissionType);
 		Assert.Equal ((NMAPlatformDataConditionType) ((1UL << 33) | 5), item.ConditionType);
 	}

@@ -160,7 +160,7 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		var started = request.StartWithListener (listener);
 
 		// The SDK refuses a request over several layers at once: the error comes back from the start.
-		StandInRuntime.Answer ("NMACLE2ProximityRequest", "startWithListener:", _ => new NSError (new NSString ("NMACLE2ErrorDomain"), (nint) (ulong) NMACLE2Error.OperationNotAllowed));
+		StandInRuntime.Answer ("NMACLE2ProximityRequest", "startWithListener:", _ => new NSError (new NSString ("NMACLE2ErrorDomain"), (nint) NMACLE2Error.OperationNotAllowed));
 		var refused = new NMACLE2ProximityRequest (new [] { "FUEL_STATIONS", "PARKING" }, center, 1000).StartWithListener (listener);
 
 		var init = Sent ("initWithLayer:center:radius:");
@@ -177,7 +177,7 @@ public class MobilityVenueCleJobsTests : NMAKitTests
 		var layers = Sent ("initWithLayers:center:radius:");
 		Assert.Equal (new [] { "FUEL_STATIONS", "PARKING" }, NSArray.StringArrayFromHandle ((IntPtr) layers.IntArgs [0]));
 		Assert.Equal (1000, layers.IntArgs [2]);
-		Assert.Equal (NMACLE2Error.OperationNotAllowed, (NMACLE2Error) (ulong) refused.Code);
+		Assert.Equal (NMACLE2Error.OperationNotAllowed, (NMACLE2Error) refused.Code);
 		Assert.Equal ((parking, result, null), (completed.Item1, completed.Item2.Handle, completed.Item3));
 		Assert.Equal (parking.Handle, Sent ("start").Receiver);
 	}
