@@ -237,7 +237,7 @@ public class MappingJobsTests : AndroidTests
 
         var theme = new ClusterTheme();
         var sparse = new ClusterDensityRange(ClusterDensityRange.MinimumClusterDensity, 9);
-        Assert.Equal(new object[] { 2, 9 }, Last("<init>.(II)V").Args);
+        Assert.Equal(new object[] { ClusterDensityRange.MinimumClusterDensity, 9 }, Last("<init>.(II)V").Args);
         theme.SetStyleForDensityRange(sparse, basic);
         Assert.Equal(new object[] { sparse.Handle, basic.Handle },
             Last("setStyleForDensityRange.(L" + Mpa + "cluster/ClusterDensityRange;L" + Mpa + "cluster/ClusterStyle;)V").Args);

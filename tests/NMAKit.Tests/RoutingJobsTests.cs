@@ -244,7 +244,7 @@ public class RoutingJobsTests : NMAKitTests
 		Assert.Equal (new long [] { 600, 1200 }, NSArray.ArrayFromHandle<NSNumber> ((IntPtr) calculate.IntArgs [4]).Select (n => n.Int64Value));
 		Assert.Equal ((2L, 8L), (Sent ("setQuality:").IntArgs [0], Sent ("setViewResolution:").IntArgs [0]));
 		Assert.True (started);
-		Assert.Equal ((NMAIsolineError) 0, done.error);
+		Assert.Equal (NMAIsolineError.None, done.error);
 		var got = Assert.Single (done.isolines);
 		Assert.Equal ((nint) 600, got.Time);
 		Assert.Equal (polygon, Assert.IsType<NMAGeoPolygon> (Assert.Single (got.Components)).Handle);
