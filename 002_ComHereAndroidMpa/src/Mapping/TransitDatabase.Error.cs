@@ -116,7 +116,7 @@ namespace Com.Here.Android.Mpa.Mapping
                 {
                     JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                     *local1 = new JniArgumentValue(local0);
-                    TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", (JniArgumentValue*)local1).Handle, JniHandleOwnership.TransferLocalRef);
+                    TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", local1).Handle, JniHandleOwnership.TransferLocalRef);
                     return local2;
                 }
                 finally
@@ -131,7 +131,7 @@ namespace Com.Here.Android.Mpa.Mapping
             [Register("values", "()[Lcom/here/android/mpa/mapping/TransitDatabase$Error;", "")]
             public static unsafe TransitDatabase.Error[] Values()
             {
-                return (TransitDatabase.Error[])JNIEnv.GetArray(_members.StaticMethods.InvokeObjectMethod("values.()[Lcom/here/android/mpa/mapping/TransitDatabase$Error;", (JniArgumentValue*)null).Handle, JniHandleOwnership.TransferLocalRef, typeof(TransitDatabase.Error));
+                return (TransitDatabase.Error[])JNIEnv.GetArray(_members.StaticMethods.InvokeObjectMethod("values.()[Lcom/here/android/mpa/mapping/TransitDatabase$Error;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof(TransitDatabase.Error));
             }
         }
     }

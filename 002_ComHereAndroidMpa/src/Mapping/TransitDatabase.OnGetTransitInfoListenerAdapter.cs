@@ -56,9 +56,9 @@ namespace Com.Here.Android.Mpa.Mapping
                 if (Handle != IntPtr.Zero)
                     return;
                 JniObjectReference local0 = JniPeerMembers.InstanceMethods.StartCreateInstance(
-                    "()V", this.GetType(), (JniArgumentValue*)null);
+                    "()V", this.GetType(), null);
                 this.SetHandle(local0.Handle, JniHandleOwnership.TransferLocalRef);
-                JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, (JniArgumentValue*)null);
+                JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
 
             private static Delegate cb_onEnd_Lcom_here_android_mpa_mapping_TransitDatabase_Error_;
@@ -115,7 +115,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                 *local1 = new JniArgumentValue((TransitAccessInfo_info == null) ? IntPtr.Zero : TransitAccessInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitAccessInfo.(Lcom/here/android/mpa/mapping/TransitAccessInfo;)V", this, (JniArgumentValue*)local1);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitAccessInfo.(Lcom/here/android/mpa/mapping/TransitAccessInfo;)V", this, local1);
             }
 
             private static Delegate cb_onTransitLineInfo_Lcom_here_android_mpa_mapping_TransitLineInfo_;
@@ -146,7 +146,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                 *local1 = new JniArgumentValue((TransitLineInfo_info == null) ? IntPtr.Zero : TransitLineInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitLineInfo.(Lcom/here/android/mpa/mapping/TransitLineInfo;)V", this, (JniArgumentValue*)local1);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitLineInfo.(Lcom/here/android/mpa/mapping/TransitLineInfo;)V", this, local1);
             }
 
             private static Delegate cb_onTransitStopInfo_Lcom_here_android_mpa_mapping_TransitStopInfo_;
@@ -177,7 +177,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                 *local1 = new JniArgumentValue((TransitStopInfo_info == null) ? IntPtr.Zero : TransitStopInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitStopInfo.(Lcom/here/android/mpa/mapping/TransitStopInfo;)V", this, (JniArgumentValue*)local1);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitStopInfo.(Lcom/here/android/mpa/mapping/TransitStopInfo;)V", this, local1);
             }
 
             private static Delegate cb_onTransitSystemInfo_Lcom_here_android_mpa_mapping_TransitSystemInfo_;
@@ -208,7 +208,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                 *local1 = new JniArgumentValue((TransitSystemInfo_info == null) ? IntPtr.Zero : TransitSystemInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitSystemInfo.(Lcom/here/android/mpa/mapping/TransitSystemInfo;)V", this, (JniArgumentValue*)local1);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitSystemInfo.(Lcom/here/android/mpa/mapping/TransitSystemInfo;)V", this, local1);
             }
         }
     }

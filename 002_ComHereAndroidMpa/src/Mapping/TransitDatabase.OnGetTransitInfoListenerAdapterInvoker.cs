@@ -27,7 +27,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                 *local1 = new JniArgumentValue((TransitDatabase_Error_error == null) ? IntPtr.Zero : TransitDatabase_Error_error.Handle);
-                JniPeerMembers.InstanceMethods.InvokeAbstractVoidMethod("onEnd.(Lcom/here/android/mpa/mapping/TransitDatabase$Error;)V", this, (JniArgumentValue*)local1);
+                JniPeerMembers.InstanceMethods.InvokeAbstractVoidMethod("onEnd.(Lcom/here/android/mpa/mapping/TransitDatabase$Error;)V", this, local1);
             }
         }
     }

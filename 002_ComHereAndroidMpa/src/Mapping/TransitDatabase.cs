@@ -57,14 +57,14 @@ namespace Com.Here.Android.Mpa.Mapping
             if (Handle != IntPtr.Zero)
                 return;
             JniObjectReference local0 = JniPeerMembers.InstanceMethods.StartCreateInstance(
-                "()V", this.GetType(), (JniArgumentValue*)null);
+                "()V", this.GetType(), null);
             // The local reference from StartCreateInstance is handed to the wrapper, which
             // promotes it. Reusing local0 after this point would use a reference this method no
             // longer owns.
             this.SetHandle(local0.Handle, JniHandleOwnership.TransferLocalRef);
             // The Java constructor runs only here, after the handle is set, so callbacks made
             // during construction can already find this managed peer.
-            JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, (JniArgumentValue*)null);
+            JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Com.Here.Android.Mpa.Mapping
         public unsafe void Cancel()
         {
             JniPeerMembers.InstanceMethods.InvokeAbstractVoidMethod(
-                "cancel.()V", this, (JniArgumentValue*)null);
+                "cancel.()V", this, null);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Com.Here.Android.Mpa.Mapping
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
             // The result is a local reference whose ownership passes to the wrapper. A null Java
             // result gives a null Error.
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getAccessInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, (JniArgumentValue*)local1).Handle, JniHandleOwnership.TransferLocalRef);
+            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getAccessInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
             return local2;
         }
 
@@ -105,7 +105,7 @@ namespace Com.Here.Android.Mpa.Mapping
             JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
             *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getLineInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, (JniArgumentValue*)local1).Handle, JniHandleOwnership.TransferLocalRef);
+            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getLineInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
             return local2;
         }
 
@@ -118,7 +118,7 @@ namespace Com.Here.Android.Mpa.Mapping
             JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
             *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getStopInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, (JniArgumentValue*)local1).Handle, JniHandleOwnership.TransferLocalRef);
+            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getStopInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
             return local2;
         }
 
@@ -132,7 +132,7 @@ namespace Com.Here.Android.Mpa.Mapping
             JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
             *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getSystemInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, (JniArgumentValue*)local1).Handle, JniHandleOwnership.TransferLocalRef);
+            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getSystemInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
             return local2;
         }
     }
