@@ -41,8 +41,7 @@ namespace Com.Here.Android.Mpa.Cluster {
 			get {
 				// The value is read directly from the Java object's public int field, so the
 				// managed side holds no copy that could go stale.
-				var id = _members.InstanceFields.GetInt32Value ("from.I", this);
-				return id;
+				return _members.InstanceFields.GetInt32Value ("from.I", this);
 			}
 
 			set {
@@ -56,8 +55,7 @@ namespace Com.Here.Android.Mpa.Cluster {
 		[Register ("to")]
 		public int To {
 			get {
-				var id = _members.InstanceFields.GetInt32Value ("to.I", this);
-				return id;
+				return _members.InstanceFields.GetInt32Value ("to.I", this);
 			}
 
 			set {

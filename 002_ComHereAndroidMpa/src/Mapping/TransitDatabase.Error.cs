@@ -23,8 +23,7 @@ namespace Com.Here.Android.Mpa.Mapping
                 // table, so cache the value in a local when it is used in a hot path.
                 get
                 {
-                    var value = GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("ABORTED.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
-                    return value;
+                    return GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("ABORTED.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -33,8 +32,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 get
                 {
-                    var value = GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("INVALID_OPERATION.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
-                    return value;
+                    return GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("INVALID_OPERATION.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -43,8 +41,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 get
                 {
-                    var value = GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("INVALID_PARAMETERS.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
-                    return value;
+                    return GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("INVALID_PARAMETERS.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -53,8 +50,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 get
                 {
-                    var value = GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("NONE.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
-                    return value;
+                    return GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("NONE.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -63,8 +59,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 get
                 {
-                    var value = GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("NOT_FOUND.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
-                    return value;
+                    return GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("NOT_FOUND.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -73,8 +68,7 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 get
                 {
-                    var value = GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("UNKNOWN.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
-                    return value;
+                    return GetObject<TransitDatabase.Error>(_members.StaticFields.GetObjectValue("UNKNOWN.Lcom/here/android/mpa/mapping/TransitDatabase$Error;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -116,8 +110,7 @@ namespace Com.Here.Android.Mpa.Mapping
                 {
                     JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
                     *local1 = new JniArgumentValue(local0);
-                    TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", local1).Handle, JniHandleOwnership.TransferLocalRef);
-                    return local2;
+                    return GetObject<TransitDatabase.Error>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", local1).Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

@@ -92,8 +92,7 @@ namespace Com.Here.Android.Mpa.Mapping
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
             // The result is a local reference whose ownership passes to the wrapper. A null Java
             // result gives a null Error.
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getAccessInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
-            return local2;
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getAccessInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -105,8 +104,7 @@ namespace Com.Here.Android.Mpa.Mapping
             JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
             *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getLineInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
-            return local2;
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getLineInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -118,8 +116,7 @@ namespace Com.Here.Android.Mpa.Mapping
             JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
             *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getStopInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
-            return local2;
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getStopInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -132,8 +129,7 @@ namespace Com.Here.Android.Mpa.Mapping
             JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
             *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
             local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            TransitDatabase.Error local2 = GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getSystemInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
-            return local2;
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getSystemInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 }
