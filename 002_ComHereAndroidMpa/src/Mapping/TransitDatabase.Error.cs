@@ -105,16 +105,16 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 // The Java string is a local reference, and the finally block frees it even if the
                 // call throws. Without that, repeated calls would fill the local reference table.
-                IntPtr local0 = JNIEnv.NewString(java_lang_String_name);
+                IntPtr native_java_lang_String_name = JNIEnv.NewString(java_lang_String_name);
                 try
                 {
-                    JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
-                    *local1 = new JniArgumentValue(local0);
-                    return GetObject<TransitDatabase.Error>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", local1).Handle, JniHandleOwnership.TransferLocalRef);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    *__args = new JniArgumentValue(native_java_lang_String_name);
+                    return GetObject<TransitDatabase.Error>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", __args).Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(local0);
+                    JNIEnv.DeleteLocalRef(native_java_lang_String_name);
                 }
             }
 

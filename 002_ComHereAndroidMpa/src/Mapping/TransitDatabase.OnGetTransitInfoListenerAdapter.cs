@@ -55,9 +55,9 @@ namespace Com.Here.Android.Mpa.Mapping
             {
                 if (Handle != IntPtr.Zero)
                     return;
-                JniObjectReference local0 = JniPeerMembers.InstanceMethods.StartCreateInstance(
+                JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance(
                     "()V", this.GetType(), null);
-                this.SetHandle(local0.Handle, JniHandleOwnership.TransferLocalRef);
+                this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
 
@@ -113,9 +113,9 @@ namespace Com.Here.Android.Mpa.Mapping
             [Register("onTransitAccessInfo", "(Lcom/here/android/mpa/mapping/TransitAccessInfo;)V", "GetOnTransitAccessInfo_Lcom_here_android_mpa_mapping_TransitAccessInfo_Handler")]
             public virtual unsafe void OnTransitAccessInfo(TransitAccessInfo TransitAccessInfo_info)
             {
-                JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
-                *local1 = new JniArgumentValue((TransitAccessInfo_info == null) ? IntPtr.Zero : TransitAccessInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitAccessInfo.(Lcom/here/android/mpa/mapping/TransitAccessInfo;)V", this, local1);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((TransitAccessInfo_info == null) ? IntPtr.Zero : TransitAccessInfo_info.Handle);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitAccessInfo.(Lcom/here/android/mpa/mapping/TransitAccessInfo;)V", this, __args);
             }
 
             private static Delegate cb_onTransitLineInfo_Lcom_here_android_mpa_mapping_TransitLineInfo_;
@@ -144,9 +144,9 @@ namespace Com.Here.Android.Mpa.Mapping
             [Register("onTransitLineInfo", "(Lcom/here/android/mpa/mapping/TransitLineInfo;)V", "GetOnTransitLineInfo_Lcom_here_android_mpa_mapping_TransitLineInfo_Handler")]
             public virtual unsafe void OnTransitLineInfo(TransitLineInfo TransitLineInfo_info)
             {
-                JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
-                *local1 = new JniArgumentValue((TransitLineInfo_info == null) ? IntPtr.Zero : TransitLineInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitLineInfo.(Lcom/here/android/mpa/mapping/TransitLineInfo;)V", this, local1);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((TransitLineInfo_info == null) ? IntPtr.Zero : TransitLineInfo_info.Handle);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitLineInfo.(Lcom/here/android/mpa/mapping/TransitLineInfo;)V", this, __args);
             }
 
             private static Delegate cb_onTransitStopInfo_Lcom_here_android_mpa_mapping_TransitStopInfo_;
@@ -175,9 +175,9 @@ namespace Com.Here.Android.Mpa.Mapping
             [Register("onTransitStopInfo", "(Lcom/here/android/mpa/mapping/TransitStopInfo;)V", "GetOnTransitStopInfo_Lcom_here_android_mpa_mapping_TransitStopInfo_Handler")]
             public virtual unsafe void OnTransitStopInfo(TransitStopInfo TransitStopInfo_info)
             {
-                JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
-                *local1 = new JniArgumentValue((TransitStopInfo_info == null) ? IntPtr.Zero : TransitStopInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitStopInfo.(Lcom/here/android/mpa/mapping/TransitStopInfo;)V", this, local1);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((TransitStopInfo_info == null) ? IntPtr.Zero : TransitStopInfo_info.Handle);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitStopInfo.(Lcom/here/android/mpa/mapping/TransitStopInfo;)V", this, __args);
             }
 
             private static Delegate cb_onTransitSystemInfo_Lcom_here_android_mpa_mapping_TransitSystemInfo_;
@@ -206,9 +206,9 @@ namespace Com.Here.Android.Mpa.Mapping
             [Register("onTransitSystemInfo", "(Lcom/here/android/mpa/mapping/TransitSystemInfo;)V", "GetOnTransitSystemInfo_Lcom_here_android_mpa_mapping_TransitSystemInfo_Handler")]
             public virtual unsafe void OnTransitSystemInfo(TransitSystemInfo TransitSystemInfo_info)
             {
-                JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
-                *local1 = new JniArgumentValue((TransitSystemInfo_info == null) ? IntPtr.Zero : TransitSystemInfo_info.Handle);
-                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitSystemInfo.(Lcom/here/android/mpa/mapping/TransitSystemInfo;)V", this, local1);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((TransitSystemInfo_info == null) ? IntPtr.Zero : TransitSystemInfo_info.Handle);
+                JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onTransitSystemInfo.(Lcom/here/android/mpa/mapping/TransitSystemInfo;)V", this, __args);
             }
         }
     }

@@ -25,9 +25,9 @@ namespace Com.Here.Android.Mpa.Mapping
             [Register("onEnd", "(Lcom/here/android/mpa/mapping/TransitDatabase$Error;)V", "GetOnEnd_Lcom_here_android_mpa_mapping_TransitDatabase_Error_Handler")]
             public override unsafe void OnEnd(TransitDatabase.Error TransitDatabase_Error_error)
             {
-                JniArgumentValue* local1 = stackalloc JniArgumentValue[1];
-                *local1 = new JniArgumentValue((TransitDatabase_Error_error == null) ? IntPtr.Zero : TransitDatabase_Error_error.Handle);
-                JniPeerMembers.InstanceMethods.InvokeAbstractVoidMethod("onEnd.(Lcom/here/android/mpa/mapping/TransitDatabase$Error;)V", this, local1);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((TransitDatabase_Error_error == null) ? IntPtr.Zero : TransitDatabase_Error_error.Handle);
+                JniPeerMembers.InstanceMethods.InvokeAbstractVoidMethod("onEnd.(Lcom/here/android/mpa/mapping/TransitDatabase$Error;)V", this, __args);
             }
         }
     }

@@ -56,12 +56,12 @@ namespace Com.Here.Android.Mpa.Mapping
             // object, so a second Java instance must not be created.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference local0 = JniPeerMembers.InstanceMethods.StartCreateInstance(
+            JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance(
                 "()V", this.GetType(), null);
             // The local reference from StartCreateInstance is handed to the wrapper, which
-            // promotes it. Reusing local0 after this point would use a reference this method no
+            // promotes it. Reusing __r after this point would use a reference this method no
             // longer owns.
-            this.SetHandle(local0.Handle, JniHandleOwnership.TransferLocalRef);
+            this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             // The Java constructor runs only here, after the handle is set, so callbacks made
             // during construction can already find this managed peer.
             JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
@@ -87,12 +87,12 @@ namespace Com.Here.Android.Mpa.Mapping
         {
             // The two JNI arguments are stack allocated, so they live only for this call. The
             // order must match the Java signature: id first, listener second.
-            JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
-            *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
-            local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+            *__args = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
+            __args[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
             // The result is a local reference whose ownership passes to the wrapper. A null Java
             // result gives a null Error.
-            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getAccessInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getAccessInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -101,10 +101,10 @@ namespace Com.Here.Android.Mpa.Mapping
         [Register( "getLineInfo", "(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", "")]
         public unsafe TransitDatabase.Error GetLineInfo(Identifier Identifier_id, TransitDatabase.IOnGetTransitInfoListener TransitDatabase_OnGetTransitInfoListener_listener)
         {
-            JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
-            *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
-            local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getLineInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+            *__args = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
+            __args[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getLineInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -113,10 +113,10 @@ namespace Com.Here.Android.Mpa.Mapping
         [Register( "getStopInfo", "(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", "")]
         public unsafe TransitDatabase.Error GetStopInfo(Identifier Identifier_id, TransitDatabase.IOnGetTransitInfoListener TransitDatabase_OnGetTransitInfoListener_listener)
         {
-            JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
-            *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
-            local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getStopInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+            *__args = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
+            __args[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getStopInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace Com.Here.Android.Mpa.Mapping
         [Register( "getSystemInfo", "(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", "")]
         public unsafe TransitDatabase.Error GetSystemInfo(Identifier Identifier_id, TransitDatabase.IOnGetTransitInfoListener TransitDatabase_OnGetTransitInfoListener_listener)
         {
-            JniArgumentValue* local1 = stackalloc JniArgumentValue[2];
-            *local1 = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
-            local1[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
-            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getSystemInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, local1).Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+            *__args = new JniArgumentValue((Identifier_id == null) ? IntPtr.Zero : Identifier_id.Handle);
+            __args[1] = new JniArgumentValue((TransitDatabase_OnGetTransitInfoListener_listener == null) ? IntPtr.Zero : TransitDatabase_OnGetTransitInfoListener_listener.Handle);
+            return GetObject<TransitDatabase.Error>(JniPeerMembers.InstanceMethods.InvokeAbstractObjectMethod("getSystemInfo.(Lcom/here/android/mpa/common/Identifier;Lcom/here/android/mpa/mapping/TransitDatabase$OnGetTransitInfoListener;)Lcom/here/android/mpa/mapping/TransitDatabase$Error;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 }
