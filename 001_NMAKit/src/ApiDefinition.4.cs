@@ -47,7 +47,7 @@ namespace NMAKit
 
 		// -(instancetype _Nonnull)initWithCountryCode:(NSString * _Nonnull)code;
 		[Export("initWithCountryCode:")]
-		nint InitWithCountryCode(string code);
+		IntPtr Constructor(string code);
 
 		// @property (nonatomic, strong) NSString * _Nonnull code;
 		[Export("code")]
@@ -76,7 +76,7 @@ namespace NMAKit
 	{
 		// -(instancetype _Nonnull)initWithColorProperty:(NMASchemeColorProperty)property andZoomLevel:(float)zoomLevel andZoomRange:(NMAZoomRange * _Nonnull)zoomRange;
 		[Export("initWithColorProperty:andZoomLevel:andZoomRange:")]
-		nint InitWithColorPropertyAndZoomLevelAndZoomRange(NMASchemeColorProperty property, float zoomLevel, [NullAllowed] NMAZoomRange zoomRange);
+		IntPtr Constructor(NMASchemeColorProperty property, float zoomLevel, [NullAllowed] NMAZoomRange zoomRange);
 
 		// @property (assign, nonatomic) NSInteger alpha;
 		[Export("alpha")]

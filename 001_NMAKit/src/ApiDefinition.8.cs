@@ -35,16 +35,12 @@ namespace NMAKit {
 
 	[BaseType (typeof (NMAMapObject))]
 	partial interface NMAMapCircle {
-		/// <summary>
-		/// Bound as returning nint rather than a constructor, so calling it on an existing instance
-		/// yields the native init result, not a new managed object.
-		/// </summary>
 		[Export ("initWithGeoCoordinates:")]
-		nint InitWithGeoCoordinates ([NullAllowed] NMAGeoCoordinates coordinates);
+		IntPtr Constructor ([NullAllowed] NMAGeoCoordinates coordinates);
 
 		[Export ("initWithGeoCoordinates:radius:")]
 		[DesignatedInitializer]
-		nint InitWithGeoCoordinatesRadius ([NullAllowed] NMAGeoCoordinates coordinates, double radius);
+		IntPtr Constructor ([NullAllowed] NMAGeoCoordinates coordinates, double radius);
 
 		[Static]
 		[Export ("mapCircleWithGeoCoordinates:")]
@@ -107,11 +103,7 @@ namespace NMAKit {
 		[Export ("mapObjects", ArgumentSemantic.Copy)]
 		NMAMapObject[] MapObjects { get; }
 
-		/// <summary>
-		/// Exported as a read-only property, so reading it runs removeAllMapObjects on the native
-		/// container.
-		/// </summary>
 		[Export ("removeAllMapObjects")]
-		bool RemoveAllMapObjects { get; }
+		bool RemoveAllMapObjects ();
 	}
 }

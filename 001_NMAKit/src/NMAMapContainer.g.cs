@@ -89,18 +89,17 @@ namespace NMAKit {
 			}
 		}
 
+		[Export ("removeAllMapObjects")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual bool RemoveAllMapObjects {
-			[Export ("removeAllMapObjects")]
-			get {
-				bool __ret;
-				if (IsDirectBinding) {
-					__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("removeAllMapObjects"));
-				} else {
-					__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("removeAllMapObjects"));
-				}
-				return __ret;
+		public virtual bool RemoveAllMapObjects ()
+		{
+			bool __ret;
+			if (IsDirectBinding) {
+				__ret = Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("removeAllMapObjects"));
+			} else {
+				__ret = Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("removeAllMapObjects"));
 			}
+			return __ret;
 		}
 	}
 }

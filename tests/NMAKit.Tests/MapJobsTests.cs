@@ -67,6 +67,10 @@ public class MapJobsTests : NMAKitTests
 			StandInRuntime.Sends.Where (s => s.Selector == "addMapObject:").Select (s => (s.Receiver, (IntPtr) s.IntArgs [0])));
 		Assert.Equal (overlay.Handle, (IntPtr) Sent ("addMapOverlay:").IntArgs [0]);
 		Assert.Equal (new NMAMapObject [] { circle }, container.MapObjects);
+		// Emptying the container is a call the app makes, not a property it reads.
+		StandInRuntime.Answer ("NMAMapContainer", "removeAllMapObjects", _ => true);
+		Assert.True (container.RemoveAllMapObjects ());
+		Assert.Equal (container.Handle, Sent ("removeAllMapObjects").Receiver);
 		Assert.Equal (transit, Sent ("clearTransitHighlights").Receiver);
 		Assert.Equal (14.5f, mapView.ZoomLevel);
 		Assert.Equal (listener.Handle, sdkDelegate);
